@@ -1,0 +1,758 @@
+using System;
+using System.Drawing;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+using VideoraUI.Controls.ListViewEx;
+
+
+namespace pspVideo9
+{
+	/// <summary>
+	/// Main GUI Window
+	/// </summary>
+	public partial class MainForm : System.Windows.Forms.Form
+	{
+		[STAThread]
+		static void Main(string[] args) 
+		{
+			if (args.Length > 0 && args[0] == "-t")
+			{
+				System.Windows.Forms.Application.Run(new MainForm(1));
+			}
+			else
+			{
+				System.Windows.Forms.Application.Run(new MainForm());
+			}
+		}
+		#region Form  and Control Events
+
+		private void OnFormLoad(object sender, System.EventArgs e)
+		{
+			try
+			{
+				settings = Settings.getInstance(System.Windows.Forms.Application.StartupPath);
+				if (settings.getLanguage() == null)
+				{
+					settings.setLanguage("English - United States [en-US]");
+				}
+				this.languageCombo.Text = settings.getLanguage();
+				
+				stringTable = new Hashtable();
+				
+				if (this.languageCombo.Text != "English - United States [en-US]")
+				{
+					ApplyLanguage();
+				}
+				else
+				{
+					LoadStrings();
+				}
+
+				profiles = ProfileList.getInstance(System.Windows.Forms.Application.StartupPath);
+				if (profiles == null) //First Run
+				{
+					profiles = new ProfileList(System.Windows.Forms.Application.StartupPath);				
+				}
+				else //A Subsequent Run
+				{
+					FillProfileList(this.savedProfileCombo, profiles.getDropDownData());
+					FillProfileList(this.formatCombo, profiles.getDropDownData());
+					FillProfileList(this.defaultProfileCombo, profiles.getDropDownData());
+					FillProfileList(this.profileCombo, profiles.getDropDownData());
+				}
+
+				scriptList = TwoDList.getInstance(System.Windows.Forms.Application.StartupPath, "scripts.xml");
+				if (scriptList == null) //First Run
+				{
+					scriptList = new TwoDList(System.Windows.Forms.Application.StartupPath);				
+				}
+
+				//Check if it is the first run
+				if (settings.getFirstRun())
+				{
+					minimizeToTray = true;
+					AdvancedOptionsForm firstTime = new AdvancedOptionsForm(this, stringTable);
+					firstTime.Show();
+					settings.setFirstRun(false);
+				}
+
+				//Fill settings
+				sourcePathBox.Text = settings.getVideoIn();
+				pcPathLabel.Text = settings.getVideoIn();
+				pspPathBox.Text = settings.getMemStick();
+				leftPathLabel.Text = settings.getMemStick();
+				if (sourcePathBox.Text == "")
+				{
+					sourcePathBox.Text = System.Windows.Forms.Application.StartupPath + "\\MP_ROOT\\100MNV01";
+					pcPathLabel.Text = sourcePathBox.Text;
+				}
+
+
+				formatCombo.Text = settings.getOutputLocation();
+				defaultProfileCombo.Text = settings.getOutputLocation();
+				profileCombo.Text = settings.getOutputLocation();
+				logIndexBox.Text = settings.getLogFilename();
+				pspTypeCombo.Text = settings.getPSPType();
+				pcFolderTypeCombo.Text = settings.getPSPType() + " Folder";
+				pspFolderTypeCombo.Text = settings.getPSPType() + " Folder";
+				threadsBox.Text = settings.getNumThreads();
+				autoQueueCheck.Checked = settings.getQueueChk();
+				sourceFolderBox.Text = settings.getSourceFolder();
+
+				minutesBox.Text = settings.getQueueDelay();
+				if (settings.getQueueDelay() != "")
+				{
+					queueTimer.Interval = int.Parse(settings.getQueueDelay()) * 60 * 1000;
+				}
+				queueTimer.Tick += new EventHandler(OnAutoQueueTick);
+				if (autoQueueCheck.Checked)
+				{
+					queueTimer.Start();
+				}
+				autoCopyCheck.Checked = settings.getAutoCopy();
+
+				copyIntervalBox.Text = settings.getCopyInterval();
+				if (settings.getCopyInterval() != "")
+				{
+					copyTimer.Interval = int.Parse(settings.getCopyInterval()) * 60 * 1000;
+				}
+				copyTimer.Tick += new EventHandler(OnAutoCopyTick);
+				if (autoCopyCheck.Checked)
+				{
+					copyTimer.Start();
+				}
+				videoraPathBox.Text = settings.getVideoraPath();
+				UpdateVideoraStatus();
+				
+				RegistryChecker profile = new RegistryChecker();
+				if (profile.Find("PSPVideo9") == null)
+				{
+					appLinkCheck.Checked = false;
+				}
+				else
+				{
+					appLinkCheck.Checked = true;
+				}
+
+				//Fill dimensions and column widths
+				String [] sDimension;
+				String [] sWidth;
+				if (settings.getFormDimensions() != null)
+				{
+					sDimension = settings.getFormDimensions().Split(',');
+					this.Top = int.Parse(sDimension[0]);
+					this.Left = int.Parse(sDimension[1]);
+					this.Width = int.Parse(sDimension[2]);
+					this.Height = int.Parse(sDimension[3]);
+				}
+				if (settings.getColumnWidths() != null)
+				{
+					sWidth = settings.getColumnWidths().Split(',');
+					NameColumnHeader.Width = int.Parse(sWidth[0]);
+					ProfileColumnHeader.Width = int.Parse(sWidth[1]);
+					AspectColumnHeader.Width = int.Parse(sWidth[2]);
+					RateColumnHeader.Width = int.Parse(sWidth[3]);
+					BitrateColumnHeader.Width = int.Parse(sWidth[4]);
+					FBitrateColumnHeader.Width = int.Parse(sWidth[5]);
+					AudioColumnHeader.Width = int.Parse(sWidth[6]);
+					SizeColumnHeader.Width = int.Parse(sWidth[7]);
+					TimeColumnHeader.Width = int.Parse(sWidth[8]);
+					ETAColumnHeader.Width = int.Parse(sWidth[9]);
+					BitsColumnHeader.Width = int.Parse(sWidth[10]);
+					BitsizeColumnHeader.Width = int.Parse(sWidth[11]);
+					this.tvMenu.Columns[0].Width = int.Parse(sWidth[12])-10;
+					this.clQueue.Width = int.Parse(sWidth[12]);
+				}
+
+				panel2.Height = tvQueue.Height - 144;
+				panel3.Height = tvQueue.Height - 144;
+
+				//Show and Retain Queue Window. Required to retain focus for clicked button
+				ShowPage(3);
+
+				if (minimizeToTray) 
+				{
+					trayTimer = new System.Windows.Forms.Timer();
+					trayTimer.Interval = 50;
+					trayTimer.Tick += new EventHandler(OnTrayTimerTick);
+					trayTimer.Start();
+				}
+
+				//About Version
+				lblVersion.Text = GetString("aboutText3") + ": 1.74";
+			}
+			catch(Exception err)
+			{
+				System.Windows.Forms.MessageBox.Show(GetString("mainMsgBoxText1") + "\n" + err, "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void OnFormClosing(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+
+			if (queueMode != 0 || hasQueuedItems)
+			{
+
+				DialogResult dr = System.Windows.Forms.MessageBox.Show(GetString("mainMsgBoxText2"), "Quit PSP Video 9", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			
+				if (dr == DialogResult.No)
+				{
+					e.Cancel = true;
+					return;
+				}
+			}
+
+			try 
+			{
+				String frmDim = settings.getFormDimensions();
+
+				if (Top != -32000) //If not minimized
+				{
+					frmDim = Top + "," + Left + "," + Width + "," + Height;
+				}
+
+				String colWid = NameColumnHeader.Width + ","
+					+ ProfileColumnHeader.Width + ","
+					+ AspectColumnHeader.Width + ","
+					+ RateColumnHeader.Width + ","
+					+ BitrateColumnHeader.Width + ","
+					+ FBitrateColumnHeader.Width + ","
+					+ AudioColumnHeader.Width + ","
+					+ SizeColumnHeader.Width + ","
+					+ TimeColumnHeader.Width + ","
+					+ ETAColumnHeader.Width + ","
+					+ BitsColumnHeader.Width + ","
+					+ BitsizeColumnHeader.Width + ","
+					+ this.clQueue.Width;
+
+	
+				settings.setAllSettings(sourcePathBox.Text,
+					formatCombo.Text,
+					logIndexBox.Text,
+					pspPathBox.Text,
+					autoCopyCheck.Checked,
+					copyIntervalBox.Text,
+					autoQueueCheck.Checked,
+					minutesBox.Text,
+					sourceFolderBox.Text,
+					videoraPathBox.Text,
+					frmDim,
+					colWid,
+					languageCombo.Text,
+					pspTypeCombo.Text,
+					threadsBox.Text
+					);
+				Settings.setInstance(System.Windows.Forms.Application.StartupPath, settings);
+				profiles.setInstance();
+				
+			}
+			catch(Exception err)
+			{
+				System.Windows.Forms.MessageBox.Show(GetString("mainMsgBoxText3") + "\n" + err, "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void OnFormResize(object sender, System.EventArgs e)
+		{
+			//If minimized
+			if (System.Windows.Forms.FormWindowState.Minimized == this.WindowState) 
+			{
+				this.trayIcon.Visible = true;
+				this.Hide();
+			}
+			else //Since the Log window won't resize with table layout
+			{
+				int offset = this.Size.Width-8 - 184; //8 for window border and 184 for queue display and Log display
+ 				this.panel2.Width = (offset/2)-8;
+				this.panel2.Height = this.tvQueue.Height - 144;
+				this.panel3.Location = new Point (this.panel2.Width+8,this.panel3.Location.Y);
+				this.panel3.Width = (offset/2)-8;
+				this.panel3.Height = this.tvQueue.Height-144;
+			}
+		}
+
+		private void FillProfileList (ListControl ddc, Hashtable profileNames)
+		{
+			SingleField [] profileNameList = new SingleField[profileNames.Count];
+			profileNames.Values.CopyTo(profileNameList, 0);
+
+			if (ddc.GetType() == typeof(System.Windows.Forms.ComboBox))
+			{
+				foreach (SingleField sf in profileNameList) 
+				{
+					((ComboBox) ddc).Items.Add(sf.getName());
+				}
+			}
+		
+			if (ddc.GetType() == typeof(System.Windows.Forms.ListBox))
+			{
+				foreach (SingleField sf in profileNameList) 
+				{
+					((ListBox) ddc).Items.Add(sf.getName());
+				}
+			}
+		
+			ddc.SelectedIndex = 0;
+
+		}
+
+		private void SwapPictureImage(object sender, System.EventArgs e)
+		{
+			PictureBox swpPctBox = (PictureBox) sender;
+			Image tempImage = swpPctBox.Image;
+			swpPctBox.Image = swpPctBox.BackgroundImage;
+			swpPctBox.BackgroundImage  = tempImage;			
+		}
+
+		private void SwapPictureImageSecond(object sender, System.EventArgs e)
+		{
+			PictureBox swpPctBox = (PictureBox) sender;
+			Image tempImage = swpPctBox.Image;
+			swpPctBox.Image = swpPctBox.BackgroundImage;
+			swpPctBox.BackgroundImage  = tempImage;			
+		}
+
+
+		private void OnMenuSelectionChanged(object sender, System.EventArgs e)
+		{
+			if (tvMenu.SelectedNodes[0].Text == GetString("menuTitle1"))
+			{
+				this.ShowPage(0);
+			}
+			if (tvMenu.SelectedNodes[0].Text == GetString("menuTitle2"))
+			{
+				this.ShowPage(1);
+			}
+			if (tvMenu.SelectedNodes[0].Text == GetString("menuTitle3"))
+			{
+				this.ShowPage(2);
+			}
+            if (tvMenu.SelectedNodes[0].Text == GetString("menuTitle4"))
+			{
+				this.ShowPage(3);
+			}
+		}
+
+		private void ShowPage (int pgInt)
+		{
+			if (workMode == pgInt)
+			{
+				return;
+			}
+
+			else
+			{
+				workMode = pgInt;
+			}
+						
+			switch(workMode)
+			{
+				case 0: videoTabPages.SelectedTab = this.convertTabPage;
+					break;
+      
+				case 1: this.LoadFileList(0, pcPathLabel.Text);
+					this.LoadFileList(1, leftPathLabel.Text);
+					this.UpdateDiskUsageChart();
+					videoTabPages.SelectedTab = optionsTabPage;
+					break;
+
+				case 2: videoTabPages.SelectedTab = (this.saveTabPage);
+					break;
+
+				case 3: videoTabPages.SelectedTab = queueTabPage;
+					break;
+                
+				default:
+					break;
+			}
+		}
+
+		private void OnSplitterMoved(object sender, System.Windows.Forms.SplitterEventArgs e)
+		{
+			this.tvMenu.Columns[0].Width = panel4.Location.X-6; //6 for side borders. Since there is no way to size column to fill, I do it this way
+		}
+		#endregion
+
+		//Send message to the log window
+		public void AppendLog(String msg)
+		{
+			if (logCheck.Checked) 
+			{
+				logBox.Text = logBox.Text + msg + Environment.NewLine;
+			}
+		}
+
+		public void SetStatusText(int rowToUpdate, String newInfo)
+		{
+			switch(rowToUpdate) 
+			{
+				//Input
+				case 1: this.inputTextBox.Text = newInfo;
+					break;	
+				//Duration
+				case 2: this.durationLabel.Text = newInfo;
+					break;
+				//OutputSize
+				case 3: this.outputSizeLabel.Text = newInfo;
+					break;
+				//Percent
+				case 4: this.percentLabel.Text = newInfo;
+					break;
+				//ETA
+				case 5: this.etaLabel.Text = newInfo;
+					break;
+				//Bits
+				case 6: this.bitsLabel.Text = newInfo;
+					break;
+				//Size
+				case 7: this.sizeLabel.Text = newInfo;
+					break;
+			}
+		}
+
+		//queueProgressBar
+		public int GetProgressValue()
+		{
+
+			return queueProgressBar.Value;
+
+		}
+
+		public void SetProgressValue(int val)
+		{
+
+			queueProgressBar.Value = val;
+
+		}
+
+		public String GetOutputPath()
+		{
+			return outputPathBox.Text;
+		}
+		public void SetOutputPath(String newInfo)
+		{
+			outputPathBox.Text = newInfo;
+		}
+		
+		//Merge passthru for Queue
+		private void OnQueueItemSelected(object sender, System.EventArgs e)
+		{
+            if (queueView.SelectedItems.Count == 0)
+			{
+				return;
+			}
+			queueMergeGroup.Text = GetString("convertGroup3");
+			queueMergeListboxBtn.Text = GetString("convertButton5");
+			txbox_MergeName.Text = queueView.SelectedItems[0].SubItems[1].Text;
+			defaultProfileCombo.Text = queueView.SelectedItems[0].SubItems[2].Text;
+			displayMergeBtn.Enabled = true;
+			queueMergeGroup.Enabled = true;
+		}
+
+		//Queue Menu - add  file(s)
+        private void OnAddFilesClicked(object sender, EventArgs e)
+		{
+			OpenFileDialog openQueueFile = new OpenFileDialog();
+			openQueueFile.Filter = "Media Files|*.avi;*.mpg;*.wmv;*.wma;*.asf;*.vob;*.mov;*.tivo;*.avs;"
+                + "|AVI Files|*.avi" 
+				+ "|MPEG Files|*.mpg" 
+				+ "|WMV Files|*.wmv;*.wma;*.asf;" 
+				+ "|VOB Files|*.vob" 
+				+ "|QuickTime Files|*.mov"
+				+ "|TivoToGo Files|*.tivo" 
+				+ "|AviSynth Files|*.avs" 
+				+ "|All Files|*.*";
+			openQueueFile.Title = GetString("convertOpenDlgTitle");
+		
+			openQueueFile.Multiselect = true;
+
+			if (openQueueFile.ShowDialog() == DialogResult.OK)
+			{
+                     
+				String [] filename = openQueueFile.FileNames;
+				if (filename.Length == 1)
+				{
+					String profOut = profiles.getProfile(formatCombo.Text).getScript();
+                    if (scriptList.findScript(GetLookupName(openQueueFile.FileName)) != null)
+					{
+						String avsOut = Application.StartupPath + "\\avs\\" + scriptList.findScript(GetLookupName(openQueueFile.FileName)).getScriptFile();
+                        //Automatically apply avs file to filename. 
+						if (profOut != "" && profOut != null)
+						{
+							avsOut = profOut;
+						}
+						OutputFileNamer ufs = new OutputFileNamer(openQueueFile.FileName, avsOut);
+						openQueueFile.FileName = ufs.getOutputFileName();
+					}
+                    else if (profOut != "" && profOut != null)
+					{
+						OutputFileNamer ufs = new OutputFileNamer(openQueueFile.FileName, profOut);
+						openQueueFile.FileName = ufs.getOutputFileName();
+					}
+
+ 
+                    if (queueMode != 0) //If we already have a queue
+					{
+						//If logging
+						if (logCheck.Checked)
+						{
+							this.logBox.Text = this.logBox.Text + "*** Queueing: "+ openQueueFile.FileName + Environment.NewLine;
+						}
+
+						ListViewItem lvi = new ListViewItem(openQueueFile.FileName);
+						String fn = GetFileName(openQueueFile.FileName);
+						fn = fn.Substring(0,fn.Length-4);
+						ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,fn); //input filename
+						ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,formatCombo.Text);//profilename
+						ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
+		
+						lvi.SubItems.Add(qFilename);
+						lvi.SubItems.Add(qProfile);
+                        lvi.SubItems.Add(qOutputFolder);
+
+						queueView.Items.Add(lvi);
+
+						hasQueuedItems = true;
+					}
+					else //Not Queue'd so start new transcode
+					{
+
+						//If logging
+						if (logCheck.Checked)
+						{
+							this.AppendLog("*** Queue Empty");
+							this.AppendLog("*** Transcoding: " + openQueueFile.FileName);
+						}
+                         
+						this.StartTranscode(openQueueFile.FileName, formatCombo.Text, audioCombo.Text);
+					}
+
+				}
+				else //If multiple files selected
+				{
+					int firstFile = 0;
+					if (queueMode == 0)
+					{
+						String profOut = profiles.getProfile(formatCombo.Text).getScript();
+						if (scriptList.findScript(GetLookupName(filename[0])) != null)
+						{
+							String avsOut = Application.StartupPath + "\\avs\\" + scriptList.findScript(GetLookupName(filename[0])).getScriptFile();
+							//Automatically apply avs file to filename. 
+							if (profOut != "" && profOut != null)
+							{
+								avsOut = profOut;
+							}
+
+							OutputFileNamer ufs = new OutputFileNamer(filename[0], avsOut);
+							filename[0] = ufs.getOutputFileName();
+						}
+						else if (profOut != "" && profOut != null)
+						{
+							OutputFileNamer ufs = new OutputFileNamer(filename[0], profOut);
+							filename[0] = ufs.getOutputFileName();
+						}
+
+
+						//If logging 
+
+						if (logCheck.Checked)
+						{
+							this.AppendLog("*** Queue Empty");
+							this.AppendLog("*** Transcoding: " + filename[0]);
+						}
+
+						this.StartTranscode(filename[0], formatCombo.Text, audioCombo.Text);
+						firstFile = 1;
+					}
+
+					for (int i=firstFile; i< filename.Length ; i++) //Create a new queue item for each file
+					{
+						String profOut = profiles.getProfile(formatCombo.Text).getScript();
+						if (scriptList.findScript(GetLookupName(filename[i])) != null)
+						{
+							String avsOut = Application.StartupPath + "\\avs\\" + scriptList.findScript(GetLookupName(filename[i])).getScriptFile();
+							//Automatically apply avs file to filename. 
+							if (profOut != "" && profOut != null)
+							{
+								avsOut = profOut;
+							}
+							OutputFileNamer ufs = new OutputFileNamer(filename[i], avsOut);
+							filename[i] = ufs.getOutputFileName();
+						}
+						else if (profOut != "" && profOut != null)
+						{
+							OutputFileNamer ufs = new OutputFileNamer(filename[i], profOut);
+							filename[i] = ufs.getOutputFileName();
+						}
+
+
+						//If logging
+						if (logCheck.Checked)
+						{
+							this.logBox.Text = this.logBox.Text + "*** Queueing: "+ filename[i] + Environment.NewLine;
+						}
+
+						ListViewItem lvi = new ListViewItem(filename[i]);
+						String fn = GetFileName(filename[i]);
+						fn = fn.Substring(0,fn.Length-4);
+						ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,fn); //input filename
+						ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,formatCombo.Text);//profilename
+						ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
+						
+						lvi.SubItems.Add(qFilename);
+						lvi.SubItems.Add(qProfile);
+                        lvi.SubItems.Add(qOutputFolder);
+
+        
+						queueView.Items.Add(lvi);
+
+						hasQueuedItems = true;
+					}
+
+				}
+			}
+		}
+		//Queue Menu Event - remove
+		private void OnRemoveQueueItemClicked(object sender, System.EventArgs e)
+		{
+			DialogResult dr = System.Windows.Forms.MessageBox.Show(GetString("convertMsgBoxText2")+ queueView.SelectedItems[0].Text, GetString("convertMsgBoxTitle2"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			
+			if (dr == DialogResult.Yes)
+			{
+                queueView.Items.Remove(queueView.SelectedItems[0]);
+				if (queueView.Items.Count == 0)
+				{
+					hasQueuedItems = false;
+				}
+				displayMergeBtn.Enabled = false;
+				defaultProfileCombo.Text = settings.getOutputLocation();
+                queueMergeGroup.Enabled = false;
+			}
+		}
+
+		//Queue Menu Event - Add Merge
+		private void OnBrowseSourceClicked(object sender, System.EventArgs e)
+		{
+			queueMergeGroup.Text = GetString("convertGroup4");
+			queueMergeListboxBtn.Text = GetString("convertButton6");
+			txbox_MergeName.Text = "";
+			defaultProfileCombo.Text = formatCombo.Text;
+			queueMergeGroup.Enabled = true;
+			OpenFileDialog openQueueFile = new OpenFileDialog();
+			openQueueFile.Filter = "Media Files|*.avi;*.mpg;*.wmv;*.wma;*.asf;*.vob;*.mov;*.tivo;*.avs;"
+                + "|AVI Files|*.avi"
+				+ "|MPEG Files|*.mpg" 
+				+ "|WMV Files|*.wmv;*.wma;*.asf;" 
+				+ "|VOB Files|*.vob" 
+				+ "|QuickTime Files|*.mov"
+				+ "|TivoToGo Files|*.tivo" 
+				+ "|AviSynth Files|*.avs" 
+				+ "|All Files|*.*";
+			openQueueFile.Title = GetString("convertOpenDlgTitle");
+
+			if (openQueueFile.ShowDialog() == DialogResult.OK)
+			{
+				displayFilename.Text = openQueueFile.FileName;
+				txbox_MergeName.Text = GetFileName(displayFilename.Text).Substring(0, GetFileName(displayFilename.Text).Length - 4);
+			}
+		}
+
+		//Queue Menu Event - click Button - Add changes to list or send file to transcode
+		private void OnConvertButtonClicked(object sender, System.EventArgs e)
+		{
+			if (queueMergeListboxBtn.Text == GetString("convertButton5"))
+			{
+				//Safety Check
+				if (queueView.SelectedItems.Count == 0 || queueView.Items.Count == 0)
+				{
+					defaultProfileCombo.Text = settings.getOutputLocation();
+					queueMergeGroup.Enabled = false;
+					return;
+				}
+
+				queueView.SelectedItems[0].SubItems[1].Text = txbox_MergeName.Text;
+				queueView.SelectedItems[0].SubItems[2].Text = defaultProfileCombo.Text;
+				queueView.SelectedItems[0].SubItems[3].Text = mergeOutputFolderBox.Text;
+			}
+			//New Merge
+			else if (queueMergeListboxBtn.Text == GetString("convertButton6"))
+			{
+				String profOut = profiles.getProfile(defaultProfileCombo.Text).getScript();
+                if (scriptList.findScript(GetLookupName(displayFilename.Text)) != null)
+				{
+                    String avsOut = Application.StartupPath + @"\avs\" + scriptList.findScript(GetLookupName(displayFilename.Text)).getScriptFile();
+					//Automatically apply avs file to filename. 
+					if (profOut != "" && profOut != null)
+					{
+						avsOut = profOut;
+					}
+					OutputFileNamer ufs = new OutputFileNamer(displayFilename.Text, avsOut);
+					displayFilename.Text = ufs.getOutputFileName();
+				}
+				else if (profOut != "" && profOut != null)
+				{
+					OutputFileNamer ufs = new OutputFileNamer(displayFilename.Text, profOut);
+					displayFilename.Text = ufs.getOutputFileName();
+				}
+
+
+				if (queueMode != 0)
+				{
+					if (logCheck.Checked)
+					{
+						this.logBox.Text = this.logBox.Text + "*** Queueing: "+ displayFilename.Text + Environment.NewLine;
+					}
+
+					ListViewItem lvi = new ListViewItem(displayFilename.Text);
+					ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,txbox_MergeName.Text); //input filename
+					ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,defaultProfileCombo.Text);//profilename
+					ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
+		
+					lvi.SubItems.Add(qFilename);
+					lvi.SubItems.Add(qProfile);
+					lvi.SubItems.Add(qOutputFolder);
+
+					queueView.Items.Add(lvi);
+
+					hasQueuedItems = true;
+				}
+				else //Not Queue'd so start new transcode
+				{
+					if (logCheck.Checked)
+					{
+						this.logBox.Text = this.logBox.Text + "*** Queue Empty" + Environment.NewLine;
+						this.logBox.Text = this.logBox.Text + "*** Transcoding: "+ displayFilename.Text + Environment.NewLine;
+					}
+
+					this.StartTranscodeJob(displayFilename.Text, txbox_MergeName.Text, defaultProfileCombo.Text, mergeOutputFolderBox.Text);
+				}
+				queueMergeGroup.Text = GetString("convertGroup3");
+				txbox_MergeName.Text = "";
+				defaultProfileCombo.Text = settings.getOutputLocation();
+				queueMergeListboxBtn.Text = GetString("convertButton5");
+				queueMergeGroup.Enabled = false;
+			}
+
+		}
+
+		private void StartTranscode(String inputFilename, String profileName, String outputFolder)
+		{
+			String nme = GetFileName(inputFilename);
+			nme = nme.Substring(0,nme.Length-4);
+			StartTranscodeJob(inputFilename, nme, profileName, outputFolder);
+		}
+
+		private void StartTranscodeJob(String inputFilename, String strOutFilename, String profileName, String outputFolder)
+		{
+			queueMode = 1;
+			int logFnIndex = int.Parse(this.logIndexBox.Text);
+            currentJob =  new TranscodeJob(inputFilename, strOutFilename, profileName, logFnIndex, sourcePathBox.Text, Application.StartupPath+@"\temp", outputFolder );
+			logFnIndex+=1;
+			this.logIndexBox.Text = logFnIndex.ToString();
+			RunCurrentJob();
+		}
+
+
+	}
+}
