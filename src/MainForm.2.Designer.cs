@@ -32,11 +32,11 @@ namespace pspVideo9
 			try
 			{
 				settings = Settings.getInstance(System.Windows.Forms.Application.StartupPath);
-				if (settings.getLanguage() == null)
+				if (settings.GetLanguage() == null)
 				{
 					settings.setLanguage("English - United States [en-US]");
 				}
-				this.languageCombo.Text = settings.getLanguage();
+				this.languageCombo.Text = settings.GetLanguage();
 				
 				stringTable = new Hashtable();
 				
@@ -54,18 +54,18 @@ namespace pspVideo9
 				{
 					profiles = new ProfileList(System.Windows.Forms.Application.StartupPath);				
 				}
-				else //A Subsequent Run
+				//First and subsequent runs
 				{
-					FillProfileList(this.savedProfileCombo, profiles.getDropDownData());
-					FillProfileList(this.formatCombo, profiles.getDropDownData());
-					FillProfileList(this.defaultProfileCombo, profiles.getDropDownData());
-					FillProfileList(this.profileCombo, profiles.getDropDownData());
+					FillProfileList(this.aboutCombo, profiles.GetProfiles());
+					FillProfileList(this.formatCombo, profiles.GetProfiles());
+					FillProfileList(this.defaultProfileCombo, profiles.GetProfiles());
+					FillProfileList(this.profileCombo, profiles.GetProfiles());
 				}
 
-				scriptList = TwoDList.getInstance(System.Windows.Forms.Application.StartupPath, "scripts.xml");
-				if (scriptList == null) //First Run
+				gridData = TwoDList.Load(System.Windows.Forms.Application.StartupPath, "scripts.xml");
+				if (gridData == null) //First Run
 				{
-					scriptList = new TwoDList(System.Windows.Forms.Application.StartupPath);				
+					gridData = new TwoDList(System.Windows.Forms.Application.StartupPath);				
 				}
 
 				//Check if it is the first run
@@ -80,7 +80,7 @@ namespace pspVideo9
 				//Fill settings
 				sourcePathBox.Text = settings.getVideoIn();
 				pcPathLabel.Text = settings.getVideoIn();
-				pspPathBox.Text = settings.getMemStick();
+				logPathLabel.Text = settings.getMemStick();
 				leftPathLabel.Text = settings.getMemStick();
 				if (sourcePathBox.Text == "")
 				{
@@ -89,21 +89,21 @@ namespace pspVideo9
 				}
 
 
-				formatCombo.Text = settings.getOutputLocation();
-				defaultProfileCombo.Text = settings.getOutputLocation();
-				profileCombo.Text = settings.getOutputLocation();
-				logIndexBox.Text = settings.getLogFilename();
-				pspTypeCombo.Text = settings.getPSPType();
+				formatCombo.Text = settings.GetDefaultProfile();
+				defaultProfileCombo.Text = settings.GetDefaultProfile();
+				profileCombo.Text = settings.GetDefaultProfile();
+				proxyHostTextBox.Text = settings.GetPort();
+				proxyTypeCombo.Text = settings.getPSPType();
 				pcFolderTypeCombo.Text = settings.getPSPType() + " Folder";
 				pspFolderTypeCombo.Text = settings.getPSPType() + " Folder";
-				threadsBox.Text = settings.getNumThreads();
+				logLevelCombo.Text = settings.getNumThreads();
 				autoQueueCheck.Checked = settings.getQueueChk();
 				sourceFolderBox.Text = settings.getSourceFolder();
 
-				minutesBox.Text = settings.getQueueDelay();
-				if (settings.getQueueDelay() != "")
+				minutesBox.Text = settings.GetQueueInterval();
+				if (settings.GetQueueInterval() != "")
 				{
-					queueTimer.Interval = int.Parse(settings.getQueueDelay()) * 60 * 1000;
+					queueTimer.Interval = int.Parse(settings.GetQueueInterval()) * 60 * 1000;
 				}
 				queueTimer.Tick += new EventHandler(OnAutoQueueTick);
 				if (autoQueueCheck.Checked)
@@ -112,10 +112,10 @@ namespace pspVideo9
 				}
 				autoCopyCheck.Checked = settings.getAutoCopy();
 
-				copyIntervalBox.Text = settings.getCopyInterval();
-				if (settings.getCopyInterval() != "")
+				copyIntervalBox.Text = settings.GetCopyInterval();
+				if (settings.GetCopyInterval() != "")
 				{
-					copyTimer.Interval = int.Parse(settings.getCopyInterval()) * 60 * 1000;
+					copyTimer.Interval = int.Parse(settings.GetCopyInterval()) * 60 * 1000;
 				}
 				copyTimer.Tick += new EventHandler(OnAutoCopyTick);
 				if (autoCopyCheck.Checked)
@@ -128,11 +128,11 @@ namespace pspVideo9
 				RegistryChecker profile = new RegistryChecker();
 				if (profile.Find("PSPVideo9") == null)
 				{
-					appLinkCheck.Checked = false;
+					startWithWindowsCheck.Checked = false;
 				}
 				else
 				{
-					appLinkCheck.Checked = true;
+					startWithWindowsCheck.Checked = true;
 				}
 
 				//Fill dimensions and column widths
@@ -149,24 +149,24 @@ namespace pspVideo9
 				if (settings.getColumnWidths() != null)
 				{
 					sWidth = settings.getColumnWidths().Split(',');
-					NameColumnHeader.Width = int.Parse(sWidth[0]);
-					ProfileColumnHeader.Width = int.Parse(sWidth[1]);
-					AspectColumnHeader.Width = int.Parse(sWidth[2]);
-					RateColumnHeader.Width = int.Parse(sWidth[3]);
-					BitrateColumnHeader.Width = int.Parse(sWidth[4]);
-					FBitrateColumnHeader.Width = int.Parse(sWidth[5]);
-					AudioColumnHeader.Width = int.Parse(sWidth[6]);
-					SizeColumnHeader.Width = int.Parse(sWidth[7]);
-					TimeColumnHeader.Width = int.Parse(sWidth[8]);
-					ETAColumnHeader.Width = int.Parse(sWidth[9]);
-					BitsColumnHeader.Width = int.Parse(sWidth[10]);
-					BitsizeColumnHeader.Width = int.Parse(sWidth[11]);
-					this.tvMenu.Columns[0].Width = int.Parse(sWidth[12])-10;
-					this.clQueue.Width = int.Parse(sWidth[12]);
+					queueNameHeader.Width = int.Parse(sWidth[0]);
+					queueSizeHeader.Width = int.Parse(sWidth[1]);
+					queueStatusHeader.Width = int.Parse(sWidth[2]);
+					queueProgressHeader.Width = int.Parse(sWidth[3]);
+					queueSpeedHeader.Width = int.Parse(sWidth[4]);
+					queueDateHeader.Width = int.Parse(sWidth[5]);
+					queueSourceHeader.Width = int.Parse(sWidth[6]);
+					queueTypeHeader.Width = int.Parse(sWidth[7]);
+					queueLengthHeader.Width = int.Parse(sWidth[8]);
+					queueRatingHeader.Width = int.Parse(sWidth[9]);
+					queueTagHeader.Width = int.Parse(sWidth[10]);
+					queueNoteHeader.Width = int.Parse(sWidth[11]);
+					this.treeList.Columns[0].Width = int.Parse(sWidth[12])-10;
+					this.sidePanel.Width = int.Parse(sWidth[12]);
 				}
 
-				panel2.Height = tvQueue.Height - 144;
-				panel3.Height = tvQueue.Height - 144;
+				historyPanel.Height = libraryPanel.Height - 144;
+				schedulePanel.Height = libraryPanel.Height - 144;
 
 				//Show and Retain Queue Window. Required to retain focus for clicked button
 				ShowPage(3);
@@ -180,7 +180,7 @@ namespace pspVideo9
 				}
 
 				//About Version
-				lblVersion.Text = GetString("aboutText3") + ": 1.74";
+				logTimeLabel.Text = GetString("aboutText3") + ": 1.74";
 			}
 			catch(Exception err)
 			{
@@ -212,25 +212,25 @@ namespace pspVideo9
 					frmDim = Top + "," + Left + "," + Width + "," + Height;
 				}
 
-				String colWid = NameColumnHeader.Width + ","
-					+ ProfileColumnHeader.Width + ","
-					+ AspectColumnHeader.Width + ","
-					+ RateColumnHeader.Width + ","
-					+ BitrateColumnHeader.Width + ","
-					+ FBitrateColumnHeader.Width + ","
-					+ AudioColumnHeader.Width + ","
-					+ SizeColumnHeader.Width + ","
-					+ TimeColumnHeader.Width + ","
-					+ ETAColumnHeader.Width + ","
-					+ BitsColumnHeader.Width + ","
-					+ BitsizeColumnHeader.Width + ","
-					+ this.clQueue.Width;
+				String colWid = queueNameHeader.Width + ","
+					+ queueSizeHeader.Width + ","
+					+ queueStatusHeader.Width + ","
+					+ queueProgressHeader.Width + ","
+					+ queueSpeedHeader.Width + ","
+					+ queueDateHeader.Width + ","
+					+ queueSourceHeader.Width + ","
+					+ queueTypeHeader.Width + ","
+					+ queueLengthHeader.Width + ","
+					+ queueRatingHeader.Width + ","
+					+ queueTagHeader.Width + ","
+					+ queueNoteHeader.Width + ","
+					+ this.sidePanel.Width;
 
 	
-				settings.setAllSettings(sourcePathBox.Text,
+				settings.SetValues(sourcePathBox.Text,
 					formatCombo.Text,
-					logIndexBox.Text,
-					pspPathBox.Text,
+					proxyHostTextBox.Text,
+					logPathLabel.Text,
 					autoCopyCheck.Checked,
 					copyIntervalBox.Text,
 					autoQueueCheck.Checked,
@@ -240,10 +240,10 @@ namespace pspVideo9
 					frmDim,
 					colWid,
 					languageCombo.Text,
-					pspTypeCombo.Text,
-					threadsBox.Text
+					proxyTypeCombo.Text,
+					logLevelCombo.Text
 					);
-				Settings.setInstance(System.Windows.Forms.Application.StartupPath, settings);
+				Settings.Save(System.Windows.Forms.Application.StartupPath, settings);
 				profiles.setInstance();
 				
 			}
@@ -264,11 +264,11 @@ namespace pspVideo9
 			else //Since the Log window won't resize with table layout
 			{
 				int offset = this.Size.Width-8 - 184; //8 for window border and 184 for queue display and Log display
- 				this.panel2.Width = (offset/2)-8;
-				this.panel2.Height = this.tvQueue.Height - 144;
-				this.panel3.Location = new Point (this.panel2.Width+8,this.panel3.Location.Y);
-				this.panel3.Width = (offset/2)-8;
-				this.panel3.Height = this.tvQueue.Height-144;
+ 				this.historyPanel.Width = (offset/2)-8;
+				this.historyPanel.Height = this.libraryPanel.Height - 144;
+				this.schedulePanel.Location = new Point (this.historyPanel.Width+8,this.schedulePanel.Location.Y);
+				this.schedulePanel.Width = (offset/2)-8;
+				this.schedulePanel.Height = this.libraryPanel.Height-144;
 			}
 		}
 
@@ -316,19 +316,19 @@ namespace pspVideo9
 
 		private void OnMenuSelectionChanged(object sender, System.EventArgs e)
 		{
-			if (tvMenu.SelectedNodes[0].Text == GetString("menuTitle1"))
+			if (treeList.SelectedNodes[0].Text == GetString("menuTitle1"))
 			{
 				this.ShowPage(0);
 			}
-			if (tvMenu.SelectedNodes[0].Text == GetString("menuTitle2"))
+			if (treeList.SelectedNodes[0].Text == GetString("menuTitle2"))
 			{
 				this.ShowPage(1);
 			}
-			if (tvMenu.SelectedNodes[0].Text == GetString("menuTitle3"))
+			if (treeList.SelectedNodes[0].Text == GetString("menuTitle3"))
 			{
 				this.ShowPage(2);
 			}
-            if (tvMenu.SelectedNodes[0].Text == GetString("menuTitle4"))
+            if (treeList.SelectedNodes[0].Text == GetString("menuTitle4"))
 			{
 				this.ShowPage(3);
 			}
@@ -348,19 +348,19 @@ namespace pspVideo9
 						
 			switch(workMode)
 			{
-				case 0: videoTabPages.SelectedTab = this.convertTabPage;
+				case 0: mainTabs.SelectedTab = this.downloadTab;
 					break;
       
 				case 1: this.LoadFileList(0, pcPathLabel.Text);
 					this.LoadFileList(1, leftPathLabel.Text);
 					this.UpdateDiskUsageChart();
-					videoTabPages.SelectedTab = optionsTabPage;
+					mainTabs.SelectedTab = libraryTab;
 					break;
 
-				case 2: videoTabPages.SelectedTab = (this.saveTabPage);
+				case 2: mainTabs.SelectedTab = (this.settingsTab);
 					break;
 
-				case 3: videoTabPages.SelectedTab = queueTabPage;
+				case 3: mainTabs.SelectedTab = logTab;
 					break;
                 
 				default:
@@ -370,7 +370,7 @@ namespace pspVideo9
 
 		private void OnSplitterMoved(object sender, System.Windows.Forms.SplitterEventArgs e)
 		{
-			this.tvMenu.Columns[0].Width = panel4.Location.X-6; //6 for side borders. Since there is no way to size column to fill, I do it this way
+			this.treeList.Columns[0].Width = contentPanel.Location.X-6; //6 for side borders. Since there is no way to size column to fill, I do it this way
 		}
 		#endregion
 
@@ -391,48 +391,48 @@ namespace pspVideo9
 				case 1: this.inputTextBox.Text = newInfo;
 					break;	
 				//Duration
-				case 2: this.durationLabel.Text = newInfo;
+				case 2: this.bitrateInfoBox.Text = newInfo;
 					break;
 				//OutputSize
-				case 3: this.outputSizeLabel.Text = newInfo;
+				case 3: this.authorTextBox.Text = newInfo;
 					break;
 				//Percent
-				case 4: this.percentLabel.Text = newInfo;
+				case 4: this.frameCountBox.Text = newInfo;
 					break;
 				//ETA
-				case 5: this.etaLabel.Text = newInfo;
+				case 5: this.audioInfoBox.Text = newInfo;
 					break;
 				//Bits
-				case 6: this.bitsLabel.Text = newInfo;
+				case 6: this.tagsTextBox.Text = newInfo;
 					break;
 				//Size
-				case 7: this.sizeLabel.Text = newInfo;
+				case 7: this.descriptionLabel.Text = newInfo;
 					break;
 			}
 		}
 
-		//queueProgressBar
+		//downloadProgress
 		public int GetProgressValue()
 		{
 
-			return queueProgressBar.Value;
+			return downloadProgress.Value;
 
 		}
 
 		public void SetProgressValue(int val)
 		{
 
-			queueProgressBar.Value = val;
+			downloadProgress.Value = val;
 
 		}
 
 		public String GetOutputPath()
 		{
-			return outputPathBox.Text;
+			return languageCombo2.Text;
 		}
 		public void SetOutputPath(String newInfo)
 		{
-			outputPathBox.Text = newInfo;
+			languageCombo2.Text = newInfo;
 		}
 		
 		//Merge passthru for Queue
@@ -442,12 +442,12 @@ namespace pspVideo9
 			{
 				return;
 			}
-			queueMergeGroup.Text = GetString("convertGroup3");
-			queueMergeListboxBtn.Text = GetString("convertButton5");
-			txbox_MergeName.Text = queueView.SelectedItems[0].SubItems[1].Text;
+			convertGroup.Text = GetString("convertGroup3");
+			browseButton.Text = GetString("convertButton5");
+			pathTextBox.Text = queueView.SelectedItems[0].SubItems[1].Text;
 			defaultProfileCombo.Text = queueView.SelectedItems[0].SubItems[2].Text;
-			displayMergeBtn.Enabled = true;
-			queueMergeGroup.Enabled = true;
+			removeButton.Enabled = true;
+			convertGroup.Enabled = true;
 		}
 
 		//Queue Menu - add  file(s)
@@ -473,10 +473,10 @@ namespace pspVideo9
 				String [] filename = openQueueFile.FileNames;
 				if (filename.Length == 1)
 				{
-					String profOut = profiles.getProfile(formatCombo.Text).getScript();
-                    if (scriptList.findScript(GetLookupName(openQueueFile.FileName)) != null)
+					String profOut = profiles.GetProfile(formatCombo.Text).GetAvsFile();
+                    if (gridData.Find(GetFileExtension(openQueueFile.FileName)) != null)
 					{
-						String avsOut = Application.StartupPath + "\\avs\\" + scriptList.findScript(GetLookupName(openQueueFile.FileName)).getScriptFile();
+						String avsOut = Application.StartupPath + "\\avs\\" + gridData.Find(GetFileExtension(openQueueFile.FileName)).GetText();
                         //Automatically apply avs file to filename. 
 						if (profOut != "" && profOut != null)
 						{
@@ -534,10 +534,10 @@ namespace pspVideo9
 					int firstFile = 0;
 					if (queueMode == 0)
 					{
-						String profOut = profiles.getProfile(formatCombo.Text).getScript();
-						if (scriptList.findScript(GetLookupName(filename[0])) != null)
+						String profOut = profiles.GetProfile(formatCombo.Text).GetAvsFile();
+						if (gridData.Find(GetFileExtension(filename[0])) != null)
 						{
-							String avsOut = Application.StartupPath + "\\avs\\" + scriptList.findScript(GetLookupName(filename[0])).getScriptFile();
+							String avsOut = Application.StartupPath + "\\avs\\" + gridData.Find(GetFileExtension(filename[0])).GetText();
 							//Automatically apply avs file to filename. 
 							if (profOut != "" && profOut != null)
 							{
@@ -568,10 +568,10 @@ namespace pspVideo9
 
 					for (int i=firstFile; i< filename.Length ; i++) //Create a new queue item for each file
 					{
-						String profOut = profiles.getProfile(formatCombo.Text).getScript();
-						if (scriptList.findScript(GetLookupName(filename[i])) != null)
+						String profOut = profiles.GetProfile(formatCombo.Text).GetAvsFile();
+						if (gridData.Find(GetFileExtension(filename[i])) != null)
 						{
-							String avsOut = Application.StartupPath + "\\avs\\" + scriptList.findScript(GetLookupName(filename[i])).getScriptFile();
+							String avsOut = Application.StartupPath + "\\avs\\" + gridData.Find(GetFileExtension(filename[i])).GetText();
 							//Automatically apply avs file to filename. 
 							if (profOut != "" && profOut != null)
 							{
@@ -625,20 +625,20 @@ namespace pspVideo9
 				{
 					hasQueuedItems = false;
 				}
-				displayMergeBtn.Enabled = false;
-				defaultProfileCombo.Text = settings.getOutputLocation();
-                queueMergeGroup.Enabled = false;
+				removeButton.Enabled = false;
+				defaultProfileCombo.Text = settings.GetDefaultProfile();
+                convertGroup.Enabled = false;
 			}
 		}
 
 		//Queue Menu Event - Add Merge
 		private void OnBrowseSourceClicked(object sender, System.EventArgs e)
 		{
-			queueMergeGroup.Text = GetString("convertGroup4");
-			queueMergeListboxBtn.Text = GetString("convertButton6");
-			txbox_MergeName.Text = "";
+			convertGroup.Text = GetString("convertGroup4");
+			browseButton.Text = GetString("convertButton6");
+			pathTextBox.Text = "";
 			defaultProfileCombo.Text = formatCombo.Text;
-			queueMergeGroup.Enabled = true;
+			convertGroup.Enabled = true;
 			OpenFileDialog openQueueFile = new OpenFileDialog();
 			openQueueFile.Filter = "Media Files|*.avi;*.mpg;*.wmv;*.wma;*.asf;*.vob;*.mov;*.tivo;*.avs;"
                 + "|AVI Files|*.avi"
@@ -653,47 +653,47 @@ namespace pspVideo9
 
 			if (openQueueFile.ShowDialog() == DialogResult.OK)
 			{
-				displayFilename.Text = openQueueFile.FileName;
-				txbox_MergeName.Text = GetFileName(displayFilename.Text).Substring(0, GetFileName(displayFilename.Text).Length - 4);
+				formatLabel.Text = openQueueFile.FileName;
+				pathTextBox.Text = GetFileName(formatLabel.Text).Substring(0, GetFileName(formatLabel.Text).Length - 4);
 			}
 		}
 
 		//Queue Menu Event - click Button - Add changes to list or send file to transcode
 		private void OnConvertButtonClicked(object sender, System.EventArgs e)
 		{
-			if (queueMergeListboxBtn.Text == GetString("convertButton5"))
+			if (browseButton.Text == GetString("convertButton5"))
 			{
 				//Safety Check
 				if (queueView.SelectedItems.Count == 0 || queueView.Items.Count == 0)
 				{
-					defaultProfileCombo.Text = settings.getOutputLocation();
-					queueMergeGroup.Enabled = false;
+					defaultProfileCombo.Text = settings.GetDefaultProfile();
+					convertGroup.Enabled = false;
 					return;
 				}
 
-				queueView.SelectedItems[0].SubItems[1].Text = txbox_MergeName.Text;
+				queueView.SelectedItems[0].SubItems[1].Text = pathTextBox.Text;
 				queueView.SelectedItems[0].SubItems[2].Text = defaultProfileCombo.Text;
-				queueView.SelectedItems[0].SubItems[3].Text = mergeOutputFolderBox.Text;
+				queueView.SelectedItems[0].SubItems[3].Text = sourceCombo.Text;
 			}
 			//New Merge
-			else if (queueMergeListboxBtn.Text == GetString("convertButton6"))
+			else if (browseButton.Text == GetString("convertButton6"))
 			{
-				String profOut = profiles.getProfile(defaultProfileCombo.Text).getScript();
-                if (scriptList.findScript(GetLookupName(displayFilename.Text)) != null)
+				String profOut = profiles.GetProfile(defaultProfileCombo.Text).GetAvsFile();
+                if (gridData.Find(GetFileExtension(formatLabel.Text)) != null)
 				{
-                    String avsOut = Application.StartupPath + @"\avs\" + scriptList.findScript(GetLookupName(displayFilename.Text)).getScriptFile();
+                    String avsOut = Application.StartupPath + @"\avs\" + gridData.Find(GetFileExtension(formatLabel.Text)).GetText();
 					//Automatically apply avs file to filename. 
 					if (profOut != "" && profOut != null)
 					{
 						avsOut = profOut;
 					}
-					OutputFileNamer ufs = new OutputFileNamer(displayFilename.Text, avsOut);
-					displayFilename.Text = ufs.getOutputFileName();
+					OutputFileNamer ufs = new OutputFileNamer(formatLabel.Text, avsOut);
+					formatLabel.Text = ufs.getOutputFileName();
 				}
 				else if (profOut != "" && profOut != null)
 				{
-					OutputFileNamer ufs = new OutputFileNamer(displayFilename.Text, profOut);
-					displayFilename.Text = ufs.getOutputFileName();
+					OutputFileNamer ufs = new OutputFileNamer(formatLabel.Text, profOut);
+					formatLabel.Text = ufs.getOutputFileName();
 				}
 
 
@@ -701,11 +701,11 @@ namespace pspVideo9
 				{
 					if (logCheck.Checked)
 					{
-						this.logBox.Text = this.logBox.Text + "*** Queueing: "+ displayFilename.Text + Environment.NewLine;
+						this.logBox.Text = this.logBox.Text + "*** Queueing: "+ formatLabel.Text + Environment.NewLine;
 					}
 
-					ListViewItem lvi = new ListViewItem(displayFilename.Text);
-					ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,txbox_MergeName.Text); //input filename
+					ListViewItem lvi = new ListViewItem(formatLabel.Text);
+					ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,pathTextBox.Text); //input filename
 					ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,defaultProfileCombo.Text);//profilename
 					ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
 		
@@ -722,16 +722,16 @@ namespace pspVideo9
 					if (logCheck.Checked)
 					{
 						this.logBox.Text = this.logBox.Text + "*** Queue Empty" + Environment.NewLine;
-						this.logBox.Text = this.logBox.Text + "*** Transcoding: "+ displayFilename.Text + Environment.NewLine;
+						this.logBox.Text = this.logBox.Text + "*** Transcoding: "+ formatLabel.Text + Environment.NewLine;
 					}
 
-					this.StartTranscodeJob(displayFilename.Text, txbox_MergeName.Text, defaultProfileCombo.Text, mergeOutputFolderBox.Text);
+					this.StartTranscodeJob(formatLabel.Text, pathTextBox.Text, defaultProfileCombo.Text, sourceCombo.Text);
 				}
-				queueMergeGroup.Text = GetString("convertGroup3");
-				txbox_MergeName.Text = "";
-				defaultProfileCombo.Text = settings.getOutputLocation();
-				queueMergeListboxBtn.Text = GetString("convertButton5");
-				queueMergeGroup.Enabled = false;
+				convertGroup.Text = GetString("convertGroup3");
+				pathTextBox.Text = "";
+				defaultProfileCombo.Text = settings.GetDefaultProfile();
+				browseButton.Text = GetString("convertButton5");
+				convertGroup.Enabled = false;
 			}
 
 		}
@@ -746,11 +746,11 @@ namespace pspVideo9
 		private void StartTranscodeJob(String inputFilename, String strOutFilename, String profileName, String outputFolder)
 		{
 			queueMode = 1;
-			int logFnIndex = int.Parse(this.logIndexBox.Text);
-            currentJob =  new TranscodeJob(inputFilename, strOutFilename, profileName, logFnIndex, sourcePathBox.Text, Application.StartupPath+@"\temp", outputFolder );
+			int logFnIndex = int.Parse(this.proxyHostTextBox.Text);
+            jobQueue = new JobQueue(inputFilename, strOutFilename, profileName, logFnIndex, sourcePathBox.Text, Application.StartupPath+@"\temp", outputFolder );
 			logFnIndex+=1;
-			this.logIndexBox.Text = logFnIndex.ToString();
-			RunCurrentJob();
+			this.proxyHostTextBox.Text = logFnIndex.ToString();
+			StartNextJob();
 		}
 
 

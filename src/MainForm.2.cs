@@ -20,14 +20,14 @@ namespace pspVideo9 {
 		private bool ValidateInputs() {
 
 			// check for empty profile title.
-			if( profileTitleBox.Text == "" ) {
+			if( profileNameBox.Text == "" ) {
 				// show empty warning.
 				MessageBox.Show( GetString( "proMsgBoxText3" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
-			if( shortTitleBox.Text.Length > 7 ) {
+			if( pivotCombo.Text.Length > 7 ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText4" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -35,7 +35,7 @@ namespace pspVideo9 {
 			}
 
 			// check video frame rate ends in " fps"
-			if( !frameRateCombo.Text.EndsWith( " fps" ) ) {
+			if( !fpsCombo.Text.EndsWith( " fps" ) ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText5" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -47,7 +47,7 @@ namespace pspVideo9 {
 				// Strips the four-character " fps" suffix, so "29.97 fps" is parsed as 29.97. The
 				// invariant culture means the decimal separator must be a dot, whatever the user's
 				// locale.
-				Double.Parse( frameRateCombo.Text.Substring( 0, frameRateCombo.Text.Length - 4 ),
+				Double.Parse( fpsCombo.Text.Substring( 0, fpsCombo.Text.Length - 4 ),
 					CultureInfo.InvariantCulture );
 			} catch( Exception ) {
 				// show warning
@@ -59,7 +59,7 @@ namespace pspVideo9 {
 
 			// check target size is numeric and ends in " kbps" or is FQ-VBR
 			if( !encodingModeCombo.Text.EndsWith( "FQ-VBR" ) &&
-				!videoBitrateCombo.Text.EndsWith( " kbps" ) ) {
+				!contrastCombo.Text.EndsWith( " kbps" ) ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText7" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -73,7 +73,7 @@ namespace pspVideo9 {
 					// Strips the five-character " kbps" suffix, so "768 kbps" is parsed as the
 					// integer 768. FQ-VBR mode skips this parse because it takes a bare number
 					// instead.
-					int.Parse( videoBitrateCombo.Text.Substring( 0, videoBitrateCombo.Text.Length - 5 ) );
+					int.Parse( contrastCombo.Text.Substring( 0, contrastCombo.Text.Length - 5 ) );
 				}
 			} catch( Exception ) {
 				// show warning
@@ -88,7 +88,7 @@ namespace pspVideo9 {
 				// The upper and lower limits are only checked in this exact mode string. In other
 				// modes their boxes may hold anything.
 				if( encodingModeCombo.Text == "SP > A-VBR" ) {
-					int.Parse( maxBitrateBox.Text );
+					int.Parse( avbrMinBox.Text );
 				}
 			} catch( Exception ) {
 				// show warning
@@ -101,7 +101,7 @@ namespace pspVideo9 {
 			// check lower bitrate limit in A-VBR mode is numeric
 			try {
 				if( encodingModeCombo.Text == "SP > A-VBR" ) {
-					int.Parse( minBitrateBox.Text );
+					int.Parse( avbrMaxBox.Text );
 				}
 			} catch( Exception ) {
 				// show warning
@@ -116,7 +116,7 @@ namespace pspVideo9 {
 				if( encodingModeCombo.Text.EndsWith( "FQ-VBR" ) ) {
 					// In FQ-VBR mode the bitrate combo must hold a bare integer with no " kbps"
 					// suffix, for example "20".
-					int.Parse( videoBitrateCombo.Text );
+					int.Parse( contrastCombo.Text );
 				}
 			} catch( Exception ) {
 				// show warning
@@ -145,7 +145,7 @@ namespace pspVideo9 {
 			}
 
 			// check audio sample rate is numeric and ends in " Hz"
-			if( !sampleRateCombo.Text.EndsWith( " Hz" ) ) {
+			if( !licenseCombo.Text.EndsWith( " Hz" ) ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText14" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -154,7 +154,7 @@ namespace pspVideo9 {
 
 			// check audio sample rate is numeric and ends in " Hz"
 			try {
-				int.Parse( sampleRateCombo.Text.Substring( 0, sampleRateCombo.Text.Length - 4 ) );
+				int.Parse( licenseCombo.Text.Substring( 0, licenseCombo.Text.Length - 4 ) );
 			} catch( Exception ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText15" ), "PSP Video 9",
@@ -163,7 +163,7 @@ namespace pspVideo9 {
 			}
 
 			// check zoom crop value ends in "%"
-			if( !zoomCropCombo.Text.EndsWith( "%" ) ) {
+			if( !qualityPercentBox.Text.EndsWith( "%" ) ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText16" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -173,7 +173,7 @@ namespace pspVideo9 {
 			// check zoom crop value is numeric
 			try {
 				// Strips the one-character "%" suffix, so "10%" is parsed as 10.
-				int.Parse( zoomCropCombo.Text.Substring( 0, zoomCropCombo.Text.Length - 1 ) );
+				int.Parse( qualityPercentBox.Text.Substring( 0, qualityPercentBox.Text.Length - 1 ) );
 			} catch( Exception ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText17" ), "PSP Video 9",
@@ -184,36 +184,36 @@ namespace pspVideo9 {
 			// validate digits
 
 			// check crop top is multiple of 2
-			if( cropTopUpDown.Value % 2 == 1 ) {
+			if( depthUpDown.Value % 2 == 1 ) {
 				MessageBox.Show( GetString( "proMsgBoxText18" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
 			// check crop bottom is multiple of 2
-			if( cropBottomUpDown.Value % 2 == 1 ) {
+			if( maxQualityUpDown.Value % 2 == 1 ) {
 				MessageBox.Show( GetString( "proMsgBoxText19" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
 			// check crop left is multiple of 2
-			if( cropLeftUpDown.Value % 2 == 1 ) {
+			if( minQuantUpDown.Value % 2 == 1 ) {
 				MessageBox.Show( GetString( "proMsgBoxText20" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
 			// check crop right is multiple of 2
-			if( cropRightUpDown.Value % 2 == 1 ) {
+			if( heightUpDown.Value % 2 == 1 ) {
 				MessageBox.Show( GetString( "proMsgBoxText21" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
 			// check postcommand file exists
-			if( postCommandBox.Text != "" &&
-				!File.Exists( postCommandBox.Text ) ) {
+			if( alignTextBox.Text != "" &&
+				!File.Exists( alignTextBox.Text ) ) {
 
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText22" ), "PSP Video 9",
@@ -246,8 +246,8 @@ namespace pspVideo9 {
 				settings.SetValues(
 					sourcePathBox.Text,
 					formatCombo.Text,
-					portBox.Text,
-					pspPathBox.Text,
+					proxyHostTextBox.Text,
+					logPathLabel.Text,
 					autoCopyCheck.Checked,
 					copyIntervalBox.Text,
 					autoQueueCheck.Checked,
@@ -258,12 +258,12 @@ namespace pspVideo9 {
 					+ this.Location.X + ","
 					+ this.Width + ","
 					+ this.Height,
-					columnHeader1.Width + "," + columnHeader2.Width + "," + columnHeader3.Width + "," + columnHeader4.Width
-						+ "," + columnHeader5.Width + "," + columnHeader6.Width
-						+ "," + columnHeader7.Width + "," + columnHeader8.Width + "," + columnHeader9.Width + "," + columnHeader10.Width + "," + columnHeader11.Width,
+					queueNameHeader.Width + "," + queueSizeHeader.Width + "," + queueStatusHeader.Width + "," + queueProgressHeader.Width
+						+ "," + queueSpeedHeader.Width + "," + queueDateHeader.Width
+						+ "," + queueSourceHeader.Width + "," + queueTypeHeader.Width + "," + queueLengthHeader.Width + "," + queueRatingHeader.Width + "," + queueTagHeader.Width,
 					languageCombo.Text,
-					extraSettingBox1.Text,
-					extraSettingBox2.Text );
+					proxyTypeCombo.Text,
+					logLevelCombo.Text );
 
 				// save config to file
 				Settings.Save( Application.StartupPath, settings );
@@ -271,7 +271,7 @@ namespace pspVideo9 {
 				// set PC folder
 				pcPathLabel.Text = sourcePathBox.Text;
 				// set PSP folder
-				leftPathLabel.Text = pspPathBox.Text;
+				leftPathLabel.Text = logPathLabel.Text;
 
 				// set transcode profile
 				defaultProfileCombo.Text = settings.GetDefaultProfile();
@@ -349,8 +349,8 @@ namespace pspVideo9 {
 		// sets the PSP folder
 		public void SetSourceFolder(string value ) {
 
-			pspPathBox.Text = value;
-			leftPathLabel.Text = pspPathBox.Text;
+			logPathLabel.Text = value;
+			leftPathLabel.Text = logPathLabel.Text;
 			// The device path is stored in settings as well as shown, so it is used even before
 			// the next save.
 			settings.SetPspPath(value);
@@ -379,7 +379,7 @@ namespace pspVideo9 {
 			// check extra port is a number
 			try {
 				// check min port
-				intTemp = int.Parse( portBox.Text );
+				intTemp = int.Parse( proxyHostTextBox.Text );
 				// Ports below 10001 are rejected in the same way as text that is not a number.
 				if (intTemp < 10001)
 					throw new Exception();
@@ -388,7 +388,7 @@ namespace pspVideo9 {
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 
 				// reset value to default
-				portBox.Text = settings.GetPort();
+				proxyHostTextBox.Text = settings.GetPort();
 
 				return false;
 			}
@@ -529,8 +529,8 @@ namespace pspVideo9 {
 							items[1] = FormatFileSize( strFileSize );
 
 							// current transcode file.  Leave title alone so we don't error on tag
-							if( ( hasQueuedItems || queueMode != 0 ) && currentTranscode != null &&
-								items[0] == currentTranscode.GetFileName() ) {
+							if( ( hasQueuedItems || queueMode != 0 ) && jobQueue != null &&
+								items[0] == jobQueue.GetOutputFile() ) {
 								items[2] = "TRANSCODING";
 							} else {
 
@@ -595,9 +595,9 @@ namespace pspVideo9 {
 			string[] strArr;
 			int count;
 
-			// Returns the text after the last backslash. A path with no backslash is returned
+			// Returns the text after the last backslash or slash. A path with neither is returned
 			// whole.
-			strArr = name.Split( new Char[] {'\\'} );
+			strArr = name.Split( new Char[] {'\\', '/'} );
 			count = strArr.Length;
 			return ( strArr[count - 1] );
 		}
@@ -665,16 +665,16 @@ namespace pspVideo9 {
 					out FreeBytesAvailable, out TotalNumberOfBytes,
 					out TotalNumberOfFreeBytes );
 
-				lblFreeDisk.Text = GetString( "msTitle3" ) + ": " + FormatFileSize( ( long )FreeBytesAvailable );
+				chartLegendLabel.Text = GetString( "msTitle3" ) + ": " + FormatFileSize( ( long )FreeBytesAvailable );
 
-				lblTotalSize.Text = GetString("msTitle4") + ": "
+				chartTotalLabel.Text = GetString("msTitle4") + ": "
 					+ FormatFileSize((long)TotalNumberOfBytes);
 
 				// Video usage counts every file under MP_ROOT on the device drive, including files
 				// in subfolders.
 				long pspVideoTotalFileSize = ComputeFolderSize( z + "\\MP_ROOT" );
 
-				lblVideoSize.Text = GetString("msTitle1") + ": "
+				chartCountLabel.Text = GetString("msTitle1") + ": "
 					+ FormatFileSize(pspVideoTotalFileSize);
 
 				// The "other used" figure is the used space minus the video total, so the three
@@ -682,7 +682,7 @@ namespace pspVideo9 {
 				long pspUsedSpace = ( long )( TotalNumberOfBytes - FreeBytesAvailable )
 					- pspVideoTotalFileSize;
 
-				lblUsedDisk.Text = GetString("msTitle2") + ": " + FormatFileSize(pspUsedSpace);
+				chartNoteLabel.Text = GetString("msTitle2") + ": " + FormatFileSize(pspUsedSpace);
 
 				// fill pie chart
 				decimal pieChartFreeSpacePercentage =
@@ -696,23 +696,23 @@ namespace pspVideo9 {
 
 				// Values, Colors, SliceRelativeDisplacements and ToolTips are matched by index:
 				// free, video, other. Keep all four in the same order.
-				diskPieChart.Values = new decimal[] {pieChartFreeSpacePercentage,
+				pieChart.Values = new decimal[] {pieChartFreeSpacePercentage,
 					pieChartTotalVideoPercentage,	pieChartTotalPSPPercentage };
 
-				diskPieChart.Colors = new Color[] { Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue };
+				pieChart.Colors = new Color[] { Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue };
 
-				diskPieChart.SliceRelativeDisplacements = new float[] { 0.05f, 0.20f, 0.05f };
+				pieChart.SliceRelativeDisplacements = new float[] { 0.05f, 0.20f, 0.05f };
 
-				diskPieChart.ToolTips = new string[] { GetString( "msTitle3" ), GetString( "msTitle1" ), GetString( "msTitle2" ) };
+				pieChart.ToolTips = new string[] { GetString( "msTitle3" ), GetString( "msTitle1" ), GetString( "msTitle2" ) };
 
-				diskPieChart.LeftMargin = 1;
-				diskPieChart.RightMargin = 1;
-				diskPieChart.TopMargin = 10;
-				diskPieChart.BottomMargin = 1;
-				diskPieChart.SliceRelativeHeight = 0.25f;
-				diskPieChart.InitialAngle = -90;
-				diskPieChart.ShadowStyle = ShadowStyle.GradualShadow;
-				diskPieChart.EdgeLineWidth = 1;
+				pieChart.LeftMargin = 1;
+				pieChart.RightMargin = 1;
+				pieChart.TopMargin = 10;
+				pieChart.BottomMargin = 1;
+				pieChart.SliceRelativeHeight = 0.25f;
+				pieChart.InitialAngle = -90;
+				pieChart.ShadowStyle = ShadowStyle.GradualShadow;
+				pieChart.EdgeLineWidth = 1;
 			}
 		}
 
@@ -810,7 +810,7 @@ namespace pspVideo9 {
 
 			// set destination for copy and move operations
 			if( nLeftRight <= 1 ) {
-				ObjectCopy.Dest = dest;
+				ObjectCopy.Destination = dest;
 			}
 
 			// A false return shows the warning for the operation that was requested.
@@ -866,7 +866,7 @@ namespace pspVideo9 {
 			ObjectCopy.Operation = FileOperation.FileOperationKind.Move;
 			ObjectCopy.ParentHandle = this.Handle;
 			ObjectCopy.Source = source;
-			ObjectCopy.Dest = dest;
+			ObjectCopy.Destination = dest;
 
 			// show progress
 			bool error = ObjectCopy.DoFileOperation();

@@ -433,10 +433,10 @@ namespace pspVideo9
                 psp2.CopyTo(pspArray, 0);
 
                 auto.Operation = FileOperation.FileOperationKind.Copy;
-                auto.Parent = Handle;
+                auto.ParentHandle = Handle;
                 auto.Source = sourceArray;
                 auto.Destination = pspArray;
-                Boolean success = auto.Execute();
+                Boolean success = auto.DoFileOperation();
                 if (!success)
                 {
                     MessageBox.Show(GetString("autoCMsgBoxText1"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -611,10 +611,10 @@ namespace pspVideo9
                         psp2.CopyTo(pspArray, 0);
 
                         auto.Operation = FileOperation.FileOperationKind.Copy;
-                        auto.Parent = Handle;
+                        auto.ParentHandle = Handle;
                         auto.Source = sourceArray;
                         auto.Destination = pspArray;
-                        Boolean success = auto.Execute();
+                        Boolean success = auto.DoFileOperation();
                         if (!success)
                         {
                             MessageBox.Show(GetString("autoCMsgBoxText1"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -669,11 +669,11 @@ namespace pspVideo9
             Profile thisProfile = profiles.GetProfile(profName);
             videoBitrateBox.Text = thisProfile.GetVideoBitrate() + " kbps";
             audioBitrateBox.Text = thisProfile.GetAudioBitrate() + " kbps";
-            if (thisProfile.GetVideoSize() == "368x208")
+            if (thisProfile.GetResolution() == "368x208")
             {
                 resolutionLabel.Text = GetString("picText13");
             }
-            else if (thisProfile.GetVideoSize() == "320x240")
+            else if (thisProfile.GetResolution() == "320x240")
             {
                 resolutionLabel.Text = GetString("picText14");
             }
@@ -688,11 +688,11 @@ namespace pspVideo9
             // off, since there is no bitrate to work from.
             if (thisProfile.GetVideoBitrate() == 0)
             {
-                if (thisProfile.GetVideoControlRate() >= 10)
+                if (thisProfile.GetQuality() >= 10)
                 {
                     vidText = GetString("picText15");
                 }
-                else if (thisProfile.GetVideoControlRate() <= 5)
+                else if (thisProfile.GetQuality() <= 5)
                 {
                     vidText = GetString("picText17");
                 }
@@ -718,7 +718,7 @@ namespace pspVideo9
             }
 
             // Frame rates above 15 fps get one label, and 15 fps or below gets the other.
-            if (thisProfile.GetVideoFps() > 15.0)
+            if (thisProfile.GetFrameRate() > 15.0)
             {
                 vidText = vidText + " - " + GetString("picText18");
             }
@@ -763,9 +763,9 @@ namespace pspVideo9
             // value.
             settings.SetQueueSetting(profileCombo.Text);
 
-            formatCombo.Text = settings.GetQueueSetting();
-            defaultProfileCombo.Text = settings.GetQueueSetting();
-            profileCombo.Text = settings.GetQueueSetting();
+            formatCombo.Text = settings.GetDefaultProfile();
+            defaultProfileCombo.Text = settings.GetDefaultProfile();
+            profileCombo.Text = settings.GetDefaultProfile();
         }
         void OnProfileDetailsRequested(object sender, System.EventArgs e)
         {

@@ -142,7 +142,7 @@ namespace pspVideo9
 				// Replaces the last three characters of the video name with "THM", so a name like
 				// X.MP4 maps to X.THM in the same folder.
 				string thumbpath = pcListView.SelectedItems[0].Text.Substring(0,pcListView.SelectedItems[0].Text.Length-3) + "THM";
-				image.Save(this.pcPathLabel.Text + @"\" + thumbpath, System.Drawing.Imaging.ImageFormat.Jpeg);
+				image.Save((this.pcPathLabel.Text + @"\" + thumbpath).Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Jpeg);
 			}
 		}
 

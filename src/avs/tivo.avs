@@ -1,0 +1,2 @@
+# Template for TivoToGo files, applied after the line that opens the input.
+ConvertToYV12()
