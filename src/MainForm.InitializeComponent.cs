@@ -310,11 +310,12 @@ namespace pspVideo9
             // 
             // mainPanel
             // 
-            this.mainPanel.Controls.Add(this.sidePanel);
-            this.mainPanel.Controls.Add(this.splitter);
             this.mainPanel.Controls.Add(this.contentPanel);
+            this.mainPanel.Controls.Add(this.splitter);
+            this.mainPanel.Controls.Add(this.sidePanel);
             this.mainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.mainPanel.Name = "mainPanel";
+            this.mainPanel.Size = new System.Drawing.Size(820, 620);
             this.mainPanel.TabIndex = 0;
             // 
             // contentPanel
@@ -322,26 +323,27 @@ namespace pspVideo9
             this.contentPanel.Controls.Add(this.mainTabs);
             this.contentPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.contentPanel.Name = "contentPanel";
+            this.contentPanel.Size = new System.Drawing.Size(636, 620);
             this.contentPanel.TabIndex = 1;
             // 
             // splitter
             // 
             this.splitter.Dock = System.Windows.Forms.DockStyle.Left;
             this.splitter.Name = "splitter";
-            this.splitter.Size = new System.Drawing.Size(4, 100);
+            this.splitter.Size = new System.Drawing.Size(4, 620);
             this.splitter.TabIndex = 2;
             this.splitter.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.OnSplitterMoved);
             // 
             // sidePanel
             // 
-            this.sidePanel.Controls.Add(this.logoBox);
-            this.sidePanel.Controls.Add(this.treeStatusLabel);
-            this.sidePanel.Controls.Add(this.treeHintLabel);
             this.sidePanel.Controls.Add(this.treeList);
+            this.sidePanel.Controls.Add(this.treeHintLabel);
+            this.sidePanel.Controls.Add(this.treeStatusLabel);
+            this.sidePanel.Controls.Add(this.logoBox);
             this.sidePanel.Dock = System.Windows.Forms.DockStyle.Left;
             this.sidePanel.BackColor = System.Drawing.Color.White;
             this.sidePanel.Name = "sidePanel";
-            this.sidePanel.Size = new System.Drawing.Size(180, 100);
+            this.sidePanel.Size = new System.Drawing.Size(180, 620);
             this.sidePanel.TabIndex = 3;
             // 
             // treeList
@@ -389,38 +391,41 @@ namespace pspVideo9
             // 
             // mainTabs
             // 
-            this.mainTabs.Controls.Add(this.logTab);
-            this.mainTabs.Controls.Add(this.settingsTab);
-            this.mainTabs.Controls.Add(this.libraryTab);
             this.mainTabs.Controls.Add(this.downloadTab);
+            this.mainTabs.Controls.Add(this.libraryTab);
+            this.mainTabs.Controls.Add(this.settingsTab);
+            this.mainTabs.Controls.Add(this.logTab);
             this.mainTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.mainTabs.Name = "mainTabs";
+            this.mainTabs.Size = new System.Drawing.Size(636, 620);
             this.mainTabs.TabIndex = 8;
             // 
             // downloadTab
             // 
             this.downloadTab.Controls.Add(this.downloadPanel);
             this.downloadTab.Name = "downloadTab";
+            this.downloadTab.Size = new System.Drawing.Size(628, 594);
             this.downloadTab.TabIndex = 9;
             this.downloadTab.Text = "Convert";
             // 
             // downloadPanel
             // 
-            this.downloadPanel.Controls.Add(this.languageCombo2);
-            this.downloadPanel.Controls.Add(this.notifyWhenDoneCheck);
-            this.downloadPanel.Controls.Add(this.detailsGroup);
-            this.downloadPanel.Controls.Add(this.convertGroup);
             this.downloadPanel.Controls.Add(this.queueGroup);
+            this.downloadPanel.Controls.Add(this.convertGroup);
+            this.downloadPanel.Controls.Add(this.detailsGroup);
+            this.downloadPanel.Controls.Add(this.notifyWhenDoneCheck);
+            this.downloadPanel.Controls.Add(this.languageCombo2);
             this.downloadPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.downloadPanel.Name = "downloadPanel";
+            this.downloadPanel.Size = new System.Drawing.Size(628, 594);
             this.downloadPanel.TabIndex = 10;
             // 
             // queueGroup
             // 
-            this.queueGroup.Controls.Add(this.removeButton);
-            this.queueGroup.Controls.Add(this.stopButton2);
-            this.queueGroup.Controls.Add(this.startButton);
             this.queueGroup.Controls.Add(this.queueView);
+            this.queueGroup.Controls.Add(this.startButton);
+            this.queueGroup.Controls.Add(this.stopButton2);
+            this.queueGroup.Controls.Add(this.removeButton);
             this.queueGroup.Location = new System.Drawing.Point(6, 4);
             this.queueGroup.Name = "queueGroup";
             this.queueGroup.Size = new System.Drawing.Size(610, 186);
@@ -474,14 +479,14 @@ namespace pspVideo9
             // 
             // convertGroup
             // 
-            this.convertGroup.Controls.Add(this.browseButton);
-            this.convertGroup.Controls.Add(this.sourceCombo);
-            this.convertGroup.Controls.Add(this.sourceLabel);
-            this.convertGroup.Controls.Add(this.defaultProfileCombo);
-            this.convertGroup.Controls.Add(this.qualityLabel);
-            this.convertGroup.Controls.Add(this.pathTextBox);
-            this.convertGroup.Controls.Add(this.pathLabel);
             this.convertGroup.Controls.Add(this.formatLabel);
+            this.convertGroup.Controls.Add(this.pathLabel);
+            this.convertGroup.Controls.Add(this.pathTextBox);
+            this.convertGroup.Controls.Add(this.qualityLabel);
+            this.convertGroup.Controls.Add(this.defaultProfileCombo);
+            this.convertGroup.Controls.Add(this.sourceLabel);
+            this.convertGroup.Controls.Add(this.sourceCombo);
+            this.convertGroup.Controls.Add(this.browseButton);
             this.convertGroup.Enabled = false;
             this.convertGroup.Location = new System.Drawing.Point(6, 194);
             this.convertGroup.Name = "convertGroup";
@@ -554,24 +559,24 @@ namespace pspVideo9
             // 
             // detailsGroup
             // 
-            this.detailsGroup.Controls.Add(this.saveButton);
-            this.detailsGroup.Controls.Add(this.downloadProgress);
-            this.detailsGroup.Controls.Add(this.categoryCombo);
-            this.detailsGroup.Controls.Add(this.titleLabel);
-            this.detailsGroup.Controls.Add(this.descriptionLabel);
-            this.detailsGroup.Controls.Add(this.notesLabel);
-            this.detailsGroup.Controls.Add(this.tagsTextBox);
-            this.detailsGroup.Controls.Add(this.bitrateLabel);
-            this.detailsGroup.Controls.Add(this.audioInfoBox);
-            this.detailsGroup.Controls.Add(this.dateLabel);
-            this.detailsGroup.Controls.Add(this.frameCountBox);
-            this.detailsGroup.Controls.Add(this.tagsLabel);
-            this.detailsGroup.Controls.Add(this.authorTextBox);
-            this.detailsGroup.Controls.Add(this.sizeLabel2);
-            this.detailsGroup.Controls.Add(this.bitrateInfoBox);
-            this.detailsGroup.Controls.Add(this.durationLabel);
-            this.detailsGroup.Controls.Add(this.inputTextBox);
             this.detailsGroup.Controls.Add(this.statusLabel2);
+            this.detailsGroup.Controls.Add(this.inputTextBox);
+            this.detailsGroup.Controls.Add(this.durationLabel);
+            this.detailsGroup.Controls.Add(this.bitrateInfoBox);
+            this.detailsGroup.Controls.Add(this.sizeLabel2);
+            this.detailsGroup.Controls.Add(this.authorTextBox);
+            this.detailsGroup.Controls.Add(this.tagsLabel);
+            this.detailsGroup.Controls.Add(this.frameCountBox);
+            this.detailsGroup.Controls.Add(this.dateLabel);
+            this.detailsGroup.Controls.Add(this.audioInfoBox);
+            this.detailsGroup.Controls.Add(this.bitrateLabel);
+            this.detailsGroup.Controls.Add(this.tagsTextBox);
+            this.detailsGroup.Controls.Add(this.notesLabel);
+            this.detailsGroup.Controls.Add(this.descriptionLabel);
+            this.detailsGroup.Controls.Add(this.titleLabel);
+            this.detailsGroup.Controls.Add(this.categoryCombo);
+            this.detailsGroup.Controls.Add(this.downloadProgress);
+            this.detailsGroup.Controls.Add(this.saveButton);
             this.detailsGroup.Location = new System.Drawing.Point(6, 326);
             this.detailsGroup.Name = "detailsGroup";
             this.detailsGroup.Size = new System.Drawing.Size(610, 206);
@@ -744,26 +749,28 @@ namespace pspVideo9
             // 
             this.libraryTab.Controls.Add(this.libraryPanel);
             this.libraryTab.Name = "libraryTab";
+            this.libraryTab.Size = new System.Drawing.Size(628, 594);
             this.libraryTab.TabIndex = 46;
             this.libraryTab.Text = "Copy";
             // 
             // libraryPanel
             // 
-            this.libraryPanel.Controls.Add(this.libraryTabs);
-            this.libraryPanel.Controls.Add(this.schedulePanel);
             this.libraryPanel.Controls.Add(this.historyPanel);
+            this.libraryPanel.Controls.Add(this.schedulePanel);
+            this.libraryPanel.Controls.Add(this.libraryTabs);
             this.libraryPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.libraryPanel.Name = "libraryPanel";
+            this.libraryPanel.Size = new System.Drawing.Size(628, 594);
             this.libraryPanel.TabIndex = 47;
             // 
             // historyPanel
             // 
-            this.historyPanel.Controls.Add(this.pcListView);
-            this.historyPanel.Controls.Add(this.pcPathLabel);
-            this.historyPanel.Controls.Add(this.favoritesAddButton);
-            this.historyPanel.Controls.Add(this.pcFolderTypeCombo);
-            this.historyPanel.Controls.Add(this.favoritesCountLabel);
             this.historyPanel.Controls.Add(this.favoritesIcon);
+            this.historyPanel.Controls.Add(this.favoritesCountLabel);
+            this.historyPanel.Controls.Add(this.pcFolderTypeCombo);
+            this.historyPanel.Controls.Add(this.favoritesAddButton);
+            this.historyPanel.Controls.Add(this.pcPathLabel);
+            this.historyPanel.Controls.Add(this.pcListView);
             this.historyPanel.Location = new System.Drawing.Point(0, 0);
             this.historyPanel.Name = "historyPanel";
             this.historyPanel.Size = new System.Drawing.Size(306, 446);
@@ -840,12 +847,12 @@ namespace pspVideo9
             // 
             // schedulePanel
             // 
-            this.schedulePanel.Controls.Add(this.leftListView);
-            this.schedulePanel.Controls.Add(this.leftPathLabel);
-            this.schedulePanel.Controls.Add(this.thumbnailButton);
-            this.schedulePanel.Controls.Add(this.pspFolderTypeCombo);
-            this.schedulePanel.Controls.Add(this.thumbnailLabel);
             this.schedulePanel.Controls.Add(this.thumbnailBox2);
+            this.schedulePanel.Controls.Add(this.thumbnailLabel);
+            this.schedulePanel.Controls.Add(this.pspFolderTypeCombo);
+            this.schedulePanel.Controls.Add(this.thumbnailButton);
+            this.schedulePanel.Controls.Add(this.leftPathLabel);
+            this.schedulePanel.Controls.Add(this.leftListView);
             this.schedulePanel.Location = new System.Drawing.Point(314, 0);
             this.schedulePanel.Name = "schedulePanel";
             this.schedulePanel.Size = new System.Drawing.Size(306, 446);
@@ -922,22 +929,22 @@ namespace pspVideo9
             // 
             // libraryTabs
             // 
-            this.libraryTabs.Controls.Add(this.scheduleTab);
             this.libraryTabs.Controls.Add(this.libraryListTab);
+            this.libraryTabs.Controls.Add(this.scheduleTab);
             this.libraryTabs.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.libraryTabs.Name = "libraryTabs";
-            this.libraryTabs.Size = new System.Drawing.Size(200, 140);
+            this.libraryTabs.Size = new System.Drawing.Size(628, 140);
             this.libraryTabs.TabIndex = 62;
             // 
             // libraryListTab
             // 
-            this.libraryListTab.Controls.Add(this.chartGroup);
-            this.libraryListTab.Controls.Add(this.cancelButton);
-            this.libraryListTab.Controls.Add(this.copyButton);
-            this.libraryListTab.Controls.Add(this.stopButton);
-            this.libraryListTab.Controls.Add(this.moveButton);
-            this.libraryListTab.Controls.Add(this.deleteButton);
             this.libraryListTab.Controls.Add(this.playButton);
+            this.libraryListTab.Controls.Add(this.deleteButton);
+            this.libraryListTab.Controls.Add(this.moveButton);
+            this.libraryListTab.Controls.Add(this.stopButton);
+            this.libraryListTab.Controls.Add(this.copyButton);
+            this.libraryListTab.Controls.Add(this.cancelButton);
+            this.libraryListTab.Controls.Add(this.chartGroup);
             this.libraryListTab.Name = "libraryListTab";
             this.libraryListTab.TabIndex = 63;
             this.libraryListTab.Text = "Transfer";
@@ -1004,14 +1011,14 @@ namespace pspVideo9
             // 
             // chartGroup
             // 
-            this.chartGroup.Controls.Add(this.chartTotalLabel);
-            this.chartGroup.Controls.Add(this.chartCountLabel);
-            this.chartGroup.Controls.Add(this.chartPercentLabel);
-            this.chartGroup.Controls.Add(this.chartLegendLabel);
-            this.chartGroup.Controls.Add(this.chartTitleLabel);
-            this.chartGroup.Controls.Add(this.chartNoteLabel);
-            this.chartGroup.Controls.Add(this.chartValueLabel);
             this.chartGroup.Controls.Add(this.pieChart);
+            this.chartGroup.Controls.Add(this.chartValueLabel);
+            this.chartGroup.Controls.Add(this.chartNoteLabel);
+            this.chartGroup.Controls.Add(this.chartTitleLabel);
+            this.chartGroup.Controls.Add(this.chartLegendLabel);
+            this.chartGroup.Controls.Add(this.chartPercentLabel);
+            this.chartGroup.Controls.Add(this.chartCountLabel);
+            this.chartGroup.Controls.Add(this.chartTotalLabel);
             this.chartGroup.Location = new System.Drawing.Point(356, 0);
             this.chartGroup.Name = "chartGroup";
             this.chartGroup.Size = new System.Drawing.Size(256, 110);
@@ -1086,26 +1093,26 @@ namespace pspVideo9
             // 
             // scheduleTab
             // 
-            this.scheduleTab.Controls.Add(this.browsePcButton);
-            this.scheduleTab.Controls.Add(this.stopCopyButton);
-            this.scheduleTab.Controls.Add(this.thumbnailBox);
             this.scheduleTab.Controls.Add(this.scheduleGroup);
+            this.scheduleTab.Controls.Add(this.thumbnailBox);
+            this.scheduleTab.Controls.Add(this.stopCopyButton);
+            this.scheduleTab.Controls.Add(this.browsePcButton);
             this.scheduleTab.Name = "scheduleTab";
             this.scheduleTab.TabIndex = 79;
             this.scheduleTab.Text = "File Info";
             // 
             // scheduleGroup
             // 
-            this.scheduleGroup.Controls.Add(this.scheduleApplyButton);
-            this.scheduleGroup.Controls.Add(this.sizeLabel);
-            this.scheduleGroup.Controls.Add(this.createdPicker);
-            this.scheduleGroup.Controls.Add(this.startDateLabel);
-            this.scheduleGroup.Controls.Add(this.datePicker);
-            this.scheduleGroup.Controls.Add(this.scheduleStatusLabel);
-            this.scheduleGroup.Controls.Add(this.fileNameBox);
-            this.scheduleGroup.Controls.Add(this.scheduleNoteLabel);
-            this.scheduleGroup.Controls.Add(this.durationBox);
             this.scheduleGroup.Controls.Add(this.scheduleNameLabel);
+            this.scheduleGroup.Controls.Add(this.durationBox);
+            this.scheduleGroup.Controls.Add(this.scheduleNoteLabel);
+            this.scheduleGroup.Controls.Add(this.fileNameBox);
+            this.scheduleGroup.Controls.Add(this.scheduleStatusLabel);
+            this.scheduleGroup.Controls.Add(this.datePicker);
+            this.scheduleGroup.Controls.Add(this.startDateLabel);
+            this.scheduleGroup.Controls.Add(this.createdPicker);
+            this.scheduleGroup.Controls.Add(this.sizeLabel);
+            this.scheduleGroup.Controls.Add(this.scheduleApplyButton);
             this.scheduleGroup.Location = new System.Drawing.Point(4, 0);
             this.scheduleGroup.Name = "scheduleGroup";
             this.scheduleGroup.Size = new System.Drawing.Size(360, 110);
@@ -1225,6 +1232,7 @@ namespace pspVideo9
             // 
             this.settingsTab.Controls.Add(this.settingsPanel);
             this.settingsTab.Name = "settingsTab";
+            this.settingsTab.Size = new System.Drawing.Size(628, 594);
             this.settingsTab.TabIndex = 94;
             this.settingsTab.Text = "Setup";
             // 
@@ -1233,46 +1241,48 @@ namespace pspVideo9
             this.settingsPanel.Controls.Add(this.settingsTabs);
             this.settingsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.settingsPanel.Name = "settingsPanel";
+            this.settingsPanel.Size = new System.Drawing.Size(628, 594);
             this.settingsPanel.TabIndex = 95;
             // 
             // settingsTabs
             // 
-            this.settingsTabs.Controls.Add(this.presetTab);
-            this.settingsTabs.Controls.Add(this.effectsTab);
-            this.settingsTabs.Controls.Add(this.aboutTab);
             this.settingsTabs.Controls.Add(this.generalTab);
+            this.settingsTabs.Controls.Add(this.aboutTab);
+            this.settingsTabs.Controls.Add(this.effectsTab);
+            this.settingsTabs.Controls.Add(this.presetTab);
             this.settingsTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.settingsTabs.Name = "settingsTabs";
+            this.settingsTabs.Size = new System.Drawing.Size(628, 594);
             this.settingsTabs.TabIndex = 96;
             // 
             // generalTab
             // 
-            this.generalTab.Controls.Add(this.retryButton);
-            this.generalTab.Controls.Add(this.networkGroup);
-            this.generalTab.Controls.Add(this.startupGroup);
             this.generalTab.Controls.Add(this.optionsGroup);
+            this.generalTab.Controls.Add(this.startupGroup);
+            this.generalTab.Controls.Add(this.networkGroup);
+            this.generalTab.Controls.Add(this.retryButton);
             this.generalTab.Name = "generalTab";
             this.generalTab.TabIndex = 97;
             this.generalTab.Text = "General";
             // 
             // optionsGroup
             // 
-            this.optionsGroup.Controls.Add(this.proxyHostTextBox);
-            this.optionsGroup.Controls.Add(this.proxyPortLabel);
-            this.optionsGroup.Controls.Add(this.logLevelCombo);
-            this.optionsGroup.Controls.Add(this.retryLabel);
-            this.optionsGroup.Controls.Add(this.proxyTypeCombo);
-            this.optionsGroup.Controls.Add(this.proxyLabel);
-            this.optionsGroup.Controls.Add(this.proxyTestButton);
-            this.optionsGroup.Controls.Add(this.logPathLabel);
-            this.optionsGroup.Controls.Add(this.languageLabel);
-            this.optionsGroup.Controls.Add(this.audioCombo);
-            this.optionsGroup.Controls.Add(this.userAgentLabel);
-            this.optionsGroup.Controls.Add(this.logClearButton);
-            this.optionsGroup.Controls.Add(this.sourcePathBox);
-            this.optionsGroup.Controls.Add(this.logLevelLabel);
-            this.optionsGroup.Controls.Add(this.formatCombo);
             this.optionsGroup.Controls.Add(this.retryCountLabel);
+            this.optionsGroup.Controls.Add(this.formatCombo);
+            this.optionsGroup.Controls.Add(this.logLevelLabel);
+            this.optionsGroup.Controls.Add(this.sourcePathBox);
+            this.optionsGroup.Controls.Add(this.logClearButton);
+            this.optionsGroup.Controls.Add(this.userAgentLabel);
+            this.optionsGroup.Controls.Add(this.audioCombo);
+            this.optionsGroup.Controls.Add(this.languageLabel);
+            this.optionsGroup.Controls.Add(this.logPathLabel);
+            this.optionsGroup.Controls.Add(this.proxyTestButton);
+            this.optionsGroup.Controls.Add(this.proxyLabel);
+            this.optionsGroup.Controls.Add(this.proxyTypeCombo);
+            this.optionsGroup.Controls.Add(this.retryLabel);
+            this.optionsGroup.Controls.Add(this.logLevelCombo);
+            this.optionsGroup.Controls.Add(this.proxyPortLabel);
+            this.optionsGroup.Controls.Add(this.proxyHostTextBox);
             this.optionsGroup.Location = new System.Drawing.Point(6, 4);
             this.optionsGroup.Name = "optionsGroup";
             this.optionsGroup.Size = new System.Drawing.Size(596, 188);
@@ -1414,10 +1424,10 @@ namespace pspVideo9
             // 
             // startupGroup
             // 
-            this.startupGroup.Controls.Add(this.startupLabel);
-            this.startupGroup.Controls.Add(this.startWithWindowsCheck);
-            this.startupGroup.Controls.Add(this.languageCombo);
             this.startupGroup.Controls.Add(this.themeLabel);
+            this.startupGroup.Controls.Add(this.languageCombo);
+            this.startupGroup.Controls.Add(this.startWithWindowsCheck);
+            this.startupGroup.Controls.Add(this.startupLabel);
             this.startupGroup.Location = new System.Drawing.Point(6, 196);
             this.startupGroup.Name = "startupGroup";
             this.startupGroup.Size = new System.Drawing.Size(596, 50);
@@ -1460,23 +1470,23 @@ namespace pspVideo9
             // 
             // networkGroup
             // 
-            this.networkGroup.Controls.Add(this.cacheDirLabel);
-            this.networkGroup.Controls.Add(this.minutesBox);
-            this.networkGroup.Controls.Add(this.cacheNoteLabel);
-            this.networkGroup.Controls.Add(this.browseQueueButton);
-            this.networkGroup.Controls.Add(this.sourceFolderBox);
-            this.networkGroup.Controls.Add(this.autoQueueCheck);
-            this.networkGroup.Controls.Add(this.removeQueueItemButton);
-            this.networkGroup.Controls.Add(this.queueBox);
-            this.networkGroup.Controls.Add(this.cacheLabel);
-            this.networkGroup.Controls.Add(this.cacheSizeLabel);
-            this.networkGroup.Controls.Add(this.copyIntervalBox);
-            this.networkGroup.Controls.Add(this.excludeLabel);
-            this.networkGroup.Controls.Add(this.autoCopyCheck);
-            this.networkGroup.Controls.Add(this.folderWarningLabel);
-            this.networkGroup.Controls.Add(this.videoraWarningLabel);
-            this.networkGroup.Controls.Add(this.networkApplyButton);
             this.networkGroup.Controls.Add(this.videoraPathBox);
+            this.networkGroup.Controls.Add(this.networkApplyButton);
+            this.networkGroup.Controls.Add(this.videoraWarningLabel);
+            this.networkGroup.Controls.Add(this.folderWarningLabel);
+            this.networkGroup.Controls.Add(this.autoCopyCheck);
+            this.networkGroup.Controls.Add(this.excludeLabel);
+            this.networkGroup.Controls.Add(this.copyIntervalBox);
+            this.networkGroup.Controls.Add(this.cacheSizeLabel);
+            this.networkGroup.Controls.Add(this.cacheLabel);
+            this.networkGroup.Controls.Add(this.queueBox);
+            this.networkGroup.Controls.Add(this.removeQueueItemButton);
+            this.networkGroup.Controls.Add(this.autoQueueCheck);
+            this.networkGroup.Controls.Add(this.sourceFolderBox);
+            this.networkGroup.Controls.Add(this.browseQueueButton);
+            this.networkGroup.Controls.Add(this.cacheNoteLabel);
+            this.networkGroup.Controls.Add(this.minutesBox);
+            this.networkGroup.Controls.Add(this.cacheDirLabel);
             this.networkGroup.Location = new System.Drawing.Point(6, 250);
             this.networkGroup.Name = "networkGroup";
             this.networkGroup.Size = new System.Drawing.Size(596, 220);
@@ -1638,22 +1648,22 @@ namespace pspVideo9
             // 
             // aboutTab
             // 
-            this.aboutTab.Controls.Add(this.alignButton);
-            this.aboutTab.Controls.Add(this.alignTextBox);
-            this.aboutTab.Controls.Add(this.alignLabel);
-            this.aboutTab.Controls.Add(this.advancedGroup);
-            this.aboutTab.Controls.Add(this.advancedCheck);
-            this.aboutTab.Controls.Add(this.licenseGroup);
-            this.aboutTab.Controls.Add(this.colorGroup);
-            this.aboutTab.Controls.Add(this.encodingModeCombo);
-            this.aboutTab.Controls.Add(this.paddingLabel);
-            this.aboutTab.Controls.Add(this.profileNameBox);
-            this.aboutTab.Controls.Add(this.versionLabel);
-            this.aboutTab.Controls.Add(this.websiteButton);
-            this.aboutTab.Controls.Add(this.checkUpdateButton);
-            this.aboutTab.Controls.Add(this.updateButton);
-            this.aboutTab.Controls.Add(this.aboutCombo);
             this.aboutTab.Controls.Add(this.aboutLabel);
+            this.aboutTab.Controls.Add(this.aboutCombo);
+            this.aboutTab.Controls.Add(this.updateButton);
+            this.aboutTab.Controls.Add(this.checkUpdateButton);
+            this.aboutTab.Controls.Add(this.websiteButton);
+            this.aboutTab.Controls.Add(this.versionLabel);
+            this.aboutTab.Controls.Add(this.profileNameBox);
+            this.aboutTab.Controls.Add(this.paddingLabel);
+            this.aboutTab.Controls.Add(this.encodingModeCombo);
+            this.aboutTab.Controls.Add(this.colorGroup);
+            this.aboutTab.Controls.Add(this.licenseGroup);
+            this.aboutTab.Controls.Add(this.advancedCheck);
+            this.aboutTab.Controls.Add(this.advancedGroup);
+            this.aboutTab.Controls.Add(this.alignLabel);
+            this.aboutTab.Controls.Add(this.alignTextBox);
+            this.aboutTab.Controls.Add(this.alignButton);
             this.aboutTab.Name = "aboutTab";
             this.aboutTab.TabIndex = 139;
             this.aboutTab.Text = "Profiles";
@@ -1743,26 +1753,26 @@ namespace pspVideo9
             // 
             // colorGroup
             // 
-            this.colorGroup.Controls.Add(this.colorHexTextBox);
-            this.colorGroup.Controls.Add(this.colorLabel);
-            this.colorGroup.Controls.Add(this.selectionComboBox);
-            this.colorGroup.Controls.Add(this.colorPreviewLabel);
-            this.colorGroup.Controls.Add(this.opacityTextBox);
-            this.colorGroup.Controls.Add(this.opacityLabel);
-            this.colorGroup.Controls.Add(this.borderTextBox);
-            this.colorGroup.Controls.Add(this.borderLabel);
-            this.colorGroup.Controls.Add(this.avbrMaxBox);
-            this.colorGroup.Controls.Add(this.avbrMaxLabel);
-            this.colorGroup.Controls.Add(this.avbrMinBox);
-            this.colorGroup.Controls.Add(this.avbrMinLabel);
-            this.colorGroup.Controls.Add(this.audioChannelsCombo);
-            this.colorGroup.Controls.Add(this.rotationLabel);
-            this.colorGroup.Controls.Add(this.contrastCombo);
-            this.colorGroup.Controls.Add(this.marginLabel);
-            this.colorGroup.Controls.Add(this.fpsCombo);
-            this.colorGroup.Controls.Add(this.offsetLabel);
-            this.colorGroup.Controls.Add(this.pivotCombo);
             this.colorGroup.Controls.Add(this.pivotLabel);
+            this.colorGroup.Controls.Add(this.pivotCombo);
+            this.colorGroup.Controls.Add(this.offsetLabel);
+            this.colorGroup.Controls.Add(this.fpsCombo);
+            this.colorGroup.Controls.Add(this.marginLabel);
+            this.colorGroup.Controls.Add(this.contrastCombo);
+            this.colorGroup.Controls.Add(this.rotationLabel);
+            this.colorGroup.Controls.Add(this.audioChannelsCombo);
+            this.colorGroup.Controls.Add(this.avbrMinLabel);
+            this.colorGroup.Controls.Add(this.avbrMinBox);
+            this.colorGroup.Controls.Add(this.avbrMaxLabel);
+            this.colorGroup.Controls.Add(this.avbrMaxBox);
+            this.colorGroup.Controls.Add(this.borderLabel);
+            this.colorGroup.Controls.Add(this.borderTextBox);
+            this.colorGroup.Controls.Add(this.opacityLabel);
+            this.colorGroup.Controls.Add(this.opacityTextBox);
+            this.colorGroup.Controls.Add(this.colorPreviewLabel);
+            this.colorGroup.Controls.Add(this.selectionComboBox);
+            this.colorGroup.Controls.Add(this.colorLabel);
+            this.colorGroup.Controls.Add(this.colorHexTextBox);
             this.colorGroup.Location = new System.Drawing.Point(6, 68);
             this.colorGroup.Name = "colorGroup";
             this.colorGroup.Size = new System.Drawing.Size(300, 296);
@@ -1921,15 +1931,15 @@ namespace pspVideo9
             // 
             // licenseGroup
             // 
-            this.licenseGroup.Controls.Add(this.licenseCombo);
-            this.licenseGroup.Controls.Add(this.licenseLabel);
-            this.licenseGroup.Controls.Add(this.qualityTrack);
-            this.licenseGroup.Controls.Add(this.qualityPercentBox);
-            this.licenseGroup.Controls.Add(this.volumeLabel);
-            this.licenseGroup.Controls.Add(this.channelLayoutCombo);
-            this.licenseGroup.Controls.Add(this.fontSizeLabel);
-            this.licenseGroup.Controls.Add(this.audioBitrateCombo);
             this.licenseGroup.Controls.Add(this.fontLabel);
+            this.licenseGroup.Controls.Add(this.audioBitrateCombo);
+            this.licenseGroup.Controls.Add(this.fontSizeLabel);
+            this.licenseGroup.Controls.Add(this.channelLayoutCombo);
+            this.licenseGroup.Controls.Add(this.volumeLabel);
+            this.licenseGroup.Controls.Add(this.qualityPercentBox);
+            this.licenseGroup.Controls.Add(this.qualityTrack);
+            this.licenseGroup.Controls.Add(this.licenseLabel);
+            this.licenseGroup.Controls.Add(this.licenseCombo);
             this.licenseGroup.Location = new System.Drawing.Point(312, 68);
             this.licenseGroup.Name = "licenseGroup";
             this.licenseGroup.Size = new System.Drawing.Size(286, 160);
@@ -2020,12 +2030,12 @@ namespace pspVideo9
             // 
             // advancedGroup
             // 
-            this.advancedGroup.Controls.Add(this.extraArgsBox);
-            this.advancedGroup.Controls.Add(this.heightUpDown);
-            this.advancedGroup.Controls.Add(this.minQuantUpDown);
-            this.advancedGroup.Controls.Add(this.maxQualityUpDown);
-            this.advancedGroup.Controls.Add(this.depthUpDown);
             this.advancedGroup.Controls.Add(this.mirrorLabel);
+            this.advancedGroup.Controls.Add(this.depthUpDown);
+            this.advancedGroup.Controls.Add(this.maxQualityUpDown);
+            this.advancedGroup.Controls.Add(this.minQuantUpDown);
+            this.advancedGroup.Controls.Add(this.heightUpDown);
+            this.advancedGroup.Controls.Add(this.extraArgsBox);
             this.advancedGroup.Enabled = false;
             this.advancedGroup.Location = new System.Drawing.Point(312, 254);
             this.advancedGroup.Name = "advancedGroup";
@@ -2142,18 +2152,18 @@ namespace pspVideo9
             // 
             // effectsTab
             // 
-            this.effectsTab.Controls.Add(this.videoGroup);
-            this.effectsTab.Controls.Add(this.bitrateGroup);
             this.effectsTab.Controls.Add(this.effectsGroup);
+            this.effectsTab.Controls.Add(this.bitrateGroup);
+            this.effectsTab.Controls.Add(this.videoGroup);
             this.effectsTab.Name = "effectsTab";
             this.effectsTab.TabIndex = 191;
             this.effectsTab.Text = "Sizes";
             // 
             // effectsGroup
             // 
-            this.effectsGroup.Controls.Add(this.filterApplyButton);
-            this.effectsGroup.Controls.Add(this.profileCombo);
             this.effectsGroup.Controls.Add(this.presetLabel);
+            this.effectsGroup.Controls.Add(this.profileCombo);
+            this.effectsGroup.Controls.Add(this.filterApplyButton);
             this.effectsGroup.Location = new System.Drawing.Point(6, 4);
             this.effectsGroup.Name = "effectsGroup";
             this.effectsGroup.Size = new System.Drawing.Size(596, 52);
@@ -2188,16 +2198,16 @@ namespace pspVideo9
             // 
             // bitrateGroup
             // 
-            this.bitrateGroup.Controls.Add(this.grainLabel);
-            this.bitrateGroup.Controls.Add(this.audioBitrateBox);
-            this.bitrateGroup.Controls.Add(this.noiseLabel);
-            this.bitrateGroup.Controls.Add(this.videoBitrateBox);
-            this.bitrateGroup.Controls.Add(this.sharpenLabel);
-            this.bitrateGroup.Controls.Add(this.resolutionLabel);
-            this.bitrateGroup.Controls.Add(this.audioQualityLabel);
-            this.bitrateGroup.Controls.Add(this.filterNameLabel);
-            this.bitrateGroup.Controls.Add(this.videoQualityLabel);
             this.bitrateGroup.Controls.Add(this.filterLabel);
+            this.bitrateGroup.Controls.Add(this.videoQualityLabel);
+            this.bitrateGroup.Controls.Add(this.filterNameLabel);
+            this.bitrateGroup.Controls.Add(this.audioQualityLabel);
+            this.bitrateGroup.Controls.Add(this.resolutionLabel);
+            this.bitrateGroup.Controls.Add(this.sharpenLabel);
+            this.bitrateGroup.Controls.Add(this.videoBitrateBox);
+            this.bitrateGroup.Controls.Add(this.noiseLabel);
+            this.bitrateGroup.Controls.Add(this.audioBitrateBox);
+            this.bitrateGroup.Controls.Add(this.grainLabel);
             this.bitrateGroup.Location = new System.Drawing.Point(6, 60);
             this.bitrateGroup.Name = "bitrateGroup";
             this.bitrateGroup.Size = new System.Drawing.Size(596, 150);
@@ -2293,21 +2303,21 @@ namespace pspVideo9
             // 
             // videoGroup
             // 
-            this.videoGroup.Controls.Add(this.totalSizeLabel);
-            this.videoGroup.Controls.Add(this.effectsResetButton);
-            this.videoGroup.Controls.Add(this.glowNoteLabel);
-            this.videoGroup.Controls.Add(this.secondsBox);
-            this.videoGroup.Controls.Add(this.shadowLabel);
-            this.videoGroup.Controls.Add(this.minutesBox2);
-            this.videoGroup.Controls.Add(this.glowLabel);
-            this.videoGroup.Controls.Add(this.hoursBox);
-            this.videoGroup.Controls.Add(this.edgeNoteLabel);
-            this.videoGroup.Controls.Add(this.size120Label);
-            this.videoGroup.Controls.Add(this.size60Label);
-            this.videoGroup.Controls.Add(this.size43Label);
-            this.videoGroup.Controls.Add(this.size30Label);
-            this.videoGroup.Controls.Add(this.size23Label);
             this.videoGroup.Controls.Add(this.glowAmountLabel);
+            this.videoGroup.Controls.Add(this.size23Label);
+            this.videoGroup.Controls.Add(this.size30Label);
+            this.videoGroup.Controls.Add(this.size43Label);
+            this.videoGroup.Controls.Add(this.size60Label);
+            this.videoGroup.Controls.Add(this.size120Label);
+            this.videoGroup.Controls.Add(this.edgeNoteLabel);
+            this.videoGroup.Controls.Add(this.hoursBox);
+            this.videoGroup.Controls.Add(this.glowLabel);
+            this.videoGroup.Controls.Add(this.minutesBox2);
+            this.videoGroup.Controls.Add(this.shadowLabel);
+            this.videoGroup.Controls.Add(this.secondsBox);
+            this.videoGroup.Controls.Add(this.glowNoteLabel);
+            this.videoGroup.Controls.Add(this.effectsResetButton);
+            this.videoGroup.Controls.Add(this.totalSizeLabel);
             this.videoGroup.Location = new System.Drawing.Point(6, 214);
             this.videoGroup.Name = "videoGroup";
             this.videoGroup.Size = new System.Drawing.Size(596, 190);
@@ -2437,9 +2447,9 @@ namespace pspVideo9
             // 
             // presetTab
             // 
-            this.presetTab.Controls.Add(this.logBox);
-            this.presetTab.Controls.Add(this.presetSaveButton);
             this.presetTab.Controls.Add(this.logCheck);
+            this.presetTab.Controls.Add(this.presetSaveButton);
+            this.presetTab.Controls.Add(this.logBox);
             this.presetTab.Name = "presetTab";
             this.presetTab.TabIndex = 223;
             this.presetTab.Text = "Console";
@@ -2475,24 +2485,26 @@ namespace pspVideo9
             // 
             this.logTab.Controls.Add(this.logPanel);
             this.logTab.Name = "logTab";
+            this.logTab.Size = new System.Drawing.Size(628, 594);
             this.logTab.TabIndex = 227;
             this.logTab.Text = "About";
             // 
             // logPanel
             // 
-            this.logPanel.Controls.Add(this.linksGroup);
             this.logPanel.Controls.Add(this.logGroup);
+            this.logPanel.Controls.Add(this.linksGroup);
             this.logPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.logPanel.Name = "logPanel";
+            this.logPanel.Size = new System.Drawing.Size(628, 594);
             this.logPanel.TabIndex = 228;
             // 
             // logGroup
             // 
-            this.logGroup.Controls.Add(this.logCountLabel);
-            this.logGroup.Controls.Add(this.logMessageLabel);
-            this.logGroup.Controls.Add(this.logSourceLabel);
-            this.logGroup.Controls.Add(this.logTimeLabel);
             this.logGroup.Controls.Add(this.statusLabel);
+            this.logGroup.Controls.Add(this.logTimeLabel);
+            this.logGroup.Controls.Add(this.logSourceLabel);
+            this.logGroup.Controls.Add(this.logMessageLabel);
+            this.logGroup.Controls.Add(this.logCountLabel);
             this.logGroup.Location = new System.Drawing.Point(6, 4);
             this.logGroup.Name = "logGroup";
             this.logGroup.Size = new System.Drawing.Size(610, 170);
@@ -2542,9 +2554,9 @@ namespace pspVideo9
             // 
             // linksGroup
             // 
-            this.linksGroup.Controls.Add(this.linksLabel);
-            this.linksGroup.Controls.Add(this.linksIcon);
             this.linksGroup.Controls.Add(this.homepageLink);
+            this.linksGroup.Controls.Add(this.linksIcon);
+            this.linksGroup.Controls.Add(this.linksLabel);
             this.linksGroup.Location = new System.Drawing.Point(6, 180);
             this.linksGroup.Name = "linksGroup";
             this.linksGroup.Size = new System.Drawing.Size(610, 90);
@@ -2680,7 +2692,6 @@ namespace pspVideo9
             // 
             // MainForm
             // 
-            this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.ClientSize = new System.Drawing.Size(820, 620);
             this.Controls.Add(this.mainPanel);
             this.Name = "MainForm";
