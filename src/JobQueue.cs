@@ -37,9 +37,10 @@ namespace pspVideo9
         public string GetProfileName() { return profileName; }
         public void SetProfile(Profile profile) { this.profile = profile; }
 
+        // Step 1 is asked for before it sets the profile; only that first step is known then.
         public int GetStepCount()
         {
-            return profile.GetPasses() + 1;
+            return profile == null ? 1 : profile.GetPasses() + 1;
         }
 
         public int NextStep(int step)
