@@ -21,6 +21,7 @@ namespace pspVideo9.Tests
         public static readonly string Pc = Path.Combine(Host.Folder, "pc");
         public MainForm Form;
         public List<string> Messages = new List<string>();
+        public List<string> Statuses = new List<string>();
         public Queue<DialogResult> Answers = new Queue<DialogResult>();
         public Queue<string> Files = new Queue<string>();
         public Queue<string> Folders = new Queue<string>();
@@ -63,6 +64,8 @@ namespace pspVideo9.Tests
         public App Start(bool tray = false)
         {
             Form = tray ? new MainForm(1) : new MainForm();
+            Control status = Get<Control>("statusLabel2");
+            status.TextChanged += delegate { Statuses.Add(status.Text); };
             Form.Show();
             Pump(300);
             return this;
@@ -84,7 +87,7 @@ namespace pspVideo9.Tests
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
             {
-                Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out; messages: " + string.Join(" | ", Messages));
+                Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out; status: " + Text("statusLabel2") + "; messages: " + string.Join(" | ", Messages));
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
