@@ -27,8 +27,19 @@ namespace pspVideo9.Tests
         public Queue<string> Folders = new Queue<string>();
         private System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
 
-        public App()
+        public App() : this(true)
         {
+        }
+
+        private App(bool fresh)
+        {
+            closer.Interval = 50;
+            closer.Tick += AnswerDialogs;
+            closer.Start();
+            if (!fresh)
+            {
+                return;
+            }
             foreach (string file in new[] { "settings.xml", "profiles.xml" })
             {
                 File.Delete(Path.Combine(Host.Folder, file));
@@ -45,9 +56,12 @@ namespace pspVideo9.Tests
             Directory.CreateDirectory(StickVideos);
             Directory.CreateDirectory(Stick + "/MP_ROOT/100ANV01");
             new RegistryChecker().RemoveFromStartupRegistry("PSPVideo9");
-            closer.Interval = 50;
-            closer.Tick += AnswerDialogs;
-            closer.Start();
+        }
+
+        // The next start of the program, on the files the last one left.
+        public static App Restart()
+        {
+            return new App(false).Start();
         }
 
         // Settings of a run after the first, written by the program's own Settings class.
