@@ -1,0 +1,262 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace pspVideo9.Tests
+{
+    public class CopyTests
+    {
+        public static string Video(string path, string title = null)
+        {
+            return App.MakeClip(path, 1, "-c:v mpeg4 -c:a aac" + (title == null ? "" : " -metadata title=" + title));
+        }
+
+        public static string Thumbnail(string path, string size = "160x120")
+        {
+            return App.MakeClip(path, 1, "-map 0:v -frames:v 1 -s " + size + " -c:v mjpeg -f image2");
+        }
+
+        // The Copy page with a titled video and its thumbnail and an untitled one on the PC, and
+        // a titled video on the stick.
+        private static App CopyPage()
+        {
+            App app = new App().Configure();
+            Video(App.Pc + "/M4V10050.MP4", "Hello");
+            Thumbnail(App.Pc + "/M4V10050.THM");
+            Video(App.Pc + "/M4V10051.MP4");
+            Video(App.StickVideos + "/M4V10060.MP4", "Stick");
+            app.Start();
+            app.Menu(1);
+            return app;
+        }
+
+        private static void Select(App app, string list, string name)
+        {
+            ListView view = app.Get<ListView>(list);
+            view.SelectedItems.Clear();
+            foreach (ListViewItem item in view.Items)
+            {
+                item.Selected = item.Text == name;
+            }
+            app.Pump(100);
+        }
+
+        private static string[] Row(App app, string list, int index)
+        {
+            ListViewItem item = app.Get<ListView>(list).Items[index];
+            return new[] { item.SubItems[0].Text, item.SubItems[1].Text, item.SubItems[2].Text };
+        }
+
+        [Fact]
+        public void ListsShowNameSizeTitleOrTagErrorAndDate()
+        {
+            if (Host.Forward()) return;
+            App app = CopyPage();
+            ListView pc = app.Get<ListView>("pcListView");
+            Assert.Equal(2, pc.Items.Count);
+            Assert.Contains(new[] { "M4V10050.MP4", "0 MB", "Hello" }, new[] { Row(app, "pcListView", 0), Row(app, "pcListView", 1) });
+            Assert.Contains(new[] { "M4V10051.MP4", "0 MB", "<TITLE TAG NOT FOUND>" }, new[] { Row(app, "pcListView", 0), Row(app, "pcListView", 1) });
+            Assert.Equal(new[] { "M4V10060.MP4", "0 MB", "Stick" }, Row(app, "leftListView", 0));
+            Assert.NotEqual("", pc.Items[0].SubItems[3].Text);
+            Assert.StartsWith("Free Space: ", app.Text("chartLegendLabel"));
+            Assert.StartsWith("Movie Files: 0 MB", app.Text("chartCountLabel"));
+            Assert.StartsWith("Other Files: ", app.Text("chartNoteLabel"));
+        }
+
+        [Fact]
+        public void SelectingAFileShowsItsThumbnailOrThePlaceholderAndEnablesItsSide()
+        {
+            if (Host.Forward()) return;
+            App app = CopyPage();
+            Select(app, "pcListView", "M4V10050.MP4");
+            PictureBox thumbnail = app.Get<PictureBox>("thumbnailBox");
+            Assert.NotEqual(Color.White.ToArgb(), ((Bitmap)thumbnail.Image).GetPixel(20, 20).ToArgb());
+            Assert.Equal(new[] { "Hello", "M4V10050.MP4", "File Size: 0 MB" }, new[] { app.Text("durationBox"), app.Text("fileNameBox"), app.Text("sizeLabel") });
+            Assert.True(app.Get<Button>("playButton").Enabled && app.Get<Button>("deleteButton").Enabled && app.Get<Button>("stopButton").Enabled);
+            Assert.False(app.Get<Button>("copyButton").Enabled);
+
+            Select(app, "leftListView", "M4V10060.MP4");
+            Assert.Equal(Color.White.ToArgb(), ((Bitmap)thumbnail.Image).GetPixel(20, 20).ToArgb());
+            Assert.Equal("Stick", app.Text("durationBox"));
+            Assert.Equal(0, app.Get<ListView>("pcListView").SelectedItems.Count);
+            Assert.True(app.Get<Button>("copyButton").Enabled && app.Get<Button>("cancelButton").Enabled);
+            Assert.False(app.Get<Button>("playButton").Enabled || app.Get<Button>("moveButton").Enabled);
+        }
+
+        [Fact]
+        public void CopyMoveAndDeleteTakeTheThumbnailAlongOnEitherSide()
+        {
+            if (Host.Forward()) return;
+            App app = CopyPage();
+            Select(app, "pcListView", "M4V10050.MP4");
+            app.Click("deleteButton");
+            Assert.True(File.Exists(App.StickVideos + "/M4V10050.MP4") && File.Exists(App.StickVideos + "/M4V10050.THM"));
+            Assert.True(File.Exists(App.Pc + "/M4V10050.THM"));
+            Assert.Equal(2, app.Get<ListView>("leftListView").Items.Count);
+
+            Select(app, "pcListView", "M4V10051.MP4");
+            app.Click("moveButton");
+            Assert.False(File.Exists(App.Pc + "/M4V10051.MP4"));
+            Assert.True(File.Exists(App.StickVideos + "/M4V10051.MP4"));
+
+            Select(app, "leftListView", "M4V10060.MP4");
+            app.Click("copyButton");
+            Assert.True(File.Exists(App.Pc + "/M4V10060.MP4") && File.Exists(App.StickVideos + "/M4V10060.MP4"));
+
+            Select(app, "leftListView", "M4V10051.MP4");
+            app.Click("cancelButton");
+            Assert.True(File.Exists(App.Pc + "/M4V10051.MP4"));
+            Assert.False(File.Exists(App.StickVideos + "/M4V10051.MP4"));
+
+            Select(app, "leftListView", "M4V10050.MP4");
+            app.Click("stopButton");
+            Assert.False(File.Exists(App.StickVideos + "/M4V10050.MP4") || File.Exists(App.StickVideos + "/M4V10050.THM"));
+            Assert.True(File.Exists(App.Pc + "/M4V10050.MP4"));
+
+            Select(app, "pcListView", "M4V10050.MP4");
+            app.Click("stopButton");
+            Assert.False(File.Exists(App.Pc + "/M4V10050.MP4") || File.Exists(App.Pc + "/M4V10050.THM"));
+            Assert.Empty(app.Messages);
+        }
+
+        [Fact]
+        public void DraggingOntoTheOtherListCopies()
+        {
+            if (Host.Forward()) return;
+            App app = CopyPage();
+            Select(app, "pcListView", "M4V10050.MP4");
+            WindowTests.Raise(app.Get<ListView>("leftListView"), "OnDragDrop", Drop("PC"));
+            Assert.True(File.Exists(App.StickVideos + "/M4V10050.MP4"));
+            Select(app, "leftListView", "M4V10060.MP4");
+            WindowTests.Raise(app.Get<ListView>("pcListView"), "OnDragDrop", Drop("PSP"));
+            Assert.True(File.Exists(App.Pc + "/M4V10060.MP4"));
+        }
+
+        private static DragEventArgs Drop(string side)
+        {
+            return new DragEventArgs(new DataObject(DataFormats.Text, side), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+        }
+
+        [Fact]
+        public void FolderTypeSwitchesBetweenSpAndAvcFolders()
+        {
+            if (Host.Forward()) return;
+            App app = CopyPage();
+            Video(App.Stick + "/MP_ROOT/100ANV01/MAQ10070.MP4", "Avc");
+            app.Get<ComboBox>("pspFolderTypeCombo").Text = "AVC Folder";
+            app.Pump(100);
+            Assert.Equal(App.Stick + "/MP_ROOT/100ANV01", app.Text("leftPathLabel"));
+            Assert.Equal("MAQ10070.MP4", app.Get<ListView>("leftListView").Items[0].Text);
+            app.Get<ComboBox>("pspFolderTypeCombo").Text = "SP Folder";
+            app.Pump(100);
+            Assert.Equal("M4V10060.MP4", app.Get<ListView>("leftListView").Items[0].Text);
+            app.Get<ComboBox>("pcFolderTypeCombo").Text = "AVC Folder";
+            Assert.Equal(App.Pc, app.Text("pcPathLabel"));
+        }
+
+        [Fact]
+        public void ChosenPictureBecomesTheThumbnailAndOneCanBeMadeFromTheSource()
+        {
+            if (Host.Forward()) return;
+            App app = CopyPage();
+            app.Get<TabControl>("libraryTabs").SelectedTab = app.Get<TabPage>("scheduleTab");
+            Select(app, "pcListView", "M4V10051.MP4");
+            app.Files.Enqueue(Thumbnail(Path.Combine(Host.Folder, "picture.jpg"), "640x480"));
+            app.Click("stopCopyButton");
+            using (Image saved = Image.FromFile(App.Pc + "/M4V10051.THM"))
+            {
+                Assert.Equal(new Size(160, 120), saved.Size);
+            }
+
+            File.Delete(App.Pc + "/M4V10051.THM");
+            app.Click("browsePcButton");
+            Form dialog = WindowTests.FindOpen("AutoQualityForm");
+            TextBox source = Find<TextBox>(dialog, 0);
+            Button make = Find<Button>(dialog, 1);
+            source.Text = App.Pc + "/M4V10050.MP4";
+            make.PerformClick();
+            app.Pump(200);
+            Assert.Equal("You must specify the original source video (NOT THE MP4 FILE).", app.Messages[0]);
+            source.Text = ConvertTests.Clip("source.avi");
+            make.PerformClick();
+            app.WaitFor(() => File.Exists(App.Pc + "/M4V10051.THM") && make.Enabled, 30);
+            using (Image made = Image.FromFile(App.Pc + "/M4V10051.THM"))
+            {
+                Assert.Equal(new Size(160, 120), made.Size);
+            }
+            Assert.Equal(new Size(160, 120), app.Get<PictureBox>("thumbnailBox").Image.Size);
+        }
+
+        // The n-th control of a type among a dialog's controls and their children.
+        private static T Find<T>(Control parent, int index) where T : Control
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is T && index-- == 0) return (T)control;
+                T inner = control.HasChildren ? Find<T>(control, index) : null;
+                if (inner != null) return inner;
+                if (control.HasChildren) index -= Count<T>(control);
+            }
+            return null;
+        }
+
+        private static int Count<T>(Control parent)
+        {
+            int count = 0;
+            foreach (Control control in parent.Controls)
+            {
+                count += (control is T ? 1 : 0) + Count<T>(control);
+            }
+            return count;
+        }
+
+        [Fact]
+        // The date is written as the creation time, which Linux file systems do not let a program
+        // set, so it is not checked here.
+        public void FileInfoApplyWritesTheTitleAndRenamesWithTheThumbnail()
+        {
+            if (Host.Forward()) return;
+            App app = CopyPage();
+            app.Get<TabControl>("libraryTabs").SelectedTab = app.Get<TabPage>("scheduleTab");
+            Select(app, "pcListView", "M4V10050.MP4");
+            app.Get<TextBox>("fileNameBox").Text = "clip.MP4";
+            app.Click("scheduleApplyButton");
+            Assert.Equal("Filename must be in M4V#####.MP4 (SP) or MAQ#####.MP4 (AVC) format", app.Messages[0]);
+            app.Get<TextBox>("fileNameBox").Text = "M4V10051.MP4";
+            app.Click("scheduleApplyButton");
+            Assert.Equal("A file with the same name already exists. Please use a different name.", app.Messages[1]);
+
+            app.Get<TextBox>("durationBox").Text = "Renamed Title";
+            app.Get<TextBox>("fileNameBox").Text = "M4V10099.MP4";
+            app.Get<DateTimePicker>("datePicker").Value = new DateTime(2024, 5, 6);
+            app.Get<DateTimePicker>("createdPicker").Value = new DateTime(2024, 1, 1, 7, 8, 9);
+            app.Click("scheduleApplyButton");
+            Assert.Equal(2, app.Messages.Count);
+            Assert.True(File.Exists(App.Pc + "/M4V10099.THM"));
+            Assert.Equal("Renamed Title", ConvertTests.Title(App.Pc + "/M4V10099.MP4"));
+            Assert.Equal("M4V10099.MP4", app.Get<ListView>("pcListView").SelectedItems[0].Text);
+        }
+
+        [Fact]
+        public void PlayHandsTheFileToTheShellAndShowsNothing()
+        {
+            if (Host.Forward()) return;
+            App app = CopyPage();
+            Select(app, "pcListView", "M4V10050.MP4");
+            app.Click("playButton");
+            Assert.Empty(app.Messages);
+        }
+
+        [Fact]
+        public void FileSizesAreShownInWholeMegabytes()
+        {
+            if (Host.Forward()) return;
+            App app = new App().Configure().Start();
+            Assert.Equal(new[] { "0 MB", "1 MB", "0 MB", "1 MB", "5 MB", "2,048 MB" },
+                Array.ConvertAll(new long[] { 0, 1000, 2000, 1500000, 5242880, 2147483648 }, size => (string)app.Call("FormatFileSize", size)));
+        }
+    }
+}
