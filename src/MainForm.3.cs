@@ -524,8 +524,10 @@ namespace pspVideo9
                                     string tagName1 = GetFileName(thisVid1).Substring(0, GetFileName(thisVid1).Length - 4);
                                     ListViewItem.ListViewSubItem subItem2 = new ListViewItem.ListViewSubItem(item, tagName1);
                                     ListViewItem.ListViewSubItem subItem3 = new ListViewItem.ListViewSubItem(item, formatCombo.Text);
+                                    ListViewItem.ListViewSubItem subItem4 = new ListViewItem.ListViewSubItem(item, audioCombo.Text);
                                     item.SubItems.Add(subItem2);
                                     item.SubItems.Add(subItem3);
+                                    item.SubItems.Add(subItem4);
                                     queueView.Items.Add(item);
                                     hasQueuedItems = true;
                                 }
