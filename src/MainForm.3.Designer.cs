@@ -29,10 +29,10 @@ namespace pspVideo9
             this.qualityLabel.Text = language.Find("convertText2").GetText();
             this.browseButton.Text = language.Find("convertButton5").GetText();
             this.notifyWhenDoneCheck.Text = language.Find("convertCheck1").GetText();
-            this.queueNameHeader.Text = language.Find("queueNameHeader").GetText();
-            this.queueSizeHeader.Text = language.Find("queueSizeHeader").GetText();
-            this.queueStatusHeader.Text = language.Find("queueStatusHeader").GetText();
-            this.queueProgressHeader.Text = language.Find("queueProgressHeader").GetText();
+            this.queueNameHeader.Text = language.Find("convertColumn1").GetText();
+            this.queueSizeHeader.Text = language.Find("convertColumn2").GetText();
+            this.queueStatusHeader.Text = language.Find("convertColumn3").GetText();
+            this.queueProgressHeader.Text = language.Find("convertColumn4").GetText();
             this.notesLabel.Text = language.Find("transStats1").GetText();
             this.sizeLabel2.Text = language.Find("transStats2").GetText();
             this.tagsLabel.Text = language.Find("transStats3").GetText();

@@ -1,0 +1,54 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace pspVideo9.Tests
+{
+    public class LanguageTests
+    {
+        public const string French = "Fran\u00e7ais - France [fr-FR]";
+
+        [Fact]
+        public void ChoosingFrenchAsksForARestartAndTheNextStartIsFrench()
+        {
+            if (Host.Forward()) return;
+            App app = new App().Configure().Start();
+            app.Menu(2);
+            app.Get<ComboBox>("languageCombo").Text = French;
+            app.Click("retryButton");
+            Assert.Equal("You must restart PSP Video 9 for the new language settings to take effect", app.Messages[0]);
+            app.Form.Close();
+
+            app = App.Restart();
+            Assert.Empty(app.Messages);
+            Assert.Equal("Convertir", app.Get<ListView>("treeList").Items[0].Text);
+            Assert.Equal("Version: 1.74", app.Text("logTimeLabel"));
+            Assert.Equal("Tâche en cours", app.Text("detailsGroup"));
+            Assert.Equal("Nom", app.Get<ColumnHeader>("queueSpeedHeader").Text);
+            Assert.Equal("Conversion terminée", app.Form.GetString("transTitle7"));
+            Assert.Equal("Échec de la conversion", app.Form.GetString("transTitle8"));
+            Assert.Equal("Début de la tâche...Veuillez patienter", app.Form.GetString("transTitle9"));
+
+            app.Menu(2);
+            app.Get<ComboBox>("languageCombo").Text = "English - United States [en-US]";
+            app.Click("retryButton");
+            app.Form.Close();
+            Assert.Equal("Convert", App.Restart().Get<ListView>("treeList").Items[0].Text);
+        }
+
+        [Fact]
+        public void FailedConversionInFrenchShowsItsFrenchMessage()
+        {
+            if (Host.Forward()) return;
+            App app = new App().Configure(French).Start();
+            app.Menu(0);
+            string bad = Path.Combine(ConvertTests.Inputs, "broken.avi");
+            Directory.CreateDirectory(ConvertTests.Inputs);
+            File.WriteAllText(bad, "not a video");
+            app.Files.Enqueue(bad);
+            app.Click("startButton");
+            app.WaitFor(() => app.Get<int>("queueMode") == 0 && app.Statuses.Count > 1);
+            Assert.Equal("Échec de la conversion - Ce codec vidéo n'est pas pris en charge", app.Text("statusLabel2"));
+        }
+    }
+}
