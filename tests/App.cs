@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -26,6 +27,7 @@ namespace pspVideo9.Tests
         public Queue<string> Files = new Queue<string>();
         public Queue<string> Folders = new Queue<string>();
         private System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+        private Dictionary<Form, DateTime> opened = new Dictionary<Form, DateTime>();
 
         public App() : this(true)
         {
@@ -150,15 +152,30 @@ namespace pspVideo9.Tests
 
         private void AnswerDialogs(object sender, EventArgs e)
         {
-            foreach (Form open in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (open.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)Field(open, open.GetType(), "msgbox_text"));
                     open.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.Yes;
                 }
+                else if (open is ThreadExceptionDialog)
+                {
+                    Messages.Add("unhandled: " + string.Join(" ", open.Controls.Cast<Control>().Select(control => control.Text)));
+                    open.DialogResult = DialogResult.Cancel;
+                }
                 else if (open.GetType().Name == "DialogForm")
                 {
+                    // Mono's file dialog makes thumbnails of the pictures it lists in the
+                    // background, and closing it before that ends deadlocks it: answer after a while.
+                    if (!opened.ContainsKey(open))
+                    {
+                        opened[open] = DateTime.Now;
+                    }
+                    if ((DateTime.Now - opened[open]).TotalSeconds < 1)
+                    {
+                        continue;
+                    }
                     object dialog = Field(open, open.GetType(), "owner");
                     if (dialog is FileDialog && Files.Count > 0)
                     {
@@ -185,17 +202,6 @@ namespace pspVideo9.Tests
                 + seconds + " " + extra + " \"" + path + "\"") { UseShellExecute = false });
             ffmpeg.WaitForExit();
             return path;
-        }
-    }
-
-    static class FormCollectionExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form form in forms)
-            {
-                yield return form;
-            }
         }
     }
 }

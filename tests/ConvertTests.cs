@@ -22,6 +22,13 @@ namespace pspVideo9.Tests
             return path;
         }
 
+        public static string Broken()
+        {
+            Directory.CreateDirectory(Inputs);
+            File.WriteAllText(Path.Combine(Inputs, "broken.avi"), "not a video");
+            return Path.Combine(Inputs, "broken.avi");
+        }
+
         public static string Title(string file)
         {
             using (MsvTags tags = new MsvTags(file))
@@ -186,9 +193,7 @@ namespace pspVideo9.Tests
             if (Host.Forward()) return;
             App app = new App().Configure().Start();
             app.Menu(0);
-            string bad = Path.Combine(Inputs, "broken.avi");
-            Directory.CreateDirectory(Inputs);
-            File.WriteAllText(bad, "not a video");
+            string bad = Broken();
             app.Files.Enqueue("\"" + bad + "\" \"" + Clip("good.avi") + "\"");
             app.Click("startButton");
             WaitUntilDone(app);

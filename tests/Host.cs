@@ -38,10 +38,18 @@ namespace pspVideo9.Tests
                 string error = "";
                 Thread reader = new Thread(delegate () { error = child.StandardError.ReadToEnd(); });
                 reader.Start();
-                string output = child.StandardOutput.ReadToEnd();
+                string output = "";
+                Thread outputReader = new Thread(delegate () { output = child.StandardOutput.ReadToEnd(); });
+                outputReader.Start();
+                bool timedOut = !child.WaitForExit(300000);
+                if (timedOut)
+                {
+                    child.Kill();
+                }
                 child.WaitForExit();
+                outputReader.Join();
                 reader.Join();
-                Assert.True(child.ExitCode == 0, output + error);
+                Assert.True(!timedOut && child.ExitCode == 0, (timedOut ? "timed out: " : "") + output + error);
             }
             return true;
         }

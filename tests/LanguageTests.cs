@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -42,10 +41,7 @@ namespace pspVideo9.Tests
             if (Host.Forward()) return;
             App app = new App().Configure(French).Start();
             app.Menu(0);
-            string bad = Path.Combine(ConvertTests.Inputs, "broken.avi");
-            Directory.CreateDirectory(ConvertTests.Inputs);
-            File.WriteAllText(bad, "not a video");
-            app.Files.Enqueue(bad);
+            app.Files.Enqueue(ConvertTests.Broken());
             app.Click("startButton");
             app.WaitFor(() => app.Get<int>("queueMode") == 0 && app.Statuses.Count > 1);
             Assert.Equal("Échec de la conversion - Ce codec vidéo n'est pas pris en charge", app.Text("statusLabel2"));

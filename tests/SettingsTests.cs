@@ -44,15 +44,7 @@ namespace pspVideo9.Tests
         public void ApplyRefusesABadVideoNumberOrIntervalAndCreatesFolders()
         {
             if (Host.Forward()) return;
-            App app = new App().Configure().Start();
-            app.Menu(2);
-            string videora = Path.Combine(Host.Folder, "videora");
-            Directory.CreateDirectory(videora);
-            File.WriteAllText(Path.Combine(videora, "videora.exe"), "");
-            app.Folders.Enqueue(videora);
-            app.Click("networkApplyButton");
-            Assert.Equal(videora, app.Text("videoraPathBox"));
-            Assert.True(app.Get<CheckBox>("autoCopyCheck").Enabled);
+            App app = SetupTests.WithVideora();
 
             TextBox number = app.Get<TextBox>("proxyHostTextBox");
             foreach (string bad in new[] { "10000", "abc" })

@@ -31,7 +31,7 @@ namespace pspVideo9.Tests
             return dialog.Controls.Cast<Control>().First(control => control.Text == text);
         }
 
-        private static App WithVideora()
+        public static App WithVideora()
         {
             App app = new App().Configure().Start();
             app.Menu(2);
