@@ -260,7 +260,7 @@ namespace pspVideo9 {
 					+ this.Height,
 					queueNameHeader.Width + "," + queueSizeHeader.Width + "," + queueStatusHeader.Width + "," + queueProgressHeader.Width
 						+ "," + queueSpeedHeader.Width + "," + queueDateHeader.Width
-						+ "," + queueSourceHeader.Width + "," + queueTypeHeader.Width + "," + queueLengthHeader.Width + "," + queueRatingHeader.Width + "," + queueTagHeader.Width,
+						+ "," + queueSourceHeader.Width + "," + queueTypeHeader.Width + "," + queueLengthHeader.Width + "," + queueRatingHeader.Width + "," + queueTagHeader.Width + "," + queueNoteHeader.Width + "," + sidePanel.Width,
 					languageCombo.Text,
 					proxyTypeCombo.Text,
 					logLevelCombo.Text );

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -80,6 +81,7 @@ namespace pspVideo9.Tests
             Assert.Equal(15 * 60 * 1000, app.Get<Timer>("queueTimer").Interval);
             Assert.Equal("10500", Settings.getInstance(Host.Folder).GetPort());
             Assert.Equal(newFolder, app.Text("pcPathLabel"));
+            Assert.Empty(App.Restart().Messages.Concat(app.Messages.Skip(refused)));
         }
     }
 }
