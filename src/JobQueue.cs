@@ -149,7 +149,7 @@ namespace pspVideo9
             Match match = Regex.Match(line, @"Duration: (\d+):(\d+):(\d+(\.\d+)?)");
             if (match.Success && step <= profile.GetPasses())
             {
-                duration = Seconds(match);
+                duration = Seconds(match, 1);
                 main.SetStatusText(2, match.Value.Substring(10));
                 main.SetStatusText(7, "0");
                 return;
@@ -157,8 +157,7 @@ namespace pspVideo9
             match = Regex.Match(line, @"frame=\s*(\d+).*size=\s*(\S+).*time=(\d+):(\d+):(\d+(\.\d+)?).*bitrate=\s*(\S+)");
             if (match.Success)
             {
-                double done = int.Parse(match.Groups[3].Value) * 3600 + int.Parse(match.Groups[4].Value) * 60
-                    + double.Parse(match.Groups[5].Value, CultureInfo.InvariantCulture);
+                double done = Seconds(match, 3);
                 int percent = duration > 0 ? Math.Min(100, (int)(done * 100 / duration)) : 0;
                 main.SetStatusText(7, match.Groups[1].Value);
                 main.SetStatusText(3, match.Groups[2].Value);
@@ -196,10 +195,11 @@ namespace pspVideo9
             }
         }
 
-        private static double Seconds(Match match)
+        // The seconds of an hh:mm:ss.ss time whose hours are the match's group "first".
+        private static double Seconds(Match match, int first)
         {
-            return int.Parse(match.Groups[1].Value) * 3600 + int.Parse(match.Groups[2].Value) * 60
-                + double.Parse(match.Groups[3].Value, CultureInfo.InvariantCulture);
+            return int.Parse(match.Groups[first].Value) * 3600 + int.Parse(match.Groups[first + 1].Value) * 60
+                + double.Parse(match.Groups[first + 2].Value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
