@@ -54,6 +54,11 @@ namespace pspVideo9
             return prefix + videoNumber + ".MP4";
         }
 
+        public string GetOutputFolder()
+        {
+            return outputFolder == "" ? pcVideoFolder : outputFolder;
+        }
+
         private string TempFile(string extension)
         {
             return Path.Combine(tempFolder, Path.ChangeExtension(GetOutputFile(), extension));
@@ -207,7 +212,7 @@ namespace pspVideo9
         /// </summary>
         public void Finish(MainForm main)
         {
-            string folder = outputFolder == "" ? pcVideoFolder : outputFolder;
+            string folder = GetOutputFolder();
             using (MsvTags tags = new MsvTags(TempFile(".MP4")))
             {
                 tags.SetTagTitle(main.GetOutputPath());

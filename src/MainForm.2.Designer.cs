@@ -446,6 +446,7 @@ namespace pspVideo9
 			browseButton.Text = GetString("convertButton5");
 			pathTextBox.Text = queueView.SelectedItems[0].SubItems[1].Text;
 			defaultProfileCombo.Text = queueView.SelectedItems[0].SubItems[2].Text;
+			sourceCombo.Text = queueView.SelectedItems[0].SubItems[3].Text;
 			removeButton.Enabled = true;
 			convertGroup.Enabled = true;
 		}

@@ -191,13 +191,13 @@ namespace pspVideo9
         }
         void OnPspMouseMove(object sender, MouseEventArgs e)
         {
-            // The flag is set on mouse down and cleared only on a drop, so moving the mouse after
-            // a plain click still starts a drag.
+            // The flag is set on mouse down and cleared only on a drop, so a drag starts only
+            // while the left button is held.
             if (!pspDragActive)
             {
                 return;
             }
-            else if (e.Button == MouseButtons.Right)
+            else if (e.Button != MouseButtons.Left)
             {
                 return;
             }
@@ -239,7 +239,7 @@ namespace pspVideo9
             {
                 return;
             }
-            else if (e.Button == MouseButtons.Right)
+            else if (e.Button != MouseButtons.Left)
             {
                 return;
             }
@@ -383,7 +383,7 @@ namespace pspVideo9
             }
 
         }       
-        void CopyOrQueueFile(string newFile)
+        void CopyOrQueueFile(string folder, string newFile)
         {
             // If the stick folder is missing, for example when the console is not connected, the
             // file waits in the copy queue.
@@ -405,7 +405,7 @@ namespace pspVideo9
             // below zero. For example, 100 MB free minus a 150 MB file gives -50 MB, and the file
             // is queued instead.
             long free = (long)freeSpace;
-            FileInfo fiVid = new FileInfo(pcPathLabel.Text + "\\" + newFile);
+            FileInfo fiVid = new FileInfo(folder + "\\" + newFile);
 
             // A file that would leave exactly zero bytes free is also queued, because the test is
             // strictly greater than zero.
@@ -415,14 +415,14 @@ namespace pspVideo9
                 ArrayList source = new ArrayList();
                 ArrayList psp2 = new ArrayList();
 
-                source.Add(pcPathLabel.Text + "\\" + newFile);
+                source.Add(folder + "\\" + newFile);
                 psp2.Add(leftPathLabel.Text + "\\" + newFile);
                 // This strips a four-character extension such as ".MP4" and adds ".THM". The
                 // thumbnail travels with the video only if it exists on the PC side.
                 string thumbName = newFile.Substring(0, newFile.Length - 4) + ".THM";
-                if (File.Exists(pcPathLabel.Text + "\\" + thumbName) == true)
+                if (File.Exists(folder + "\\" + thumbName) == true)
                 {
-                    source.Add(pcPathLabel.Text + "\\" + thumbName);
+                    source.Add(folder + "\\" + thumbName);
                     psp2.Add(leftPathLabel.Text + "\\" + thumbName);
                 }
                 // The source and destination arrays are built in the same order, so each source

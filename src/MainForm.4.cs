@@ -99,7 +99,7 @@ namespace pspVideo9
 
 			try
 			{
-				AutoQualityForm dlg = new AutoQualityForm(this,this.sourcePathBox.Text,pcListView.SelectedItems[0].Text, this.stringTable);
+				AutoQualityForm dlg = new AutoQualityForm(this,this.pcPathLabel.Text,pcListView.SelectedItems[0].Text, this.stringTable);
 				dlg.Show();
 			}
 			catch (Exception ex)

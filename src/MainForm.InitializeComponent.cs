@@ -395,9 +395,12 @@ namespace pspVideo9
             this.mainTabs.Controls.Add(this.libraryTab);
             this.mainTabs.Controls.Add(this.settingsTab);
             this.mainTabs.Controls.Add(this.logTab);
+            this.mainTabs.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
             this.mainTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainTabs.ItemSize = new System.Drawing.Size(0, 1);
             this.mainTabs.Name = "mainTabs";
             this.mainTabs.Size = new System.Drawing.Size(636, 620);
+            this.mainTabs.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.mainTabs.TabIndex = 8;
             // 
             // downloadTab

@@ -138,7 +138,7 @@ namespace pspVideo9 {
             downloadProgress.Value = 0;
             // The output file is read before CompleteFirstItem starts the next queued item.
             if (autoCopyCheck.Checked) {
-                CopyOrQueueFile(jobQueue.GetOutputFile());
+                CopyOrQueueFile(jobQueue.GetOutputFolder(), jobQueue.GetOutputFile());
             }
             // The tray text and the completion notice are reached only when nothing else is
             // queued.

@@ -106,6 +106,7 @@ namespace pspVideo9.Tests
             Directory.CreateDirectory(other);
             app.Files.Enqueue(Clip("first.avi", 600));
             app.Click("startButton");
+            app.Get<ComboBox>("audioCombo").Text = other;
             app.Files.Enqueue("\"" + Clip("second.avi") + "\" \"" + Clip("third.avi") + "\"");
             app.Click("startButton");
             ListView queue = app.Get<ListView>("queueView");
@@ -117,7 +118,6 @@ namespace pspVideo9.Tests
             Assert.True(app.Get<GroupBox>("convertGroup").Enabled);
             app.Get<TextBox>("pathTextBox").Text = "renamed";
             app.Get<ComboBox>("defaultProfileCombo").Text = "AVC 368x208 Quality 23";
-            app.Get<ComboBox>("sourceCombo").Text = other;
             app.Click("browseButton");
             Assert.Equal(new[] { "renamed", "AVC 368x208 Quality 23", other },
                 new[] { queue.Items[0].SubItems[1].Text, queue.Items[0].SubItems[2].Text, queue.Items[0].SubItems[3].Text });
@@ -210,6 +210,7 @@ namespace pspVideo9.Tests
             app.Menu(0);
             app.Get<CheckBox>("autoCopyCheck").Checked = true;
             app.Get<CheckBox>("notifyWhenDoneCheck").Checked = true;
+            app.Get<ComboBox>("audioCombo").Text = Path.Combine(Host.Folder, "other");
             app.Files.Enqueue(Clip("tostick.avi"));
             app.Click("startButton");
             WaitUntilDone(app);

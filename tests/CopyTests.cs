@@ -33,6 +33,8 @@ namespace pspVideo9.Tests
             return app;
         }
 
+        // A click on a row: its press, then a move with no button held, which starts no drag
+        // (Mono's drag would wait for the next click and take it).
         private static void Select(App app, string list, string name)
         {
             ListView view = app.Get<ListView>(list);
@@ -40,6 +42,11 @@ namespace pspVideo9.Tests
             foreach (ListViewItem item in view.Items)
             {
                 item.Selected = item.Text == name;
+            }
+            WindowTests.Raise(view, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            using (new System.Threading.Timer(delegate { Console.WriteLine("a drag began with no button held"); Environment.Exit(1); }, null, 10000, -1))
+            {
+                WindowTests.Raise(view, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 9, 9, 0));
             }
             app.Pump(100);
         }
@@ -171,7 +178,9 @@ namespace pspVideo9.Tests
                 Assert.Equal(new Size(160, 120), saved.Size);
             }
 
+            // Made beside the listed video, whatever the Setup page's PC video folder holds.
             File.Delete(App.Pc + "/M4V10051.THM");
+            app.Get<TextBox>("sourcePathBox").Text = Host.Folder;
             app.Click("browsePcButton");
             Form dialog = WindowTests.FindOpen("AutoQualityForm");
             TextBox source = Find<TextBox>(dialog, 0);

@@ -36,7 +36,9 @@ namespace pspVideo9.Tests
             }
             app.Pump(200);
             Assert.True(app.Form.Visible);
-            Assert.Empty(app.Messages);
+            app.Menu(1);
+            app.Get<ComboBox>("pcFolderTypeCombo").Text = "AVC Folder";
+            Assert.Equal(new[] { "Please connect your PSP to your PC" }, app.Messages);
         }
 
         public static Form FindOpen(string typeName)
@@ -58,6 +60,7 @@ namespace pspVideo9.Tests
             app.Start();
             TabControl tabs = app.Get<TabControl>("mainTabs");
             Assert.Same(app.Get<TabPage>("logTab"), tabs.SelectedTab);
+            Assert.True(tabs.SelectedTab.Top < 10, "the pages show no headers above them");
             app.Menu(0);
             Assert.Same(app.Get<TabPage>("downloadTab"), tabs.SelectedTab);
             app.Menu(2);
