@@ -503,7 +503,7 @@ namespace pspVideo9
 
 						ListViewItem lvi = new ListViewItem(openQueueFile.FileName);
 						String fn = GetFileName(openQueueFile.FileName);
-						fn = fn.Substring(0,fn.Length-4);
+						fn = System.IO.Path.GetFileNameWithoutExtension(fn);
 						ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,fn); //input filename
 						ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,formatCombo.Text);//profilename
 						ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
@@ -596,7 +596,7 @@ namespace pspVideo9
 
 						ListViewItem lvi = new ListViewItem(filename[i]);
 						String fn = GetFileName(filename[i]);
-						fn = fn.Substring(0,fn.Length-4);
+						fn = System.IO.Path.GetFileNameWithoutExtension(fn);
 						ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,fn); //input filename
 						ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,formatCombo.Text);//profilename
 						ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
@@ -617,6 +617,10 @@ namespace pspVideo9
 		//Queue Menu Event - remove
 		private void OnRemoveQueueItemClicked(object sender, System.EventArgs e)
 		{
+			if (queueView.SelectedItems.Count == 0)
+			{
+				return;
+			}
 			DialogResult dr = System.Windows.Forms.MessageBox.Show(GetString("convertMsgBoxText2")+ queueView.SelectedItems[0].Text, GetString("convertMsgBoxTitle2"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			
 			if (dr == DialogResult.Yes)
@@ -655,7 +659,7 @@ namespace pspVideo9
 			if (openQueueFile.ShowDialog() == DialogResult.OK)
 			{
 				formatLabel.Text = openQueueFile.FileName;
-				pathTextBox.Text = GetFileName(formatLabel.Text).Substring(0, GetFileName(formatLabel.Text).Length - 4);
+				pathTextBox.Text = System.IO.Path.GetFileNameWithoutExtension(GetFileName(formatLabel.Text));
 			}
 		}
 
@@ -708,7 +712,7 @@ namespace pspVideo9
 					ListViewItem lvi = new ListViewItem(formatLabel.Text);
 					ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,pathTextBox.Text); //input filename
 					ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,defaultProfileCombo.Text);//profilename
-					ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
+					ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, sourceCombo.Text); //output folder
 		
 					lvi.SubItems.Add(qFilename);
 					lvi.SubItems.Add(qProfile);
@@ -740,7 +744,7 @@ namespace pspVideo9
 		private void StartTranscode(String inputFilename, String profileName, String outputFolder)
 		{
 			String nme = GetFileName(inputFilename);
-			nme = nme.Substring(0,nme.Length-4);
+			nme = System.IO.Path.GetFileNameWithoutExtension(nme);
 			StartTranscodeJob(inputFilename, nme, profileName, outputFolder);
 		}
 

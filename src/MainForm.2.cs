@@ -154,7 +154,7 @@ namespace pspVideo9 {
 
 			// check audio sample rate is numeric and ends in " Hz"
 			try {
-				int.Parse( licenseCombo.Text.Substring( 0, licenseCombo.Text.Length - 4 ) );
+				int.Parse( licenseCombo.Text.Substring( 0, licenseCombo.Text.Length - 3 ) );
 			} catch( Exception ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText15" ), "PSP Video 9",
@@ -623,8 +623,9 @@ namespace pspVideo9 {
 			long intTemp1;
 			long intTemp2;
 
-			// Sizes from 1 to 1023 bytes are shown as "1 MB", and only an empty file shows "0 MB".
-			if( value < 1024 ) {
+			// Sizes from 1 byte to just under 1 MB are shown as "1 MB", and only an empty file
+			// shows "0 MB".
+			if( value < 1024 * 1024 ) {
 				// catches empty files
 				if( value == 0 ) {
 					strTemp = "0";
@@ -639,8 +640,7 @@ namespace pspVideo9 {
 				strTemp = strTemp.Replace( ".00", "" );
 
 				// Whole MB by integer division. For example, 5,242,880 bytes gives 5120 KB and
-				// then "5 MB", and 1,500,000 bytes gives 1464 KB and then "1 MB". Sizes from 1024
-				// bytes up to just under 1 MB give "0 MB".
+				// then "5 MB", and 1,500,000 bytes gives 1464 KB and then "1 MB".
 				intTemp2 = intTemp1 / 1024;
 				strTemp = intTemp2.ToString( "n", numberInfo );
 				strTemp = strTemp.Replace( ".00", "" );
@@ -672,7 +672,7 @@ namespace pspVideo9 {
 
 				// Video usage counts every file under MP_ROOT on the device drive, including files
 				// in subfolders.
-				long pspVideoTotalFileSize = ComputeFolderSize( z + "\\MP_ROOT" );
+				long pspVideoTotalFileSize = Directory.Exists( z + "\\MP_ROOT" ) ? ComputeFolderSize( z + "\\MP_ROOT" ) : 0;
 
 				chartCountLabel.Text = GetString("msTitle1") + ": "
 					+ FormatFileSize(pspVideoTotalFileSize);
@@ -924,9 +924,10 @@ namespace pspVideo9 {
 			}
 
 			// load thumbnail image
-			imageFile = new FileStream( two, FileMode.Open, FileAccess.Read );
-			thumbnailBox.Image = Image.FromStream( imageFile );
-			imageFile.Close();
+			using( imageFile = new FileStream( two, FileMode.Open, FileAccess.Read ) )
+			using( Image thumb = Image.FromStream( imageFile ) ) {
+				thumbnailBox.Image = new Bitmap( thumb );
+			}
 
 			// fill in file info
 			durationBox.Text = pcListView.SelectedItems[0].SubItems[2].Text;

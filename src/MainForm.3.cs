@@ -49,9 +49,11 @@ namespace pspVideo9
             }
             // The image is read through a stream that is closed straight away, so the thumbnail
             // file is not left open while it is shown.
-            fs = new System.IO.FileStream(thumbPath, FileMode.Open, FileAccess.Read);
-            thumbnailBox.Image = System.Drawing.Image.FromStream(fs);
-            fs.Close();  
+            using (fs = new System.IO.FileStream(thumbPath, FileMode.Open, FileAccess.Read))
+            using (Image thumb = System.Drawing.Image.FromStream(fs))
+            {
+                thumbnailBox.Image = new Bitmap(thumb);
+            }
 
             // The third column of the stick list holds the duration text.
             durationBox.Text = leftListView.SelectedItems[0].SubItems[2].Text;
@@ -243,7 +245,7 @@ namespace pspVideo9
             {
                 return;
             }
-            leftListView.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);  
+            pcListView.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);  
         }
         void OnPspListDrop(object sender, DragEventArgs e)
         {
@@ -593,7 +595,8 @@ namespace pspVideo9
                     free = (long)freeSpace;
                     string newFile = queueBox.Items[i].ToString();
                     FileInfo fiVid = new FileInfo(pcPathLabel.Text + "\\" + newFile);
-                    if (free - fiVid.Length > 0)
+                    // A file that is not in the PC folder stays in the queue as well.
+                    if (fiVid.Exists && free - fiVid.Length > 0)
                     {
                         FileOperation auto = new FileOperation();
                         ArrayList source = new ArrayList();

@@ -137,6 +137,7 @@ namespace pspVideo9
 				// Scaled to a fixed 160x120 whatever the source aspect ratio; the callback never
 				// aborts.
 				Image image = pic.GetThumbnailImage(160,120, myCallback, IntPtr.Zero);
+				pic.Dispose();
 				this.thumbnailBox.Image = image;
 
 				// Replaces the last three characters of the video name with "THM", so a name like
@@ -148,11 +149,13 @@ namespace pspVideo9
 
 		public void ShowImageFromFile(string path1)
 		{
-			FileStream jpgstream = new FileStream(path1, FileMode.Open, FileAccess.Read);
 			// The stream is closed right after decoding, so the displayed image must not need to
 			// read from it later.
-			this.thumbnailBox.Image = Image.FromStream(jpgstream);
-			jpgstream.Close();
+			using (FileStream jpgstream = new FileStream(path1, FileMode.Open, FileAccess.Read))
+			using (Image thumb = Image.FromStream(jpgstream))
+			{
+				this.thumbnailBox.Image = new Bitmap(thumb);
+			}
 		}
 
 		public bool ThumbnailAbortCheck()

@@ -219,12 +219,12 @@ namespace pspVideo9 {
             ));
             qualityPercentBox.Text = (volumePercent.ToString() + "%");
             // Above 800 the track is set to 40 directly. Otherwise the integer percent is divided
-            // by 20, so 256 gives 100% and then 5.
+            // by 12.5, the track's step, so 256 gives 100% and then 8.
             if ((profile.GetVolume() > 800)) {
                 qualityTrack.Value = 40;
             }
             else {
-                qualityTrack.Value = (volumePercent / 20);
+                qualityTrack.Value = (volumePercent * 2 / 25);
             }
             licenseCombo.Text = (profile.GetSampleRate() + " Hz");
             extraArgsBox.Text = profile.GetExtraArgs();

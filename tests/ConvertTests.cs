@@ -121,17 +121,28 @@ namespace pspVideo9.Tests
             app.Click("browseButton");
             Assert.Equal(new[] { "renamed", "AVC 368x208 Quality 23", other },
                 new[] { queue.Items[0].SubItems[1].Text, queue.Items[0].SubItems[2].Text, queue.Items[0].SubItems[3].Text });
+            queue.SelectedItems.Clear();
+            app.Pump(100);
+            app.Click("removeButton");
+            Assert.Equal(2, queue.Items.Count);
+
+            // A new job queued behind the running one keeps the folder chosen for it.
+            app.Files.Enqueue(Path.Combine(Inputs, "third.avi"));
+            app.Click("stopButton2");
+            app.Get<ComboBox>("sourceCombo").Text = App.Pc;
+            app.Click("browseButton");
+            Assert.Equal(App.Pc, queue.Items[2].SubItems[3].Text);
 
             queue.Items[1].Selected = true;
             app.Pump(100);
             app.Click("removeButton");
             Assert.Contains("Are you sure you want to remove this item from the queue: ", app.Messages[0]);
-            Assert.Equal(1, queue.Items.Count);
+            Assert.Equal(2, queue.Items.Count);
 
-            app.WaitFor(() => File.Exists(Path.Combine(other, "MAQ10002.MP4")) && app.Get<int>("queueMode") == 0, 120);
+            app.WaitFor(() => File.Exists(Path.Combine(App.Pc, "M4V10003.MP4")) && app.Get<int>("queueMode") == 0, 120);
             Assert.Equal("first", Title(Path.Combine(App.Pc, "M4V10001.MP4")));
             Assert.Equal("renamed", Title(Path.Combine(other, "MAQ10002.MP4")));
-            Assert.Equal("10003", app.Text("proxyHostTextBox"));
+            Assert.Equal("10004", app.Text("proxyHostTextBox"));
         }
 
         [Fact]

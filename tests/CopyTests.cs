@@ -64,12 +64,12 @@ namespace pspVideo9.Tests
             App app = CopyPage();
             ListView pc = app.Get<ListView>("pcListView");
             Assert.Equal(2, pc.Items.Count);
-            Assert.Contains(new[] { "M4V10050.MP4", "0 MB", "Hello" }, new[] { Row(app, "pcListView", 0), Row(app, "pcListView", 1) });
-            Assert.Contains(new[] { "M4V10051.MP4", "0 MB", "<TITLE TAG NOT FOUND>" }, new[] { Row(app, "pcListView", 0), Row(app, "pcListView", 1) });
-            Assert.Equal(new[] { "M4V10060.MP4", "0 MB", "Stick" }, Row(app, "leftListView", 0));
+            Assert.Contains(new[] { "M4V10050.MP4", "1 MB", "Hello" }, new[] { Row(app, "pcListView", 0), Row(app, "pcListView", 1) });
+            Assert.Contains(new[] { "M4V10051.MP4", "1 MB", "<TITLE TAG NOT FOUND>" }, new[] { Row(app, "pcListView", 0), Row(app, "pcListView", 1) });
+            Assert.Equal(new[] { "M4V10060.MP4", "1 MB", "Stick" }, Row(app, "leftListView", 0));
             Assert.NotEqual("", pc.Items[0].SubItems[3].Text);
             Assert.StartsWith("Free Space: ", app.Text("chartLegendLabel"));
-            Assert.StartsWith("Movie Files: 0 MB", app.Text("chartCountLabel"));
+            Assert.StartsWith("Movie Files: 1 MB", app.Text("chartCountLabel"));
             Assert.StartsWith("Other Files: ", app.Text("chartNoteLabel"));
         }
 
@@ -81,7 +81,7 @@ namespace pspVideo9.Tests
             Select(app, "pcListView", "M4V10050.MP4");
             PictureBox thumbnail = app.Get<PictureBox>("thumbnailBox");
             Assert.NotEqual(Color.White.ToArgb(), ((Bitmap)thumbnail.Image).GetPixel(20, 20).ToArgb());
-            Assert.Equal(new[] { "Hello", "M4V10050.MP4", "File Size: 0 MB" }, new[] { app.Text("durationBox"), app.Text("fileNameBox"), app.Text("sizeLabel") });
+            Assert.Equal(new[] { "Hello", "M4V10050.MP4", "File Size: 1 MB" }, new[] { app.Text("durationBox"), app.Text("fileNameBox"), app.Text("sizeLabel") });
             Assert.True(app.Get<Button>("playButton").Enabled && app.Get<Button>("deleteButton").Enabled && app.Get<Button>("stopButton").Enabled);
             Assert.False(app.Get<Button>("copyButton").Enabled);
 
@@ -162,6 +162,12 @@ namespace pspVideo9.Tests
             Assert.Equal("M4V10060.MP4", app.Get<ListView>("leftListView").Items[0].Text);
             app.Get<ComboBox>("pcFolderTypeCombo").Text = "AVC Folder";
             Assert.Equal(App.Pc, app.Text("pcPathLabel"));
+
+            // A stick folder chosen on a drive that has no MP_ROOT yet.
+            Directory.Delete(App.Stick + "/MP_ROOT", true);
+            app.Form.SetSourceFolder(App.Stick + "/PSP");
+            app.Click("thumbnailButton");
+            Assert.Equal("Movie Files: 0 MB", app.Text("chartCountLabel"));
         }
 
         [Fact]
@@ -264,7 +270,7 @@ namespace pspVideo9.Tests
         {
             if (Host.Forward()) return;
             App app = new App().Configure().Start();
-            Assert.Equal(new[] { "0 MB", "1 MB", "0 MB", "1 MB", "5 MB", "2,048 MB" },
+            Assert.Equal(new[] { "0 MB", "1 MB", "1 MB", "1 MB", "5 MB", "2,048 MB" },
                 Array.ConvertAll(new long[] { 0, 1000, 2000, 1500000, 5242880, 2147483648 }, size => (string)app.Call("FormatFileSize", size)));
         }
     }

@@ -32,7 +32,7 @@ namespace pspVideo9.Tests
             Assert.Equal(new[] { "SP > CBR", "768 kbps", "Bitrate:", "320x240", "29.97 fps", "One", "128 kbps", "Stereo", "100%", "24000 Hz" },
                 new[] { app.Text("encodingModeCombo"), app.Text("contrastCombo"), app.Text("marginLabel"), app.Text("pivotCombo"), app.Text("fpsCombo"),
                     app.Text("audioChannelsCombo"), app.Text("audioBitrateCombo"), app.Text("channelLayoutCombo"), app.Text("qualityPercentBox"), app.Text("licenseCombo") });
-            Assert.Equal(5, app.Get<TrackBar>("qualityTrack").Value);
+            Assert.Equal(8, app.Get<TrackBar>("qualityTrack").Value);
             Assert.False(app.Get<Control>("colorHexTextBox").Visible);
 
             app.Get<ComboBox>("aboutCombo").Text = "AVC 368x208 Quality 23";

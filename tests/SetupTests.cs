@@ -190,14 +190,17 @@ namespace pspVideo9.Tests
             CopyTests.Thumbnail(App.Pc + "/M4V10050.THM");
             ListBox queue = app.Get<ListBox>("queueBox");
             app.Get<CheckBox>("autoCopyCheck").Checked = true;
+            queue.Items.Add("M4V10053.MP4"); // not in the PC folder
             queue.Items.Add("M4V10050.MP4");
             queue.Items.Add("M4V10051.MP4");
-            queue.SelectedIndex = 1;
+            queue.SelectedIndex = 2;
             app.Click("removeQueueItemButton");
-            Assert.Equal(new object[] { "M4V10050.MP4" }, queue.Items.Cast<object>());
+            Assert.Equal(new object[] { "M4V10053.MP4", "M4V10050.MP4" }, queue.Items.Cast<object>());
             WindowTests.Raise(app.Get<Timer>("copyTimer"), "OnTick", EventArgs.Empty);
             Assert.True(File.Exists(App.StickVideos + "/M4V10050.MP4") && File.Exists(App.StickVideos + "/M4V10050.THM"));
-            Assert.Empty(queue.Items);
+            Assert.Equal(new object[] { "M4V10053.MP4" }, queue.Items.Cast<object>());
+            Assert.True(app.Get<Timer>("copyTimer").Enabled);
+            queue.Items.Clear();
 
             const string drive = "/J";
             if (!MountStick(drive, 1)) return;
