@@ -909,8 +909,6 @@ namespace pspVideo9 {
 			browsePcButton.Enabled = true;
 
 			// fill thumb pic
-			FileStream imageFile;
-
 			// grab name of file and change to .THM
 			string tempStr = pcListView.SelectedItems[0].Text
 				.Substring( 0, pcListView.SelectedItems[0].Text.Length - 3 ) + "THM";
@@ -924,10 +922,7 @@ namespace pspVideo9 {
 			}
 
 			// load thumbnail image
-			using( imageFile = new FileStream( two, FileMode.Open, FileAccess.Read ) )
-			using( Image thumb = Image.FromStream( imageFile ) ) {
-				thumbnailBox.Image = new Bitmap( thumb );
-			}
+			ShowImageFromFile( two );
 
 			// fill in file info
 			durationBox.Text = pcListView.SelectedItems[0].SubItems[2].Text;

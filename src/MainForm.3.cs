@@ -34,7 +34,6 @@ namespace pspVideo9
             stopCopyButton.Enabled = false;
             browsePcButton.Enabled = false;
             
-            FileStream fs;
             // The thumbnail name is the video name with its last three characters swapped for
             // "THM", so "CLIP.MP4" looks for "CLIP.THM". This assumes a three-letter extension.
             string tmpThumb = leftListView.SelectedItems[0].Text.Substring(0, leftListView.SelectedItems[0].Text.Length - 3) + "THM";
@@ -49,11 +48,7 @@ namespace pspVideo9
             }
             // The image is read through a stream that is closed straight away, so the thumbnail
             // file is not left open while it is shown.
-            using (fs = new System.IO.FileStream(thumbPath, FileMode.Open, FileAccess.Read))
-            using (Image thumb = System.Drawing.Image.FromStream(fs))
-            {
-                thumbnailBox.Image = new Bitmap(thumb);
-            }
+            ShowImageFromFile(thumbPath);
 
             // The third column of the stick list holds the duration text.
             durationBox.Text = leftListView.SelectedItems[0].SubItems[2].Text;
