@@ -14,11 +14,11 @@ namespace pspVideo9
         {
             // Changing the selection raises this event with nothing selected as well, so that case
             // stops here and the panel keeps its last values.
-            if (leftListView.SelectedItems.Count == 0)
+            if (pspListView.SelectedItems.Count == 0)
             {
                 return;
             }
-            else if (leftListView.SelectedItems.Count > 0)
+            else if (pspListView.SelectedItems.Count > 0)
             {
                 // Only one list may hold a selection at a time. The copy handler uses this to tell
                 // which side the copy comes from.
@@ -26,35 +26,35 @@ namespace pspVideo9
             }            
 
             playButton.Enabled = false;
-            stopButton.Enabled = true;
-            deleteButton.Enabled = false;            
-            moveButton.Enabled = false;
-            copyButton.Enabled = true;
-            cancelButton.Enabled = true;
-            stopCopyButton.Enabled = false;
-            browsePcButton.Enabled = false;
+            deleteButton.Enabled = true;
+            copyToPspButton.Enabled = false;            
+            moveToPspButton.Enabled = false;
+            copyToPcButton.Enabled = true;
+            moveToPcButton.Enabled = true;
+            chooseThumbnailButton.Enabled = false;
+            thumbnailFromVideoButton.Enabled = false;
             
             // The thumbnail name is the video name with its last three characters swapped for
             // "THM", so "CLIP.MP4" looks for "CLIP.THM". This assumes a three-letter extension.
-            string tmpThumb = leftListView.SelectedItems[0].Text.Substring(0, leftListView.SelectedItems[0].Text.Length - 3) + "THM";
+            string tmpThumb = pspListView.SelectedItems[0].Text.Substring(0, pspListView.SelectedItems[0].Text.Length - 3) + "THM";
             // This is the fallback image, used whenever the selected video has no thumbnail next
             // to it on the stick.
             string thumbPath = Application.StartupPath + @"\nothumb.gif";
 
 
-            if (File.Exists(leftPathLabel.Text + "\\" + tmpThumb))
+            if (File.Exists(pspPathLabel.Text + "\\" + tmpThumb))
             {
-                thumbPath = leftPathLabel.Text + "\\" + tmpThumb;
+                thumbPath = pspPathLabel.Text + "\\" + tmpThumb;
             }
             // The image is read through a stream that is closed straight away, so the thumbnail
             // file is not left open while it is shown.
             ShowImageFromFile(thumbPath);
 
             // The third column of the stick list holds the duration text.
-            durationBox.Text = leftListView.SelectedItems[0].SubItems[2].Text;
-            fileNameBox.Text = leftListView.SelectedItems[0].Text;
+            titleBox.Text = pspListView.SelectedItems[0].SubItems[2].Text;
+            fileNameBox.Text = pspListView.SelectedItems[0].Text;
 
-            FileInfo thisFile = new FileInfo(leftPathLabel.Text + "\\" + leftListView.SelectedItems[0].Text);
+            FileInfo thisFile = new FileInfo(pspPathLabel.Text + "\\" + pspListView.SelectedItems[0].Text);
 
             // Both pickers show the creation time. The stick file has no separate recorded date
             // here.
@@ -68,7 +68,7 @@ namespace pspVideo9
         }
         void OnRefreshPspClicked(object sender, System.EventArgs e)
         {
-            LoadFileList(1, leftPathLabel.Text);
+            LoadFileList(1, pspPathLabel.Text);
             UpdateDiskUsageChart();
         }
         void OnPlayClicked(object sender, System.EventArgs e)
@@ -96,43 +96,43 @@ namespace pspVideo9
         {
             // The copy direction is decided by which list holds the selection. If both or neither
             // do, no copy is made, but the buttons are still disabled.
-            if (leftListView.SelectedItems.Count == 0 && pcListView.SelectedItems.Count != 0)
+            if (pspListView.SelectedItems.Count == 0 && pcListView.SelectedItems.Count != 0)
             {
                 ExecuteFileOperation(2, pcListView, pcPathLabel.Text, "");
                 LoadFileList(0, pcPathLabel.Text);                
             }
-            else if (leftListView.SelectedItems.Count != 0 && pcListView.SelectedItems.Count == 0)
+            else if (pspListView.SelectedItems.Count != 0 && pcListView.SelectedItems.Count == 0)
             {
-                ExecuteFileOperation(2, leftListView, leftPathLabel.Text, "");
-                LoadFileList(1, leftPathLabel.Text);
+                ExecuteFileOperation(2, pspListView, pspPathLabel.Text, "");
+                LoadFileList(1, pspPathLabel.Text);
                 UpdateDiskUsageChart();
             }
             SetTransferButtonsEnabled(false);
         }
         void OnSendToPspClicked(object sender, System.EventArgs e)
         {
-            ExecuteFileOperation(0, pcListView, pcPathLabel.Text, leftPathLabel.Text);
-            LoadFileList(1, leftPathLabel.Text);
+            ExecuteFileOperation(0, pcListView, pcPathLabel.Text, pspPathLabel.Text);
+            LoadFileList(1, pspPathLabel.Text);
             UpdateDiskUsageChart();
         }
         void OnMoveToPspClicked(object sender, System.EventArgs e)
         {
-            ExecuteFileOperation(1, pcListView, pcPathLabel.Text, leftPathLabel.Text);
+            ExecuteFileOperation(1, pcListView, pcPathLabel.Text, pspPathLabel.Text);
             LoadFileList(0, pcPathLabel.Text);            
-            LoadFileList(1, leftPathLabel.Text);
+            LoadFileList(1, pspPathLabel.Text);
             UpdateDiskUsageChart();
             SetTransferButtonsEnabled(false);
         }
         void OnSendToPcClicked(object sender, System.EventArgs e)
         {
-            ExecuteFileOperation(0, leftListView, leftPathLabel.Text, pcPathLabel.Text);
+            ExecuteFileOperation(0, pspListView, pspPathLabel.Text, pcPathLabel.Text);
             LoadFileList(0, pcPathLabel.Text);
         }
         void OnMoveToPcClicked(object sender, System.EventArgs e)
         {
-            ExecuteFileOperation(1, leftListView, leftPathLabel.Text, pcPathLabel.Text);
+            ExecuteFileOperation(1, pspListView, pspPathLabel.Text, pcPathLabel.Text);
             LoadFileList(0, pcPathLabel.Text);
-            LoadFileList(1, leftPathLabel.Text);
+            LoadFileList(1, pspPathLabel.Text);
             UpdateDiskUsageChart();
             SetTransferButtonsEnabled(false);
         }
@@ -160,27 +160,27 @@ namespace pspVideo9
         {
             if (pspFolderTypeCombo.Text == "SP Folder")
             {
-                leftPathLabel.Text = leftPathLabel.Text.Replace("100ANV01", "100MNV01");
+                pspPathLabel.Text = pspPathLabel.Text.Replace("100ANV01", "100MNV01");
             }
             else
             {
-                leftPathLabel.Text = leftPathLabel.Text.Replace("100MNV01", "100ANV01");
+                pspPathLabel.Text = pspPathLabel.Text.Replace("100MNV01", "100ANV01");
             }
             if (workMode != 1)
             {
                 return;
             }
-            LoadFileList(1, leftPathLabel.Text);      
+            LoadFileList(1, pspPathLabel.Text);      
         }
         public void SetTransferButtonsEnabled(bool e)
         {
             playButton.Enabled = e;
-            stopButton.Enabled = e;
             deleteButton.Enabled = e;
-            moveButton.Enabled = e;
-            copyButton.Enabled = e;
-            cancelButton.Enabled = e;
-            stopCopyButton.Enabled = e;
+            copyToPspButton.Enabled = e;
+            moveToPspButton.Enabled = e;
+            copyToPcButton.Enabled = e;
+            moveToPcButton.Enabled = e;
+            chooseThumbnailButton.Enabled = e;
         }
         void OnPspMouseDown(object sender, MouseEventArgs e)
         {
@@ -200,7 +200,7 @@ namespace pspVideo9
             }
             // The drag data is a plain text tag naming the source side. The drop handlers check
             // this tag, so each list only accepts drags from the other list.
-            leftListView.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
+            pspListView.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
         }
         void OnPcListDrop(object sender, DragEventArgs e)
         {
@@ -208,8 +208,8 @@ namespace pspVideo9
             // copied to the stick.
             if (e.Data.GetData(DataFormats.Text).ToString() == "PC")
             {
-                ExecuteFileOperation(0, pcListView, pcPathLabel.Text, leftPathLabel.Text);
-                LoadFileList(1, leftPathLabel.Text);
+                ExecuteFileOperation(0, pcListView, pcPathLabel.Text, pspPathLabel.Text);
+                LoadFileList(1, pspPathLabel.Text);
                 UpdateDiskUsageChart();
             }
             pspDragActive = false;
@@ -248,7 +248,7 @@ namespace pspVideo9
             // are copied to the PC.
             if (e.Data.GetData(DataFormats.Text).ToString() == "PSP")
             {
-                ExecuteFileOperation(0, leftListView, leftPathLabel.Text, pcPathLabel.Text);
+                ExecuteFileOperation(0, pspListView, pspPathLabel.Text, pcPathLabel.Text);
                 LoadFileList(0, pcPathLabel.Text);
             }
             pspDragActive = false;
@@ -360,7 +360,7 @@ namespace pspVideo9
         {
             sourceFolderBox.Enabled = autoQueueCheck.Checked;
             browseQueueButton.Enabled = autoQueueCheck.Checked;
-            minutesBox.Enabled = autoQueueCheck.Checked;
+            queueIntervalBox.Enabled = autoQueueCheck.Checked;
             if (autoQueueCheck.Checked)
             {
                 queueTimer.Start();
@@ -384,7 +384,7 @@ namespace pspVideo9
         {
             // If the stick folder is missing, for example when the console is not connected, the
             // file waits in the copy queue.
-            if (!Directory.Exists(leftPathLabel.Text))
+            if (!Directory.Exists(pspPathLabel.Text))
             {
                 queueBox.Items.Add(newFile);
                 return;
@@ -392,7 +392,7 @@ namespace pspVideo9
 
             // The first two characters of the stick path are taken as the drive, such as "E:", for
             // the free-space query.
-            string psp = leftPathLabel.Text.Substring(0, 2);
+            string psp = pspPathLabel.Text.Substring(0, 2);
             ulong freeSpace = 0;
 
             ulong a; ulong tot;
@@ -413,14 +413,14 @@ namespace pspVideo9
                 ArrayList psp2 = new ArrayList();
 
                 source.Add(folder + "\\" + newFile);
-                psp2.Add(leftPathLabel.Text + "\\" + newFile);
+                psp2.Add(pspPathLabel.Text + "\\" + newFile);
                 // This strips a four-character extension such as ".MP4" and adds ".THM". The
                 // thumbnail travels with the video only if it exists on the PC side.
                 string thumbName = newFile.Substring(0, newFile.Length - 4) + ".THM";
                 if (File.Exists(folder + "\\" + thumbName) == true)
                 {
                     source.Add(folder + "\\" + thumbName);
-                    psp2.Add(leftPathLabel.Text + "\\" + thumbName);
+                    psp2.Add(pspPathLabel.Text + "\\" + thumbName);
                 }
                 // The source and destination arrays are built in the same order, so each source
                 // path pairs with the destination at the same index.
@@ -438,7 +438,7 @@ namespace pspVideo9
                 {
                     MessageBox.Show(GetString("autoCMsgBoxText1"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                LoadFileList(1, leftPathLabel.Text);
+                LoadFileList(1, pspPathLabel.Text);
                 UpdateDiskUsageChart();
             }
             else
@@ -501,10 +501,10 @@ namespace pspVideo9
                             {
                                 thisVidModified = thisVidSaved;
                             }
-                            // Only files changed within the last minutesBox minutes are picked. If
+                            // Only files changed within the last queueIntervalBox minutes are picked. If
                             // the box does not hold a whole number, the parse throws and the
                             // general handler shows the message.
-                            DateTime cur = DateTime.Now.AddMinutes(-Int32.Parse(minutesBox.Text));
+                            DateTime cur = DateTime.Now.AddMinutes(-Int32.Parse(queueIntervalBox.Text));
                             if (DateTime.Compare(thisVidModified, cur) > 0)
                             {
                                 // When queueMode is not zero the file is added to the transcode
@@ -520,8 +520,8 @@ namespace pspVideo9
                                     // four-character extension removed.
                                     string tagName1 = GetFileName(thisVid1).Substring(0, GetFileName(thisVid1).Length - 4);
                                     ListViewItem.ListViewSubItem subItem2 = new ListViewItem.ListViewSubItem(item, tagName1);
-                                    ListViewItem.ListViewSubItem subItem3 = new ListViewItem.ListViewSubItem(item, formatCombo.Text);
-                                    ListViewItem.ListViewSubItem subItem4 = new ListViewItem.ListViewSubItem(item, audioCombo.Text);
+                                    ListViewItem.ListViewSubItem subItem3 = new ListViewItem.ListViewSubItem(item, defaultProfileCombo.Text);
+                                    ListViewItem.ListViewSubItem subItem4 = new ListViewItem.ListViewSubItem(item, defaultOutputFolderCombo.Text);
                                     item.SubItems.Add(subItem2);
                                     item.SubItems.Add(subItem3);
                                     item.SubItems.Add(subItem4);
@@ -535,7 +535,7 @@ namespace pspVideo9
                                         logBox.Text = logBox.Text + "*** Queue Empty" + Environment.NewLine;
                                         logBox.Text = logBox.Text + "*** Transcoding: " + thisVid1 + Environment.NewLine;
                                     }
-                                    StartTranscode(thisVid1, formatCombo.Text, audioCombo.Text);
+                                    StartTranscode(thisVid1, defaultProfileCombo.Text, defaultOutputFolderCombo.Text);
                                 }
                             }
                         }
@@ -571,9 +571,9 @@ namespace pspVideo9
             {
                 logBox.Text = logBox.Text + "*** Automatic Copy Tick" + Environment.NewLine;
             }
-            if (Directory.Exists(leftPathLabel.Text))
+            if (Directory.Exists(pspPathLabel.Text))
             {
-                string psp = leftPathLabel.Text.Substring(0, 2);
+                string psp = pspPathLabel.Text.Substring(0, 2);
                 ulong freeSpace = 0;
                 long free = 0;
 
@@ -598,12 +598,12 @@ namespace pspVideo9
                         ArrayList psp2 = new ArrayList();
 
                         source.Add(pcPathLabel.Text + "\\" + newFile);
-                        psp2.Add(leftPathLabel.Text + "\\" + newFile);
+                        psp2.Add(pspPathLabel.Text + "\\" + newFile);
                         string thumbName = newFile.Substring(0, newFile.Length - 4) + ".THM";
                         if (File.Exists(pcPathLabel.Text + "\\" + thumbName) == true)
                         {
                             source.Add(pcPathLabel.Text + "\\" + thumbName);
-                            psp2.Add(leftPathLabel.Text + "\\" + thumbName);
+                            psp2.Add(pspPathLabel.Text + "\\" + thumbName);
                         }
                         string[] sourceArray = new string[(uint)source.Count];
                         string[] pspArray = new string[(uint)psp2.Count];
@@ -678,8 +678,8 @@ namespace pspVideo9
                 resolutionLabel.Text = GetString("picText14");
             }
 
-            videoGroup.Enabled = true;
-            bitrateGroup.Enabled = true;
+            fileSizesGroup.Enabled = true;
+            qualityGroup.Enabled = true;
 
             // Video Bitrate
             string vidText;
@@ -701,8 +701,8 @@ namespace pspVideo9
                     vidText = GetString("picText16");
                 }
                 ResetSizeLabels();
-                videoGroup.Enabled = false;
-                bitrateGroup.Enabled = false;
+                fileSizesGroup.Enabled = false;
+                qualityGroup.Enabled = false;
             }
             else if (thisProfile.GetVideoBitrate() < 512)
             {
@@ -763,8 +763,8 @@ namespace pspVideo9
             // value.
             settings.SetQueueSetting(profileCombo.Text);
 
-            formatCombo.Text = settings.GetDefaultProfile();
             defaultProfileCombo.Text = settings.GetDefaultProfile();
+            jobProfileCombo.Text = settings.GetDefaultProfile();
             profileCombo.Text = settings.GetDefaultProfile();
         }
         void OnProfileDetailsRequested(object sender, System.EventArgs e)

@@ -19,248 +19,248 @@ namespace pspVideo9
             this.treeStatusLabel = new System.Windows.Forms.Label();
             this.logoBox = new System.Windows.Forms.PictureBox();
             this.mainTabs = new System.Windows.Forms.TabControl();
-            this.downloadTab = new System.Windows.Forms.TabPage();
-            this.downloadPanel = new System.Windows.Forms.Panel();
-            this.queueGroup = new System.Windows.Forms.GroupBox();
+            this.convertTabPage = new System.Windows.Forms.TabPage();
+            this.convertPanel = new System.Windows.Forms.Panel();
+            this.convertQueueGroup = new System.Windows.Forms.GroupBox();
             this.queueView = new System.Windows.Forms.ListView();
-            this.startButton = new System.Windows.Forms.Button();
-            this.stopButton2 = new System.Windows.Forms.Button();
+            this.convertAddButton = new System.Windows.Forms.Button();
+            this.newJobButton = new System.Windows.Forms.Button();
             this.removeButton = new System.Windows.Forms.Button();
             this.convertGroup = new System.Windows.Forms.GroupBox();
-            this.formatLabel = new System.Windows.Forms.Label();
-            this.pathLabel = new System.Windows.Forms.Label();
-            this.pathTextBox = new System.Windows.Forms.TextBox();
-            this.qualityLabel = new System.Windows.Forms.Label();
-            this.defaultProfileCombo = new System.Windows.Forms.ComboBox();
-            this.sourceLabel = new System.Windows.Forms.Label();
-            this.sourceCombo = new System.Windows.Forms.ComboBox();
-            this.browseButton = new System.Windows.Forms.Button();
-            this.detailsGroup = new System.Windows.Forms.GroupBox();
-            this.statusLabel2 = new System.Windows.Forms.Label();
+            this.displayFilename = new System.Windows.Forms.Label();
+            this.outputNameLabel = new System.Windows.Forms.Label();
+            this.outputNameBox = new System.Windows.Forms.TextBox();
+            this.jobProfileLabel = new System.Windows.Forms.Label();
+            this.jobProfileCombo = new System.Windows.Forms.ComboBox();
+            this.outputFolderLabel = new System.Windows.Forms.Label();
+            this.outputFolderCombo = new System.Windows.Forms.ComboBox();
+            this.applyJobButton = new System.Windows.Forms.Button();
+            this.currentJobGroup = new System.Windows.Forms.GroupBox();
+            this.transcodeTitleLabel = new System.Windows.Forms.Label();
             this.inputTextBox = new System.Windows.Forms.TextBox();
             this.durationLabel = new System.Windows.Forms.Label();
-            this.bitrateInfoBox = new System.Windows.Forms.TextBox();
-            this.sizeLabel2 = new System.Windows.Forms.Label();
-            this.authorTextBox = new System.Windows.Forms.TextBox();
-            this.tagsLabel = new System.Windows.Forms.Label();
-            this.frameCountBox = new System.Windows.Forms.TextBox();
-            this.dateLabel = new System.Windows.Forms.Label();
-            this.audioInfoBox = new System.Windows.Forms.TextBox();
+            this.durationBox = new System.Windows.Forms.TextBox();
+            this.outputSizeLabel = new System.Windows.Forms.Label();
+            this.outputSizeBox = new System.Windows.Forms.TextBox();
+            this.processedLabel = new System.Windows.Forms.Label();
+            this.percentBox = new System.Windows.Forms.TextBox();
+            this.timeLeftLabel = new System.Windows.Forms.Label();
+            this.etaBox = new System.Windows.Forms.TextBox();
             this.bitrateLabel = new System.Windows.Forms.Label();
-            this.tagsTextBox = new System.Windows.Forms.TextBox();
-            this.notesLabel = new System.Windows.Forms.Label();
-            this.descriptionLabel = new System.Windows.Forms.Label();
-            this.titleLabel = new System.Windows.Forms.Label();
-            this.categoryCombo = new System.Windows.Forms.ComboBox();
-            this.downloadProgress = new System.Windows.Forms.ProgressBar();
-            this.saveButton = new System.Windows.Forms.Button();
+            this.bitrateBox = new System.Windows.Forms.TextBox();
+            this.frameLabel = new System.Windows.Forms.Label();
+            this.frameNumberLabel = new System.Windows.Forms.Label();
+            this.jobOutputNameLabel = new System.Windows.Forms.Label();
+            this.jobOutputNameCombo = new System.Windows.Forms.ComboBox();
+            this.queueProgressBar = new System.Windows.Forms.ProgressBar();
+            this.abortButton = new System.Windows.Forms.Button();
             this.notifyWhenDoneCheck = new System.Windows.Forms.CheckBox();
-            this.languageCombo2 = new System.Windows.Forms.ComboBox();
-            this.libraryTab = new System.Windows.Forms.TabPage();
-            this.libraryPanel = new System.Windows.Forms.Panel();
-            this.historyPanel = new System.Windows.Forms.Panel();
-            this.favoritesIcon = new System.Windows.Forms.PictureBox();
-            this.favoritesCountLabel = new System.Windows.Forms.Label();
+            this.outputPathBox = new System.Windows.Forms.ComboBox();
+            this.copyTabPage = new System.Windows.Forms.TabPage();
+            this.copyPanel = new System.Windows.Forms.Panel();
+            this.pcPanel = new System.Windows.Forms.Panel();
+            this.pcIcon = new System.Windows.Forms.PictureBox();
+            this.pcTitleLabel = new System.Windows.Forms.Label();
             this.pcFolderTypeCombo = new System.Windows.Forms.ComboBox();
-            this.favoritesAddButton = new System.Windows.Forms.Button();
+            this.refreshPcButton = new System.Windows.Forms.Button();
             this.pcPathLabel = new System.Windows.Forms.Label();
             this.pcListView = new System.Windows.Forms.ListView();
-            this.schedulePanel = new System.Windows.Forms.Panel();
-            this.thumbnailBox2 = new System.Windows.Forms.PictureBox();
-            this.thumbnailLabel = new System.Windows.Forms.Label();
+            this.pspPanel = new System.Windows.Forms.Panel();
+            this.pspIcon = new System.Windows.Forms.PictureBox();
+            this.pspTitleLabel = new System.Windows.Forms.Label();
             this.pspFolderTypeCombo = new System.Windows.Forms.ComboBox();
-            this.thumbnailButton = new System.Windows.Forms.Button();
-            this.leftPathLabel = new System.Windows.Forms.Label();
-            this.leftListView = new System.Windows.Forms.ListView();
-            this.libraryTabs = new System.Windows.Forms.TabControl();
-            this.libraryListTab = new System.Windows.Forms.TabPage();
+            this.refreshPspButton = new System.Windows.Forms.Button();
+            this.pspPathLabel = new System.Windows.Forms.Label();
+            this.pspListView = new System.Windows.Forms.ListView();
+            this.copyTabs = new System.Windows.Forms.TabControl();
+            this.transferTab = new System.Windows.Forms.TabPage();
             this.playButton = new System.Windows.Forms.Button();
+            this.copyToPspButton = new System.Windows.Forms.Button();
+            this.moveToPspButton = new System.Windows.Forms.Button();
             this.deleteButton = new System.Windows.Forms.Button();
-            this.moveButton = new System.Windows.Forms.Button();
-            this.stopButton = new System.Windows.Forms.Button();
-            this.copyButton = new System.Windows.Forms.Button();
-            this.cancelButton = new System.Windows.Forms.Button();
-            this.chartGroup = new System.Windows.Forms.GroupBox();
-            this.pieChart = new System.Drawing.PieChart.PieChartControl();
+            this.copyToPcButton = new System.Windows.Forms.Button();
+            this.moveToPcButton = new System.Windows.Forms.Button();
+            this.memoryStickGroup = new System.Windows.Forms.GroupBox();
+            this.diskPieChart = new System.Drawing.PieChart.PieChartControl();
             this.chartValueLabel = new System.Windows.Forms.Label();
-            this.chartNoteLabel = new System.Windows.Forms.Label();
+            this.otherFilesLabel = new System.Windows.Forms.Label();
             this.chartTitleLabel = new System.Windows.Forms.Label();
-            this.chartLegendLabel = new System.Windows.Forms.Label();
+            this.freeSpaceLabel = new System.Windows.Forms.Label();
             this.chartPercentLabel = new System.Windows.Forms.Label();
-            this.chartCountLabel = new System.Windows.Forms.Label();
-            this.chartTotalLabel = new System.Windows.Forms.Label();
-            this.scheduleTab = new System.Windows.Forms.TabPage();
-            this.scheduleGroup = new System.Windows.Forms.GroupBox();
-            this.scheduleNameLabel = new System.Windows.Forms.Label();
-            this.durationBox = new System.Windows.Forms.TextBox();
-            this.scheduleNoteLabel = new System.Windows.Forms.Label();
+            this.movieFilesLabel = new System.Windows.Forms.Label();
+            this.totalSpaceLabel = new System.Windows.Forms.Label();
+            this.fileInfoTab = new System.Windows.Forms.TabPage();
+            this.fileInfoGroup = new System.Windows.Forms.GroupBox();
+            this.fileTitleLabel = new System.Windows.Forms.Label();
+            this.titleBox = new System.Windows.Forms.TextBox();
+            this.fileNameLabel = new System.Windows.Forms.Label();
             this.fileNameBox = new System.Windows.Forms.TextBox();
-            this.scheduleStatusLabel = new System.Windows.Forms.Label();
+            this.fileDateLabel = new System.Windows.Forms.Label();
             this.datePicker = new System.Windows.Forms.DateTimePicker();
-            this.startDateLabel = new System.Windows.Forms.Label();
+            this.fileTimeLabel = new System.Windows.Forms.Label();
             this.createdPicker = new System.Windows.Forms.DateTimePicker();
             this.sizeLabel = new System.Windows.Forms.Label();
-            this.scheduleApplyButton = new System.Windows.Forms.Button();
+            this.fileInfoApplyButton = new System.Windows.Forms.Button();
             this.thumbnailBox = new System.Windows.Forms.PictureBox();
-            this.stopCopyButton = new System.Windows.Forms.Button();
-            this.browsePcButton = new System.Windows.Forms.Button();
+            this.chooseThumbnailButton = new System.Windows.Forms.Button();
+            this.thumbnailFromVideoButton = new System.Windows.Forms.Button();
             this.settingsTab = new System.Windows.Forms.TabPage();
             this.settingsPanel = new System.Windows.Forms.Panel();
             this.settingsTabs = new System.Windows.Forms.TabControl();
             this.generalTab = new System.Windows.Forms.TabPage();
             this.optionsGroup = new System.Windows.Forms.GroupBox();
-            this.retryCountLabel = new System.Windows.Forms.Label();
-            this.formatCombo = new System.Windows.Forms.ComboBox();
-            this.logLevelLabel = new System.Windows.Forms.Label();
+            this.defaultProfileLabel = new System.Windows.Forms.Label();
+            this.defaultProfileCombo = new System.Windows.Forms.ComboBox();
+            this.pcFolderLabel = new System.Windows.Forms.Label();
             this.sourcePathBox = new System.Windows.Forms.TextBox();
-            this.logClearButton = new System.Windows.Forms.Button();
-            this.userAgentLabel = new System.Windows.Forms.Label();
-            this.audioCombo = new System.Windows.Forms.ComboBox();
-            this.languageLabel = new System.Windows.Forms.Label();
-            this.logPathLabel = new System.Windows.Forms.Label();
-            this.proxyTestButton = new System.Windows.Forms.Button();
-            this.proxyLabel = new System.Windows.Forms.Label();
-            this.proxyTypeCombo = new System.Windows.Forms.ComboBox();
-            this.retryLabel = new System.Windows.Forms.Label();
-            this.logLevelCombo = new System.Windows.Forms.ComboBox();
-            this.proxyPortLabel = new System.Windows.Forms.Label();
-            this.proxyHostTextBox = new System.Windows.Forms.TextBox();
+            this.browsePcFolderButton = new System.Windows.Forms.Button();
+            this.defaultOutputFolderLabel = new System.Windows.Forms.Label();
+            this.defaultOutputFolderCombo = new System.Windows.Forms.ComboBox();
+            this.pspFolderLabel = new System.Windows.Forms.Label();
+            this.pspPathBox = new System.Windows.Forms.Label();
+            this.findPspButton = new System.Windows.Forms.Button();
+            this.pspTypeLabel = new System.Windows.Forms.Label();
+            this.pspTypeCombo = new System.Windows.Forms.ComboBox();
+            this.threadsLabel = new System.Windows.Forms.Label();
+            this.threadsBox = new System.Windows.Forms.ComboBox();
+            this.videoNumberLabel = new System.Windows.Forms.Label();
+            this.videoNumberBox = new System.Windows.Forms.TextBox();
             this.startupGroup = new System.Windows.Forms.GroupBox();
-            this.themeLabel = new System.Windows.Forms.Label();
+            this.languageLabel = new System.Windows.Forms.Label();
             this.languageCombo = new System.Windows.Forms.ComboBox();
             this.startWithWindowsCheck = new System.Windows.Forms.CheckBox();
             this.startupLabel = new System.Windows.Forms.Label();
-            this.networkGroup = new System.Windows.Forms.GroupBox();
+            this.videoraGroup = new System.Windows.Forms.GroupBox();
             this.videoraPathBox = new System.Windows.Forms.TextBox();
-            this.networkApplyButton = new System.Windows.Forms.Button();
+            this.browseVideoraButton = new System.Windows.Forms.Button();
             this.videoraWarningLabel = new System.Windows.Forms.Label();
             this.folderWarningLabel = new System.Windows.Forms.Label();
             this.autoCopyCheck = new System.Windows.Forms.CheckBox();
-            this.excludeLabel = new System.Windows.Forms.Label();
+            this.copyEveryLabel = new System.Windows.Forms.Label();
             this.copyIntervalBox = new System.Windows.Forms.TextBox();
-            this.cacheSizeLabel = new System.Windows.Forms.Label();
-            this.cacheLabel = new System.Windows.Forms.Label();
+            this.copyMinutesLabel = new System.Windows.Forms.Label();
+            this.copyQueueLabel = new System.Windows.Forms.Label();
             this.queueBox = new System.Windows.Forms.ListBox();
             this.removeQueueItemButton = new System.Windows.Forms.Button();
             this.autoQueueCheck = new System.Windows.Forms.CheckBox();
             this.sourceFolderBox = new System.Windows.Forms.TextBox();
             this.browseQueueButton = new System.Windows.Forms.Button();
-            this.cacheNoteLabel = new System.Windows.Forms.Label();
-            this.minutesBox = new System.Windows.Forms.TextBox();
-            this.cacheDirLabel = new System.Windows.Forms.Label();
-            this.retryButton = new System.Windows.Forms.Button();
-            this.aboutTab = new System.Windows.Forms.TabPage();
-            this.aboutLabel = new System.Windows.Forms.Label();
-            this.aboutCombo = new System.Windows.Forms.ComboBox();
-            this.updateButton = new System.Windows.Forms.Button();
-            this.checkUpdateButton = new System.Windows.Forms.Button();
-            this.websiteButton = new System.Windows.Forms.Button();
-            this.versionLabel = new System.Windows.Forms.Label();
+            this.queueEveryLabel = new System.Windows.Forms.Label();
+            this.queueIntervalBox = new System.Windows.Forms.TextBox();
+            this.queueMinutesLabel = new System.Windows.Forms.Label();
+            this.applySettingsButton = new System.Windows.Forms.Button();
+            this.profilesTab = new System.Windows.Forms.TabPage();
+            this.savedProfileLabel = new System.Windows.Forms.Label();
+            this.savedProfileCombo = new System.Windows.Forms.ComboBox();
+            this.newProfileButton = new System.Windows.Forms.Button();
+            this.deleteProfileButton = new System.Windows.Forms.Button();
+            this.saveProfileButton = new System.Windows.Forms.Button();
+            this.profileNameLabel = new System.Windows.Forms.Label();
             this.profileNameBox = new System.Windows.Forms.TextBox();
-            this.paddingLabel = new System.Windows.Forms.Label();
+            this.encodingModeLabel = new System.Windows.Forms.Label();
             this.encodingModeCombo = new System.Windows.Forms.ComboBox();
-            this.colorGroup = new System.Windows.Forms.GroupBox();
-            this.pivotLabel = new System.Windows.Forms.Label();
-            this.pivotCombo = new System.Windows.Forms.ComboBox();
-            this.offsetLabel = new System.Windows.Forms.Label();
-            this.fpsCombo = new System.Windows.Forms.ComboBox();
-            this.marginLabel = new System.Windows.Forms.Label();
-            this.contrastCombo = new System.Windows.Forms.ComboBox();
-            this.rotationLabel = new System.Windows.Forms.Label();
-            this.audioChannelsCombo = new System.Windows.Forms.ComboBox();
+            this.profileVideoGroup = new System.Windows.Forms.GroupBox();
+            this.videoSizeLabel = new System.Windows.Forms.Label();
+            this.videoSizeCombo = new System.Windows.Forms.ComboBox();
+            this.frameRateLabel = new System.Windows.Forms.Label();
+            this.frameRateCombo = new System.Windows.Forms.ComboBox();
+            this.videoBitrateLabel = new System.Windows.Forms.Label();
+            this.videoBitrateCombo = new System.Windows.Forms.ComboBox();
+            this.passesLabel = new System.Windows.Forms.Label();
+            this.passesCombo = new System.Windows.Forms.ComboBox();
             this.avbrMinLabel = new System.Windows.Forms.Label();
             this.avbrMinBox = new System.Windows.Forms.TextBox();
             this.avbrMaxLabel = new System.Windows.Forms.Label();
             this.avbrMaxBox = new System.Windows.Forms.TextBox();
-            this.borderLabel = new System.Windows.Forms.Label();
-            this.borderTextBox = new System.Windows.Forms.TextBox();
-            this.opacityLabel = new System.Windows.Forms.Label();
-            this.opacityTextBox = new System.Windows.Forms.TextBox();
-            this.colorPreviewLabel = new System.Windows.Forms.Label();
-            this.selectionComboBox = new System.Windows.Forms.ComboBox();
-            this.colorLabel = new System.Windows.Forms.Label();
-            this.colorHexTextBox = new System.Windows.Forms.TextBox();
-            this.licenseGroup = new System.Windows.Forms.GroupBox();
-            this.fontLabel = new System.Windows.Forms.Label();
+            this.minQScaleLabel = new System.Windows.Forms.Label();
+            this.minQScaleBox = new System.Windows.Forms.TextBox();
+            this.maxQScaleLabel = new System.Windows.Forms.Label();
+            this.maxQScaleBox = new System.Windows.Forms.TextBox();
+            this.aspectRatioLabel = new System.Windows.Forms.Label();
+            this.aspectRatioCombo = new System.Windows.Forms.ComboBox();
+            this.keyframeIntervalLabel = new System.Windows.Forms.Label();
+            this.keyframeIntervalBox = new System.Windows.Forms.TextBox();
+            this.profileAudioGroup = new System.Windows.Forms.GroupBox();
+            this.audioBitrateLabel = new System.Windows.Forms.Label();
             this.audioBitrateCombo = new System.Windows.Forms.ComboBox();
-            this.fontSizeLabel = new System.Windows.Forms.Label();
+            this.channelsLabel = new System.Windows.Forms.Label();
             this.channelLayoutCombo = new System.Windows.Forms.ComboBox();
             this.volumeLabel = new System.Windows.Forms.Label();
-            this.qualityPercentBox = new System.Windows.Forms.TextBox();
-            this.qualityTrack = new System.Windows.Forms.TrackBar();
-            this.licenseLabel = new System.Windows.Forms.Label();
-            this.licenseCombo = new System.Windows.Forms.ComboBox();
+            this.volumeBox = new System.Windows.Forms.TextBox();
+            this.volumeTrack = new System.Windows.Forms.TrackBar();
+            this.sampleRateLabel = new System.Windows.Forms.Label();
+            this.sampleRateCombo = new System.Windows.Forms.ComboBox();
             this.advancedCheck = new System.Windows.Forms.CheckBox();
             this.advancedGroup = new System.Windows.Forms.GroupBox();
-            this.mirrorLabel = new System.Windows.Forms.Label();
-            this.depthUpDown = new System.Windows.Forms.NumericUpDown();
-            this.maxQualityUpDown = new System.Windows.Forms.NumericUpDown();
-            this.minQuantUpDown = new System.Windows.Forms.NumericUpDown();
-            this.heightUpDown = new System.Windows.Forms.NumericUpDown();
+            this.cropLabel = new System.Windows.Forms.Label();
+            this.cropTopUpDown = new System.Windows.Forms.NumericUpDown();
+            this.cropBottomUpDown = new System.Windows.Forms.NumericUpDown();
+            this.cropLeftUpDown = new System.Windows.Forms.NumericUpDown();
+            this.cropRightUpDown = new System.Windows.Forms.NumericUpDown();
             this.extraArgsBox = new System.Windows.Forms.TextBox();
-            this.alignLabel = new System.Windows.Forms.Label();
-            this.alignTextBox = new System.Windows.Forms.TextBox();
-            this.alignButton = new System.Windows.Forms.Button();
-            this.effectsTab = new System.Windows.Forms.TabPage();
-            this.effectsGroup = new System.Windows.Forms.GroupBox();
-            this.presetLabel = new System.Windows.Forms.Label();
+            this.avsFileLabel = new System.Windows.Forms.Label();
+            this.avsFileBox = new System.Windows.Forms.TextBox();
+            this.browseAvsButton = new System.Windows.Forms.Button();
+            this.sizesTab = new System.Windows.Forms.TabPage();
+            this.profileSizesGroup = new System.Windows.Forms.GroupBox();
+            this.sizesProfileLabel = new System.Windows.Forms.Label();
             this.profileCombo = new System.Windows.Forms.ComboBox();
-            this.filterApplyButton = new System.Windows.Forms.Button();
-            this.bitrateGroup = new System.Windows.Forms.GroupBox();
-            this.filterLabel = new System.Windows.Forms.Label();
+            this.setDefaultProfileButton = new System.Windows.Forms.Button();
+            this.qualityGroup = new System.Windows.Forms.GroupBox();
+            this.videoQualityTitleLabel = new System.Windows.Forms.Label();
             this.videoQualityLabel = new System.Windows.Forms.Label();
-            this.filterNameLabel = new System.Windows.Forms.Label();
+            this.audioQualityTitleLabel = new System.Windows.Forms.Label();
             this.audioQualityLabel = new System.Windows.Forms.Label();
             this.resolutionLabel = new System.Windows.Forms.Label();
-            this.sharpenLabel = new System.Windows.Forms.Label();
+            this.sizesVideoBitrateLabel = new System.Windows.Forms.Label();
             this.videoBitrateBox = new System.Windows.Forms.ComboBox();
-            this.noiseLabel = new System.Windows.Forms.Label();
+            this.sizesAudioBitrateLabel = new System.Windows.Forms.Label();
             this.audioBitrateBox = new System.Windows.Forms.ComboBox();
-            this.grainLabel = new System.Windows.Forms.Label();
-            this.videoGroup = new System.Windows.Forms.GroupBox();
-            this.glowAmountLabel = new System.Windows.Forms.Label();
+            this.calculateHintLabel = new System.Windows.Forms.Label();
+            this.fileSizesGroup = new System.Windows.Forms.GroupBox();
+            this.estimateLabel = new System.Windows.Forms.Label();
             this.size23Label = new System.Windows.Forms.Label();
             this.size30Label = new System.Windows.Forms.Label();
             this.size43Label = new System.Windows.Forms.Label();
             this.size60Label = new System.Windows.Forms.Label();
             this.size120Label = new System.Windows.Forms.Label();
-            this.edgeNoteLabel = new System.Windows.Forms.Label();
+            this.customLengthLabel = new System.Windows.Forms.Label();
             this.hoursBox = new System.Windows.Forms.TextBox();
-            this.glowLabel = new System.Windows.Forms.Label();
-            this.minutesBox2 = new System.Windows.Forms.TextBox();
-            this.shadowLabel = new System.Windows.Forms.Label();
+            this.hoursLabel = new System.Windows.Forms.Label();
+            this.minutesBox = new System.Windows.Forms.TextBox();
+            this.minutesLabel = new System.Windows.Forms.Label();
             this.secondsBox = new System.Windows.Forms.TextBox();
-            this.glowNoteLabel = new System.Windows.Forms.Label();
-            this.effectsResetButton = new System.Windows.Forms.Button();
+            this.secondsLabel = new System.Windows.Forms.Label();
+            this.calculateButton = new System.Windows.Forms.Button();
             this.totalSizeLabel = new System.Windows.Forms.Label();
-            this.presetTab = new System.Windows.Forms.TabPage();
+            this.consoleTab = new System.Windows.Forms.TabPage();
             this.logCheck = new System.Windows.Forms.CheckBox();
-            this.presetSaveButton = new System.Windows.Forms.Button();
+            this.clearLogButton = new System.Windows.Forms.Button();
             this.logBox = new System.Windows.Forms.RichTextBox();
-            this.logTab = new System.Windows.Forms.TabPage();
-            this.logPanel = new System.Windows.Forms.Panel();
-            this.logGroup = new System.Windows.Forms.GroupBox();
-            this.statusLabel = new System.Windows.Forms.Label();
-            this.logTimeLabel = new System.Windows.Forms.Label();
-            this.logSourceLabel = new System.Windows.Forms.Label();
-            this.logMessageLabel = new System.Windows.Forms.Label();
+            this.aboutTabPage = new System.Windows.Forms.TabPage();
+            this.aboutPanel = new System.Windows.Forms.Panel();
+            this.aboutGroup = new System.Windows.Forms.GroupBox();
+            this.productNameLabel = new System.Windows.Forms.Label();
+            this.versionLabel = new System.Windows.Forms.Label();
+            this.aboutTextLabel = new System.Windows.Forms.Label();
+            this.donateTextLabel = new System.Windows.Forms.Label();
             this.logCountLabel = new System.Windows.Forms.Label();
             this.linksGroup = new System.Windows.Forms.GroupBox();
-            this.homepageLink = new System.Windows.Forms.LinkLabel();
+            this.donateLink = new System.Windows.Forms.LinkLabel();
             this.linksIcon = new System.Windows.Forms.PictureBox();
-            this.linksLabel = new System.Windows.Forms.Label();
-            this.queueNameHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueSizeHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueStatusHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueProgressHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueSpeedHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueDateHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueSourceHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueTypeHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueLengthHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueRatingHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueTagHeader = new System.Windows.Forms.ColumnHeader();
-            this.queueNoteHeader = new System.Windows.Forms.ColumnHeader();
+            this.castingPageLabel = new System.Windows.Forms.Label();
+            this.inputFileHeader = new System.Windows.Forms.ColumnHeader();
+            this.outputNameHeader = new System.Windows.Forms.ColumnHeader();
+            this.profileHeader = new System.Windows.Forms.ColumnHeader();
+            this.outputFolderHeader = new System.Windows.Forms.ColumnHeader();
+            this.pcNameHeader = new System.Windows.Forms.ColumnHeader();
+            this.pcSizeHeader = new System.Windows.Forms.ColumnHeader();
+            this.pcTitleHeader = new System.Windows.Forms.ColumnHeader();
+            this.pcDateHeader = new System.Windows.Forms.ColumnHeader();
+            this.pspNameHeader = new System.Windows.Forms.ColumnHeader();
+            this.pspSizeHeader = new System.Windows.Forms.ColumnHeader();
+            this.pspTitleHeader = new System.Windows.Forms.ColumnHeader();
+            this.pspDateHeader = new System.Windows.Forms.ColumnHeader();
             this.trayIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.trayMenu = new System.Windows.Forms.ContextMenu();
             this.showMenuItem = new System.Windows.Forms.MenuItem();
@@ -272,39 +272,39 @@ namespace pspVideo9
             this.contentPanel.SuspendLayout();
             this.sidePanel.SuspendLayout();
             this.mainTabs.SuspendLayout();
-            this.downloadTab.SuspendLayout();
-            this.downloadPanel.SuspendLayout();
-            this.queueGroup.SuspendLayout();
+            this.convertTabPage.SuspendLayout();
+            this.convertPanel.SuspendLayout();
+            this.convertQueueGroup.SuspendLayout();
             this.convertGroup.SuspendLayout();
-            this.detailsGroup.SuspendLayout();
-            this.libraryTab.SuspendLayout();
-            this.libraryPanel.SuspendLayout();
-            this.historyPanel.SuspendLayout();
-            this.schedulePanel.SuspendLayout();
-            this.libraryTabs.SuspendLayout();
-            this.libraryListTab.SuspendLayout();
-            this.chartGroup.SuspendLayout();
-            this.scheduleTab.SuspendLayout();
-            this.scheduleGroup.SuspendLayout();
+            this.currentJobGroup.SuspendLayout();
+            this.copyTabPage.SuspendLayout();
+            this.copyPanel.SuspendLayout();
+            this.pcPanel.SuspendLayout();
+            this.pspPanel.SuspendLayout();
+            this.copyTabs.SuspendLayout();
+            this.transferTab.SuspendLayout();
+            this.memoryStickGroup.SuspendLayout();
+            this.fileInfoTab.SuspendLayout();
+            this.fileInfoGroup.SuspendLayout();
             this.settingsTab.SuspendLayout();
             this.settingsPanel.SuspendLayout();
             this.settingsTabs.SuspendLayout();
             this.generalTab.SuspendLayout();
             this.optionsGroup.SuspendLayout();
             this.startupGroup.SuspendLayout();
-            this.networkGroup.SuspendLayout();
-            this.aboutTab.SuspendLayout();
-            this.colorGroup.SuspendLayout();
-            this.licenseGroup.SuspendLayout();
+            this.videoraGroup.SuspendLayout();
+            this.profilesTab.SuspendLayout();
+            this.profileVideoGroup.SuspendLayout();
+            this.profileAudioGroup.SuspendLayout();
             this.advancedGroup.SuspendLayout();
-            this.effectsTab.SuspendLayout();
-            this.effectsGroup.SuspendLayout();
-            this.bitrateGroup.SuspendLayout();
-            this.videoGroup.SuspendLayout();
-            this.presetTab.SuspendLayout();
-            this.logTab.SuspendLayout();
-            this.logPanel.SuspendLayout();
-            this.logGroup.SuspendLayout();
+            this.sizesTab.SuspendLayout();
+            this.profileSizesGroup.SuspendLayout();
+            this.qualityGroup.SuspendLayout();
+            this.fileSizesGroup.SuspendLayout();
+            this.consoleTab.SuspendLayout();
+            this.aboutTabPage.SuspendLayout();
+            this.aboutPanel.SuspendLayout();
+            this.aboutGroup.SuspendLayout();
             this.linksGroup.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -391,10 +391,10 @@ namespace pspVideo9
             // 
             // mainTabs
             // 
-            this.mainTabs.Controls.Add(this.downloadTab);
-            this.mainTabs.Controls.Add(this.libraryTab);
+            this.mainTabs.Controls.Add(this.convertTabPage);
+            this.mainTabs.Controls.Add(this.copyTabPage);
             this.mainTabs.Controls.Add(this.settingsTab);
-            this.mainTabs.Controls.Add(this.logTab);
+            this.mainTabs.Controls.Add(this.aboutTabPage);
             this.mainTabs.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
             this.mainTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.mainTabs.ItemSize = new System.Drawing.Size(0, 1);
@@ -403,37 +403,37 @@ namespace pspVideo9
             this.mainTabs.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.mainTabs.TabIndex = 8;
             // 
-            // downloadTab
+            // convertTabPage
             // 
-            this.downloadTab.Controls.Add(this.downloadPanel);
-            this.downloadTab.Name = "downloadTab";
-            this.downloadTab.Size = new System.Drawing.Size(628, 594);
-            this.downloadTab.TabIndex = 9;
-            this.downloadTab.Text = "Convert";
+            this.convertTabPage.Controls.Add(this.convertPanel);
+            this.convertTabPage.Name = "convertTabPage";
+            this.convertTabPage.Size = new System.Drawing.Size(628, 594);
+            this.convertTabPage.TabIndex = 9;
+            this.convertTabPage.Text = "Convert";
             // 
-            // downloadPanel
+            // convertPanel
             // 
-            this.downloadPanel.Controls.Add(this.queueGroup);
-            this.downloadPanel.Controls.Add(this.convertGroup);
-            this.downloadPanel.Controls.Add(this.detailsGroup);
-            this.downloadPanel.Controls.Add(this.notifyWhenDoneCheck);
-            this.downloadPanel.Controls.Add(this.languageCombo2);
-            this.downloadPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.downloadPanel.Name = "downloadPanel";
-            this.downloadPanel.Size = new System.Drawing.Size(628, 594);
-            this.downloadPanel.TabIndex = 10;
+            this.convertPanel.Controls.Add(this.convertQueueGroup);
+            this.convertPanel.Controls.Add(this.convertGroup);
+            this.convertPanel.Controls.Add(this.currentJobGroup);
+            this.convertPanel.Controls.Add(this.notifyWhenDoneCheck);
+            this.convertPanel.Controls.Add(this.outputPathBox);
+            this.convertPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.convertPanel.Name = "convertPanel";
+            this.convertPanel.Size = new System.Drawing.Size(628, 594);
+            this.convertPanel.TabIndex = 10;
             // 
-            // queueGroup
+            // convertQueueGroup
             // 
-            this.queueGroup.Controls.Add(this.queueView);
-            this.queueGroup.Controls.Add(this.startButton);
-            this.queueGroup.Controls.Add(this.stopButton2);
-            this.queueGroup.Controls.Add(this.removeButton);
-            this.queueGroup.Location = new System.Drawing.Point(6, 4);
-            this.queueGroup.Name = "queueGroup";
-            this.queueGroup.Size = new System.Drawing.Size(610, 186);
-            this.queueGroup.TabIndex = 11;
-            this.queueGroup.Text = "Convert Queue";
+            this.convertQueueGroup.Controls.Add(this.queueView);
+            this.convertQueueGroup.Controls.Add(this.convertAddButton);
+            this.convertQueueGroup.Controls.Add(this.newJobButton);
+            this.convertQueueGroup.Controls.Add(this.removeButton);
+            this.convertQueueGroup.Location = new System.Drawing.Point(6, 4);
+            this.convertQueueGroup.Name = "convertQueueGroup";
+            this.convertQueueGroup.Size = new System.Drawing.Size(610, 186);
+            this.convertQueueGroup.TabIndex = 11;
+            this.convertQueueGroup.Text = "Convert Queue";
             // 
             // queueView
             // 
@@ -442,33 +442,33 @@ namespace pspVideo9
             this.queueView.HideSelection = false;
             this.queueView.MultiSelect = false;
             this.queueView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.queueNameHeader,
-            this.queueSizeHeader,
-            this.queueStatusHeader,
-            this.queueProgressHeader});
+            this.inputFileHeader,
+            this.outputNameHeader,
+            this.profileHeader,
+            this.outputFolderHeader});
             this.queueView.Location = new System.Drawing.Point(8, 18);
             this.queueView.Name = "queueView";
             this.queueView.Size = new System.Drawing.Size(594, 132);
             this.queueView.TabIndex = 12;
             this.queueView.SelectedIndexChanged += new System.EventHandler(this.OnQueueItemSelected);
             // 
-            // startButton
+            // convertAddButton
             // 
-            this.startButton.Location = new System.Drawing.Point(8, 155);
-            this.startButton.Name = "startButton";
-            this.startButton.Size = new System.Drawing.Size(110, 24);
-            this.startButton.TabIndex = 13;
-            this.startButton.Text = "Add File(s)...";
-            this.startButton.Click += new System.EventHandler(this.OnAddFilesClicked);
+            this.convertAddButton.Location = new System.Drawing.Point(8, 155);
+            this.convertAddButton.Name = "convertAddButton";
+            this.convertAddButton.Size = new System.Drawing.Size(110, 24);
+            this.convertAddButton.TabIndex = 13;
+            this.convertAddButton.Text = "Add File(s)...";
+            this.convertAddButton.Click += new System.EventHandler(this.OnAddFilesClicked);
             // 
-            // stopButton2
+            // newJobButton
             // 
-            this.stopButton2.Location = new System.Drawing.Point(124, 155);
-            this.stopButton2.Name = "stopButton2";
-            this.stopButton2.Size = new System.Drawing.Size(110, 24);
-            this.stopButton2.TabIndex = 14;
-            this.stopButton2.Text = "New Job...";
-            this.stopButton2.Click += new System.EventHandler(this.OnBrowseSourceClicked);
+            this.newJobButton.Location = new System.Drawing.Point(124, 155);
+            this.newJobButton.Name = "newJobButton";
+            this.newJobButton.Size = new System.Drawing.Size(110, 24);
+            this.newJobButton.TabIndex = 14;
+            this.newJobButton.Text = "New Job...";
+            this.newJobButton.Click += new System.EventHandler(this.OnBrowseSourceClicked);
             // 
             // removeButton
             // 
@@ -482,14 +482,14 @@ namespace pspVideo9
             // 
             // convertGroup
             // 
-            this.convertGroup.Controls.Add(this.formatLabel);
-            this.convertGroup.Controls.Add(this.pathLabel);
-            this.convertGroup.Controls.Add(this.pathTextBox);
-            this.convertGroup.Controls.Add(this.qualityLabel);
-            this.convertGroup.Controls.Add(this.defaultProfileCombo);
-            this.convertGroup.Controls.Add(this.sourceLabel);
-            this.convertGroup.Controls.Add(this.sourceCombo);
-            this.convertGroup.Controls.Add(this.browseButton);
+            this.convertGroup.Controls.Add(this.displayFilename);
+            this.convertGroup.Controls.Add(this.outputNameLabel);
+            this.convertGroup.Controls.Add(this.outputNameBox);
+            this.convertGroup.Controls.Add(this.jobProfileLabel);
+            this.convertGroup.Controls.Add(this.jobProfileCombo);
+            this.convertGroup.Controls.Add(this.outputFolderLabel);
+            this.convertGroup.Controls.Add(this.outputFolderCombo);
+            this.convertGroup.Controls.Add(this.applyJobButton);
             this.convertGroup.Enabled = false;
             this.convertGroup.Location = new System.Drawing.Point(6, 194);
             this.convertGroup.Name = "convertGroup";
@@ -497,103 +497,103 @@ namespace pspVideo9
             this.convertGroup.TabIndex = 16;
             this.convertGroup.Text = "Edit Transcoding Job";
             // 
-            // formatLabel
+            // displayFilename
             // 
-            this.formatLabel.Location = new System.Drawing.Point(8, 18);
-            this.formatLabel.Name = "formatLabel";
-            this.formatLabel.Size = new System.Drawing.Size(594, 18);
-            this.formatLabel.TabIndex = 17;
-            this.formatLabel.Text = "";
+            this.displayFilename.Location = new System.Drawing.Point(8, 18);
+            this.displayFilename.Name = "displayFilename";
+            this.displayFilename.Size = new System.Drawing.Size(594, 18);
+            this.displayFilename.TabIndex = 17;
+            this.displayFilename.Text = "";
             // 
-            // pathLabel
+            // outputNameLabel
             // 
-            this.pathLabel.Location = new System.Drawing.Point(8, 42);
-            this.pathLabel.Name = "pathLabel";
-            this.pathLabel.Size = new System.Drawing.Size(100, 18);
-            this.pathLabel.TabIndex = 18;
-            this.pathLabel.Text = "Output Name:";
+            this.outputNameLabel.Location = new System.Drawing.Point(8, 42);
+            this.outputNameLabel.Name = "outputNameLabel";
+            this.outputNameLabel.Size = new System.Drawing.Size(100, 18);
+            this.outputNameLabel.TabIndex = 18;
+            this.outputNameLabel.Text = "Output Name:";
             // 
-            // pathTextBox
+            // outputNameBox
             // 
-            this.pathTextBox.Location = new System.Drawing.Point(110, 40);
-            this.pathTextBox.Name = "pathTextBox";
-            this.pathTextBox.Size = new System.Drawing.Size(240, 20);
-            this.pathTextBox.TabIndex = 19;
+            this.outputNameBox.Location = new System.Drawing.Point(110, 40);
+            this.outputNameBox.Name = "outputNameBox";
+            this.outputNameBox.Size = new System.Drawing.Size(240, 20);
+            this.outputNameBox.TabIndex = 19;
             // 
-            // qualityLabel
+            // jobProfileLabel
             // 
-            this.qualityLabel.Location = new System.Drawing.Point(8, 68);
-            this.qualityLabel.Name = "qualityLabel";
-            this.qualityLabel.Size = new System.Drawing.Size(100, 18);
-            this.qualityLabel.TabIndex = 20;
-            this.qualityLabel.Text = "Profile:";
+            this.jobProfileLabel.Location = new System.Drawing.Point(8, 68);
+            this.jobProfileLabel.Name = "jobProfileLabel";
+            this.jobProfileLabel.Size = new System.Drawing.Size(100, 18);
+            this.jobProfileLabel.TabIndex = 20;
+            this.jobProfileLabel.Text = "Profile:";
             // 
-            // defaultProfileCombo
+            // jobProfileCombo
             // 
-            this.defaultProfileCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.defaultProfileCombo.Location = new System.Drawing.Point(110, 66);
-            this.defaultProfileCombo.Name = "defaultProfileCombo";
-            this.defaultProfileCombo.Size = new System.Drawing.Size(240, 21);
-            this.defaultProfileCombo.TabIndex = 21;
+            this.jobProfileCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.jobProfileCombo.Location = new System.Drawing.Point(110, 66);
+            this.jobProfileCombo.Name = "jobProfileCombo";
+            this.jobProfileCombo.Size = new System.Drawing.Size(240, 21);
+            this.jobProfileCombo.TabIndex = 21;
             // 
-            // sourceLabel
+            // outputFolderLabel
             // 
-            this.sourceLabel.Location = new System.Drawing.Point(8, 96);
-            this.sourceLabel.Name = "sourceLabel";
-            this.sourceLabel.Size = new System.Drawing.Size(100, 18);
-            this.sourceLabel.TabIndex = 22;
-            this.sourceLabel.Text = "Output Folder:";
+            this.outputFolderLabel.Location = new System.Drawing.Point(8, 96);
+            this.outputFolderLabel.Name = "outputFolderLabel";
+            this.outputFolderLabel.Size = new System.Drawing.Size(100, 18);
+            this.outputFolderLabel.TabIndex = 22;
+            this.outputFolderLabel.Text = "Output Folder:";
             // 
-            // sourceCombo
+            // outputFolderCombo
             // 
-            this.sourceCombo.Location = new System.Drawing.Point(110, 94);
-            this.sourceCombo.Name = "sourceCombo";
-            this.sourceCombo.Size = new System.Drawing.Size(390, 21);
-            this.sourceCombo.TabIndex = 23;
+            this.outputFolderCombo.Location = new System.Drawing.Point(110, 94);
+            this.outputFolderCombo.Name = "outputFolderCombo";
+            this.outputFolderCombo.Size = new System.Drawing.Size(390, 21);
+            this.outputFolderCombo.TabIndex = 23;
             // 
-            // browseButton
+            // applyJobButton
             // 
-            this.browseButton.Location = new System.Drawing.Point(510, 92);
-            this.browseButton.Name = "browseButton";
-            this.browseButton.Size = new System.Drawing.Size(92, 24);
-            this.browseButton.TabIndex = 24;
-            this.browseButton.Text = "Apply";
-            this.browseButton.Click += new System.EventHandler(this.OnConvertButtonClicked);
+            this.applyJobButton.Location = new System.Drawing.Point(510, 92);
+            this.applyJobButton.Name = "applyJobButton";
+            this.applyJobButton.Size = new System.Drawing.Size(92, 24);
+            this.applyJobButton.TabIndex = 24;
+            this.applyJobButton.Text = "Apply";
+            this.applyJobButton.Click += new System.EventHandler(this.OnConvertButtonClicked);
             // 
-            // detailsGroup
+            // currentJobGroup
             // 
-            this.detailsGroup.Controls.Add(this.statusLabel2);
-            this.detailsGroup.Controls.Add(this.inputTextBox);
-            this.detailsGroup.Controls.Add(this.durationLabel);
-            this.detailsGroup.Controls.Add(this.bitrateInfoBox);
-            this.detailsGroup.Controls.Add(this.sizeLabel2);
-            this.detailsGroup.Controls.Add(this.authorTextBox);
-            this.detailsGroup.Controls.Add(this.tagsLabel);
-            this.detailsGroup.Controls.Add(this.frameCountBox);
-            this.detailsGroup.Controls.Add(this.dateLabel);
-            this.detailsGroup.Controls.Add(this.audioInfoBox);
-            this.detailsGroup.Controls.Add(this.bitrateLabel);
-            this.detailsGroup.Controls.Add(this.tagsTextBox);
-            this.detailsGroup.Controls.Add(this.notesLabel);
-            this.detailsGroup.Controls.Add(this.descriptionLabel);
-            this.detailsGroup.Controls.Add(this.titleLabel);
-            this.detailsGroup.Controls.Add(this.categoryCombo);
-            this.detailsGroup.Controls.Add(this.downloadProgress);
-            this.detailsGroup.Controls.Add(this.saveButton);
-            this.detailsGroup.Location = new System.Drawing.Point(6, 326);
-            this.detailsGroup.Name = "detailsGroup";
-            this.detailsGroup.Size = new System.Drawing.Size(610, 206);
-            this.detailsGroup.TabIndex = 25;
-            this.detailsGroup.Text = "Current Job";
+            this.currentJobGroup.Controls.Add(this.transcodeTitleLabel);
+            this.currentJobGroup.Controls.Add(this.inputTextBox);
+            this.currentJobGroup.Controls.Add(this.durationLabel);
+            this.currentJobGroup.Controls.Add(this.durationBox);
+            this.currentJobGroup.Controls.Add(this.outputSizeLabel);
+            this.currentJobGroup.Controls.Add(this.outputSizeBox);
+            this.currentJobGroup.Controls.Add(this.processedLabel);
+            this.currentJobGroup.Controls.Add(this.percentBox);
+            this.currentJobGroup.Controls.Add(this.timeLeftLabel);
+            this.currentJobGroup.Controls.Add(this.etaBox);
+            this.currentJobGroup.Controls.Add(this.bitrateLabel);
+            this.currentJobGroup.Controls.Add(this.bitrateBox);
+            this.currentJobGroup.Controls.Add(this.frameLabel);
+            this.currentJobGroup.Controls.Add(this.frameNumberLabel);
+            this.currentJobGroup.Controls.Add(this.jobOutputNameLabel);
+            this.currentJobGroup.Controls.Add(this.jobOutputNameCombo);
+            this.currentJobGroup.Controls.Add(this.queueProgressBar);
+            this.currentJobGroup.Controls.Add(this.abortButton);
+            this.currentJobGroup.Location = new System.Drawing.Point(6, 326);
+            this.currentJobGroup.Name = "currentJobGroup";
+            this.currentJobGroup.Size = new System.Drawing.Size(610, 206);
+            this.currentJobGroup.TabIndex = 25;
+            this.currentJobGroup.Text = "Current Job";
             // 
-            // statusLabel2
+            // transcodeTitleLabel
             // 
-            this.statusLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.statusLabel2.Location = new System.Drawing.Point(8, 18);
-            this.statusLabel2.Name = "statusLabel2";
-            this.statusLabel2.Size = new System.Drawing.Size(594, 18);
-            this.statusLabel2.TabIndex = 26;
-            this.statusLabel2.Text = "No Jobs Queued";
+            this.transcodeTitleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.transcodeTitleLabel.Location = new System.Drawing.Point(8, 18);
+            this.transcodeTitleLabel.Name = "transcodeTitleLabel";
+            this.transcodeTitleLabel.Size = new System.Drawing.Size(594, 18);
+            this.transcodeTitleLabel.TabIndex = 26;
+            this.transcodeTitleLabel.Text = "No Jobs Queued";
             // 
             // inputTextBox
             // 
@@ -611,61 +611,61 @@ namespace pspVideo9
             this.durationLabel.TabIndex = 28;
             this.durationLabel.Text = "Duration:";
             // 
-            // bitrateInfoBox
+            // durationBox
             // 
-            this.bitrateInfoBox.ReadOnly = true;
-            this.bitrateInfoBox.Location = new System.Drawing.Point(100, 66);
-            this.bitrateInfoBox.Name = "bitrateInfoBox";
-            this.bitrateInfoBox.Size = new System.Drawing.Size(190, 20);
-            this.bitrateInfoBox.TabIndex = 29;
+            this.durationBox.ReadOnly = true;
+            this.durationBox.Location = new System.Drawing.Point(100, 66);
+            this.durationBox.Name = "durationBox";
+            this.durationBox.Size = new System.Drawing.Size(190, 20);
+            this.durationBox.TabIndex = 29;
             // 
-            // sizeLabel2
+            // outputSizeLabel
             // 
-            this.sizeLabel2.Location = new System.Drawing.Point(8, 94);
-            this.sizeLabel2.Name = "sizeLabel2";
-            this.sizeLabel2.Size = new System.Drawing.Size(90, 18);
-            this.sizeLabel2.TabIndex = 30;
-            this.sizeLabel2.Text = "Filesize:";
+            this.outputSizeLabel.Location = new System.Drawing.Point(8, 94);
+            this.outputSizeLabel.Name = "outputSizeLabel";
+            this.outputSizeLabel.Size = new System.Drawing.Size(90, 18);
+            this.outputSizeLabel.TabIndex = 30;
+            this.outputSizeLabel.Text = "Filesize:";
             // 
-            // authorTextBox
+            // outputSizeBox
             // 
-            this.authorTextBox.ReadOnly = true;
-            this.authorTextBox.Location = new System.Drawing.Point(100, 92);
-            this.authorTextBox.Name = "authorTextBox";
-            this.authorTextBox.Size = new System.Drawing.Size(190, 20);
-            this.authorTextBox.TabIndex = 31;
+            this.outputSizeBox.ReadOnly = true;
+            this.outputSizeBox.Location = new System.Drawing.Point(100, 92);
+            this.outputSizeBox.Name = "outputSizeBox";
+            this.outputSizeBox.Size = new System.Drawing.Size(190, 20);
+            this.outputSizeBox.TabIndex = 31;
             // 
-            // tagsLabel
+            // processedLabel
             // 
-            this.tagsLabel.Location = new System.Drawing.Point(8, 120);
-            this.tagsLabel.Name = "tagsLabel";
-            this.tagsLabel.Size = new System.Drawing.Size(90, 18);
-            this.tagsLabel.TabIndex = 32;
-            this.tagsLabel.Text = "Processed:";
+            this.processedLabel.Location = new System.Drawing.Point(8, 120);
+            this.processedLabel.Name = "processedLabel";
+            this.processedLabel.Size = new System.Drawing.Size(90, 18);
+            this.processedLabel.TabIndex = 32;
+            this.processedLabel.Text = "Processed:";
             // 
-            // frameCountBox
+            // percentBox
             // 
-            this.frameCountBox.ReadOnly = true;
-            this.frameCountBox.Location = new System.Drawing.Point(100, 118);
-            this.frameCountBox.Name = "frameCountBox";
-            this.frameCountBox.Size = new System.Drawing.Size(190, 20);
-            this.frameCountBox.TabIndex = 33;
+            this.percentBox.ReadOnly = true;
+            this.percentBox.Location = new System.Drawing.Point(100, 118);
+            this.percentBox.Name = "percentBox";
+            this.percentBox.Size = new System.Drawing.Size(190, 20);
+            this.percentBox.TabIndex = 33;
             // 
-            // dateLabel
+            // timeLeftLabel
             // 
-            this.dateLabel.Location = new System.Drawing.Point(310, 68);
-            this.dateLabel.Name = "dateLabel";
-            this.dateLabel.Size = new System.Drawing.Size(90, 18);
-            this.dateLabel.TabIndex = 34;
-            this.dateLabel.Text = "Time Left:";
+            this.timeLeftLabel.Location = new System.Drawing.Point(310, 68);
+            this.timeLeftLabel.Name = "timeLeftLabel";
+            this.timeLeftLabel.Size = new System.Drawing.Size(90, 18);
+            this.timeLeftLabel.TabIndex = 34;
+            this.timeLeftLabel.Text = "Time Left:";
             // 
-            // audioInfoBox
+            // etaBox
             // 
-            this.audioInfoBox.ReadOnly = true;
-            this.audioInfoBox.Location = new System.Drawing.Point(402, 66);
-            this.audioInfoBox.Name = "audioInfoBox";
-            this.audioInfoBox.Size = new System.Drawing.Size(190, 20);
-            this.audioInfoBox.TabIndex = 35;
+            this.etaBox.ReadOnly = true;
+            this.etaBox.Location = new System.Drawing.Point(402, 66);
+            this.etaBox.Name = "etaBox";
+            this.etaBox.Size = new System.Drawing.Size(190, 20);
+            this.etaBox.TabIndex = 35;
             // 
             // bitrateLabel
             // 
@@ -675,62 +675,62 @@ namespace pspVideo9
             this.bitrateLabel.TabIndex = 36;
             this.bitrateLabel.Text = "Bitrate:";
             // 
-            // tagsTextBox
+            // bitrateBox
             // 
-            this.tagsTextBox.ReadOnly = true;
-            this.tagsTextBox.Location = new System.Drawing.Point(402, 92);
-            this.tagsTextBox.Name = "tagsTextBox";
-            this.tagsTextBox.Size = new System.Drawing.Size(190, 20);
-            this.tagsTextBox.TabIndex = 37;
+            this.bitrateBox.ReadOnly = true;
+            this.bitrateBox.Location = new System.Drawing.Point(402, 92);
+            this.bitrateBox.Name = "bitrateBox";
+            this.bitrateBox.Size = new System.Drawing.Size(190, 20);
+            this.bitrateBox.TabIndex = 37;
             // 
-            // notesLabel
+            // frameLabel
             // 
-            this.notesLabel.Location = new System.Drawing.Point(310, 120);
-            this.notesLabel.Name = "notesLabel";
-            this.notesLabel.Size = new System.Drawing.Size(90, 18);
-            this.notesLabel.TabIndex = 38;
-            this.notesLabel.Text = "Frame:";
+            this.frameLabel.Location = new System.Drawing.Point(310, 120);
+            this.frameLabel.Name = "frameLabel";
+            this.frameLabel.Size = new System.Drawing.Size(90, 18);
+            this.frameLabel.TabIndex = 38;
+            this.frameLabel.Text = "Frame:";
             // 
-            // descriptionLabel
+            // frameNumberLabel
             // 
-            this.descriptionLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.descriptionLabel.Location = new System.Drawing.Point(402, 118);
-            this.descriptionLabel.Name = "descriptionLabel";
-            this.descriptionLabel.Size = new System.Drawing.Size(190, 20);
-            this.descriptionLabel.TabIndex = 39;
+            this.frameNumberLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.frameNumberLabel.Location = new System.Drawing.Point(402, 118);
+            this.frameNumberLabel.Name = "frameNumberLabel";
+            this.frameNumberLabel.Size = new System.Drawing.Size(190, 20);
+            this.frameNumberLabel.TabIndex = 39;
             // 
-            // titleLabel
+            // jobOutputNameLabel
             // 
-            this.titleLabel.Location = new System.Drawing.Point(8, 148);
-            this.titleLabel.Name = "titleLabel";
-            this.titleLabel.Size = new System.Drawing.Size(90, 18);
-            this.titleLabel.TabIndex = 40;
-            this.titleLabel.Text = "Output Name:";
+            this.jobOutputNameLabel.Location = new System.Drawing.Point(8, 148);
+            this.jobOutputNameLabel.Name = "jobOutputNameLabel";
+            this.jobOutputNameLabel.Size = new System.Drawing.Size(90, 18);
+            this.jobOutputNameLabel.TabIndex = 40;
+            this.jobOutputNameLabel.Text = "Output Name:";
             // 
-            // categoryCombo
+            // jobOutputNameCombo
             // 
-            this.categoryCombo.Enabled = false;
-            this.categoryCombo.Location = new System.Drawing.Point(100, 146);
-            this.categoryCombo.Name = "categoryCombo";
-            this.categoryCombo.Size = new System.Drawing.Size(400, 21);
-            this.categoryCombo.TabIndex = 41;
-            this.categoryCombo.TextChanged += new System.EventHandler(this.OnOutputNameChanged);
+            this.jobOutputNameCombo.Enabled = false;
+            this.jobOutputNameCombo.Location = new System.Drawing.Point(100, 146);
+            this.jobOutputNameCombo.Name = "jobOutputNameCombo";
+            this.jobOutputNameCombo.Size = new System.Drawing.Size(400, 21);
+            this.jobOutputNameCombo.TabIndex = 41;
+            this.jobOutputNameCombo.TextChanged += new System.EventHandler(this.OnOutputNameChanged);
             // 
-            // downloadProgress
+            // queueProgressBar
             // 
-            this.downloadProgress.Location = new System.Drawing.Point(8, 174);
-            this.downloadProgress.Name = "downloadProgress";
-            this.downloadProgress.Size = new System.Drawing.Size(494, 22);
-            this.downloadProgress.TabIndex = 42;
+            this.queueProgressBar.Location = new System.Drawing.Point(8, 174);
+            this.queueProgressBar.Name = "queueProgressBar";
+            this.queueProgressBar.Size = new System.Drawing.Size(494, 22);
+            this.queueProgressBar.TabIndex = 42;
             // 
-            // saveButton
+            // abortButton
             // 
-            this.saveButton.Location = new System.Drawing.Point(510, 173);
-            this.saveButton.Name = "saveButton";
-            this.saveButton.Size = new System.Drawing.Size(92, 24);
-            this.saveButton.TabIndex = 43;
-            this.saveButton.Text = "Abort";
-            this.saveButton.Click += new System.EventHandler(this.OnCancelClicked);
+            this.abortButton.Location = new System.Drawing.Point(510, 173);
+            this.abortButton.Name = "abortButton";
+            this.abortButton.Size = new System.Drawing.Size(92, 24);
+            this.abortButton.TabIndex = 43;
+            this.abortButton.Text = "Abort";
+            this.abortButton.Click += new System.EventHandler(this.OnCancelClicked);
             // 
             // notifyWhenDoneCheck
             // 
@@ -740,60 +740,60 @@ namespace pspVideo9
             this.notifyWhenDoneCheck.TabIndex = 44;
             this.notifyWhenDoneCheck.Text = "Notify me when the queue is done";
             // 
-            // languageCombo2
+            // outputPathBox
             // 
-            this.languageCombo2.Visible = false;
-            this.languageCombo2.Location = new System.Drawing.Point(420, 536);
-            this.languageCombo2.Name = "languageCombo2";
-            this.languageCombo2.Size = new System.Drawing.Size(190, 21);
-            this.languageCombo2.TabIndex = 45;
+            this.outputPathBox.Visible = false;
+            this.outputPathBox.Location = new System.Drawing.Point(420, 536);
+            this.outputPathBox.Name = "outputPathBox";
+            this.outputPathBox.Size = new System.Drawing.Size(190, 21);
+            this.outputPathBox.TabIndex = 45;
             // 
-            // libraryTab
+            // copyTabPage
             // 
-            this.libraryTab.Controls.Add(this.libraryPanel);
-            this.libraryTab.Name = "libraryTab";
-            this.libraryTab.Size = new System.Drawing.Size(628, 594);
-            this.libraryTab.TabIndex = 46;
-            this.libraryTab.Text = "Copy";
+            this.copyTabPage.Controls.Add(this.copyPanel);
+            this.copyTabPage.Name = "copyTabPage";
+            this.copyTabPage.Size = new System.Drawing.Size(628, 594);
+            this.copyTabPage.TabIndex = 46;
+            this.copyTabPage.Text = "Copy";
             // 
-            // libraryPanel
+            // copyPanel
             // 
-            this.libraryPanel.Controls.Add(this.historyPanel);
-            this.libraryPanel.Controls.Add(this.schedulePanel);
-            this.libraryPanel.Controls.Add(this.libraryTabs);
-            this.libraryPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.libraryPanel.Name = "libraryPanel";
-            this.libraryPanel.Size = new System.Drawing.Size(628, 594);
-            this.libraryPanel.TabIndex = 47;
+            this.copyPanel.Controls.Add(this.pcPanel);
+            this.copyPanel.Controls.Add(this.pspPanel);
+            this.copyPanel.Controls.Add(this.copyTabs);
+            this.copyPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.copyPanel.Name = "copyPanel";
+            this.copyPanel.Size = new System.Drawing.Size(628, 594);
+            this.copyPanel.TabIndex = 47;
             // 
-            // historyPanel
+            // pcPanel
             // 
-            this.historyPanel.Controls.Add(this.favoritesIcon);
-            this.historyPanel.Controls.Add(this.favoritesCountLabel);
-            this.historyPanel.Controls.Add(this.pcFolderTypeCombo);
-            this.historyPanel.Controls.Add(this.favoritesAddButton);
-            this.historyPanel.Controls.Add(this.pcPathLabel);
-            this.historyPanel.Controls.Add(this.pcListView);
-            this.historyPanel.Location = new System.Drawing.Point(0, 0);
-            this.historyPanel.Name = "historyPanel";
-            this.historyPanel.Size = new System.Drawing.Size(306, 446);
-            this.historyPanel.TabIndex = 48;
+            this.pcPanel.Controls.Add(this.pcIcon);
+            this.pcPanel.Controls.Add(this.pcTitleLabel);
+            this.pcPanel.Controls.Add(this.pcFolderTypeCombo);
+            this.pcPanel.Controls.Add(this.refreshPcButton);
+            this.pcPanel.Controls.Add(this.pcPathLabel);
+            this.pcPanel.Controls.Add(this.pcListView);
+            this.pcPanel.Location = new System.Drawing.Point(0, 0);
+            this.pcPanel.Name = "pcPanel";
+            this.pcPanel.Size = new System.Drawing.Size(306, 446);
+            this.pcPanel.TabIndex = 48;
             // 
-            // favoritesIcon
+            // pcIcon
             // 
-            this.favoritesIcon.Location = new System.Drawing.Point(2, 4);
-            this.favoritesIcon.Name = "favoritesIcon";
-            this.favoritesIcon.Size = new System.Drawing.Size(24, 24);
-            this.favoritesIcon.TabIndex = 49;
+            this.pcIcon.Location = new System.Drawing.Point(2, 4);
+            this.pcIcon.Name = "pcIcon";
+            this.pcIcon.Size = new System.Drawing.Size(24, 24);
+            this.pcIcon.TabIndex = 49;
             // 
-            // favoritesCountLabel
+            // pcTitleLabel
             // 
-            this.favoritesCountLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.favoritesCountLabel.Location = new System.Drawing.Point(30, 8);
-            this.favoritesCountLabel.Name = "favoritesCountLabel";
-            this.favoritesCountLabel.Size = new System.Drawing.Size(90, 18);
-            this.favoritesCountLabel.TabIndex = 50;
-            this.favoritesCountLabel.Text = "My Computer";
+            this.pcTitleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.pcTitleLabel.Location = new System.Drawing.Point(30, 8);
+            this.pcTitleLabel.Name = "pcTitleLabel";
+            this.pcTitleLabel.Size = new System.Drawing.Size(90, 18);
+            this.pcTitleLabel.TabIndex = 50;
+            this.pcTitleLabel.Text = "My Computer";
             // 
             // pcFolderTypeCombo
             // 
@@ -807,15 +807,15 @@ namespace pspVideo9
             this.pcFolderTypeCombo.TabIndex = 51;
             this.pcFolderTypeCombo.SelectedIndexChanged += new System.EventHandler(this.OnPcFolderTypeChanged);
             // 
-            // favoritesAddButton
+            // refreshPcButton
             // 
-            this.favoritesAddButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.favoritesAddButton.Location = new System.Drawing.Point(228, 4);
-            this.favoritesAddButton.Name = "favoritesAddButton";
-            this.favoritesAddButton.Size = new System.Drawing.Size(74, 23);
-            this.favoritesAddButton.TabIndex = 52;
-            this.favoritesAddButton.Text = "Refresh";
-            this.favoritesAddButton.Click += new System.EventHandler(this.OnRefreshPcClicked);
+            this.refreshPcButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.refreshPcButton.Location = new System.Drawing.Point(228, 4);
+            this.refreshPcButton.Name = "refreshPcButton";
+            this.refreshPcButton.Size = new System.Drawing.Size(74, 23);
+            this.refreshPcButton.TabIndex = 52;
+            this.refreshPcButton.Text = "Refresh";
+            this.refreshPcButton.Click += new System.EventHandler(this.OnRefreshPcClicked);
             // 
             // pcPathLabel
             // 
@@ -834,10 +834,10 @@ namespace pspVideo9
             this.pcListView.AllowDrop = true;
             this.pcListView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.pcListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.queueSpeedHeader,
-            this.queueDateHeader,
-            this.queueSourceHeader,
-            this.queueTypeHeader});
+            this.pcNameHeader,
+            this.pcSizeHeader,
+            this.pcTitleHeader,
+            this.pcDateHeader});
             this.pcListView.Location = new System.Drawing.Point(2, 52);
             this.pcListView.Name = "pcListView";
             this.pcListView.Size = new System.Drawing.Size(300, 390);
@@ -848,34 +848,34 @@ namespace pspVideo9
             this.pcListView.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPspListDrop);
             this.pcListView.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPspListDragEnter);
             // 
-            // schedulePanel
+            // pspPanel
             // 
-            this.schedulePanel.Controls.Add(this.thumbnailBox2);
-            this.schedulePanel.Controls.Add(this.thumbnailLabel);
-            this.schedulePanel.Controls.Add(this.pspFolderTypeCombo);
-            this.schedulePanel.Controls.Add(this.thumbnailButton);
-            this.schedulePanel.Controls.Add(this.leftPathLabel);
-            this.schedulePanel.Controls.Add(this.leftListView);
-            this.schedulePanel.Location = new System.Drawing.Point(314, 0);
-            this.schedulePanel.Name = "schedulePanel";
-            this.schedulePanel.Size = new System.Drawing.Size(306, 446);
-            this.schedulePanel.TabIndex = 55;
+            this.pspPanel.Controls.Add(this.pspIcon);
+            this.pspPanel.Controls.Add(this.pspTitleLabel);
+            this.pspPanel.Controls.Add(this.pspFolderTypeCombo);
+            this.pspPanel.Controls.Add(this.refreshPspButton);
+            this.pspPanel.Controls.Add(this.pspPathLabel);
+            this.pspPanel.Controls.Add(this.pspListView);
+            this.pspPanel.Location = new System.Drawing.Point(314, 0);
+            this.pspPanel.Name = "pspPanel";
+            this.pspPanel.Size = new System.Drawing.Size(306, 446);
+            this.pspPanel.TabIndex = 55;
             // 
-            // thumbnailBox2
+            // pspIcon
             // 
-            this.thumbnailBox2.Location = new System.Drawing.Point(2, 4);
-            this.thumbnailBox2.Name = "thumbnailBox2";
-            this.thumbnailBox2.Size = new System.Drawing.Size(24, 24);
-            this.thumbnailBox2.TabIndex = 56;
+            this.pspIcon.Location = new System.Drawing.Point(2, 4);
+            this.pspIcon.Name = "pspIcon";
+            this.pspIcon.Size = new System.Drawing.Size(24, 24);
+            this.pspIcon.TabIndex = 56;
             // 
-            // thumbnailLabel
+            // pspTitleLabel
             // 
-            this.thumbnailLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.thumbnailLabel.Location = new System.Drawing.Point(30, 8);
-            this.thumbnailLabel.Name = "thumbnailLabel";
-            this.thumbnailLabel.Size = new System.Drawing.Size(90, 18);
-            this.thumbnailLabel.TabIndex = 57;
-            this.thumbnailLabel.Text = "PSP";
+            this.pspTitleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.pspTitleLabel.Location = new System.Drawing.Point(30, 8);
+            this.pspTitleLabel.Name = "pspTitleLabel";
+            this.pspTitleLabel.Size = new System.Drawing.Size(90, 18);
+            this.pspTitleLabel.TabIndex = 57;
+            this.pspTitleLabel.Text = "PSP";
             // 
             // pspFolderTypeCombo
             // 
@@ -889,68 +889,68 @@ namespace pspVideo9
             this.pspFolderTypeCombo.TabIndex = 58;
             this.pspFolderTypeCombo.SelectedIndexChanged += new System.EventHandler(this.OnPspFolderTypeChanged);
             // 
-            // thumbnailButton
+            // refreshPspButton
             // 
-            this.thumbnailButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.thumbnailButton.Location = new System.Drawing.Point(228, 4);
-            this.thumbnailButton.Name = "thumbnailButton";
-            this.thumbnailButton.Size = new System.Drawing.Size(74, 23);
-            this.thumbnailButton.TabIndex = 59;
-            this.thumbnailButton.Text = "Refresh";
-            this.thumbnailButton.Click += new System.EventHandler(this.OnRefreshPspClicked);
+            this.refreshPspButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.refreshPspButton.Location = new System.Drawing.Point(228, 4);
+            this.refreshPspButton.Name = "refreshPspButton";
+            this.refreshPspButton.Size = new System.Drawing.Size(74, 23);
+            this.refreshPspButton.TabIndex = 59;
+            this.refreshPspButton.Text = "Refresh";
+            this.refreshPspButton.Click += new System.EventHandler(this.OnRefreshPspClicked);
             // 
-            // leftPathLabel
+            // pspPathLabel
             // 
-            this.leftPathLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.leftPathLabel.Location = new System.Drawing.Point(2, 32);
-            this.leftPathLabel.Name = "leftPathLabel";
-            this.leftPathLabel.Size = new System.Drawing.Size(300, 18);
-            this.leftPathLabel.TabIndex = 60;
-            this.leftPathLabel.Text = "";
+            this.pspPathLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pspPathLabel.Location = new System.Drawing.Point(2, 32);
+            this.pspPathLabel.Name = "pspPathLabel";
+            this.pspPathLabel.Size = new System.Drawing.Size(300, 18);
+            this.pspPathLabel.TabIndex = 60;
+            this.pspPathLabel.Text = "";
             // 
-            // leftListView
+            // pspListView
             // 
-            this.leftListView.View = System.Windows.Forms.View.Details;
-            this.leftListView.FullRowSelect = true;
-            this.leftListView.HideSelection = false;
-            this.leftListView.AllowDrop = true;
-            this.leftListView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.leftListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.queueLengthHeader,
-            this.queueRatingHeader,
-            this.queueTagHeader,
-            this.queueNoteHeader});
-            this.leftListView.Location = new System.Drawing.Point(2, 52);
-            this.leftListView.Name = "leftListView";
-            this.leftListView.Size = new System.Drawing.Size(300, 390);
-            this.leftListView.TabIndex = 61;
-            this.leftListView.SelectedIndexChanged += new System.EventHandler(this.OnPspSelectionChanged);
-            this.leftListView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPspMouseDown);
-            this.leftListView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPspMouseMove);
-            this.leftListView.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPcListDrop);
-            this.leftListView.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPcListDragEnter);
+            this.pspListView.View = System.Windows.Forms.View.Details;
+            this.pspListView.FullRowSelect = true;
+            this.pspListView.HideSelection = false;
+            this.pspListView.AllowDrop = true;
+            this.pspListView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pspListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.pspNameHeader,
+            this.pspSizeHeader,
+            this.pspTitleHeader,
+            this.pspDateHeader});
+            this.pspListView.Location = new System.Drawing.Point(2, 52);
+            this.pspListView.Name = "pspListView";
+            this.pspListView.Size = new System.Drawing.Size(300, 390);
+            this.pspListView.TabIndex = 61;
+            this.pspListView.SelectedIndexChanged += new System.EventHandler(this.OnPspSelectionChanged);
+            this.pspListView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPspMouseDown);
+            this.pspListView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPspMouseMove);
+            this.pspListView.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPcListDrop);
+            this.pspListView.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPcListDragEnter);
             // 
-            // libraryTabs
+            // copyTabs
             // 
-            this.libraryTabs.Controls.Add(this.libraryListTab);
-            this.libraryTabs.Controls.Add(this.scheduleTab);
-            this.libraryTabs.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.libraryTabs.Name = "libraryTabs";
-            this.libraryTabs.Size = new System.Drawing.Size(628, 140);
-            this.libraryTabs.TabIndex = 62;
+            this.copyTabs.Controls.Add(this.transferTab);
+            this.copyTabs.Controls.Add(this.fileInfoTab);
+            this.copyTabs.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.copyTabs.Name = "copyTabs";
+            this.copyTabs.Size = new System.Drawing.Size(628, 140);
+            this.copyTabs.TabIndex = 62;
             // 
-            // libraryListTab
+            // transferTab
             // 
-            this.libraryListTab.Controls.Add(this.playButton);
-            this.libraryListTab.Controls.Add(this.deleteButton);
-            this.libraryListTab.Controls.Add(this.moveButton);
-            this.libraryListTab.Controls.Add(this.stopButton);
-            this.libraryListTab.Controls.Add(this.copyButton);
-            this.libraryListTab.Controls.Add(this.cancelButton);
-            this.libraryListTab.Controls.Add(this.chartGroup);
-            this.libraryListTab.Name = "libraryListTab";
-            this.libraryListTab.TabIndex = 63;
-            this.libraryListTab.Text = "Transfer";
+            this.transferTab.Controls.Add(this.playButton);
+            this.transferTab.Controls.Add(this.copyToPspButton);
+            this.transferTab.Controls.Add(this.moveToPspButton);
+            this.transferTab.Controls.Add(this.deleteButton);
+            this.transferTab.Controls.Add(this.copyToPcButton);
+            this.transferTab.Controls.Add(this.moveToPcButton);
+            this.transferTab.Controls.Add(this.memoryStickGroup);
+            this.transferTab.Name = "transferTab";
+            this.transferTab.TabIndex = 63;
+            this.transferTab.Text = "Transfer";
             // 
             // playButton
             // 
@@ -962,78 +962,78 @@ namespace pspVideo9
             this.playButton.Text = "Play";
             this.playButton.Click += new System.EventHandler(this.OnPlayClicked);
             // 
+            // copyToPspButton
+            // 
+            this.copyToPspButton.Enabled = false;
+            this.copyToPspButton.Location = new System.Drawing.Point(122, 10);
+            this.copyToPspButton.Name = "copyToPspButton";
+            this.copyToPspButton.Size = new System.Drawing.Size(110, 26);
+            this.copyToPspButton.TabIndex = 65;
+            this.copyToPspButton.Text = "Copy to PSP";
+            this.copyToPspButton.Click += new System.EventHandler(this.OnSendToPspClicked);
+            // 
+            // moveToPspButton
+            // 
+            this.moveToPspButton.Enabled = false;
+            this.moveToPspButton.Location = new System.Drawing.Point(238, 10);
+            this.moveToPspButton.Name = "moveToPspButton";
+            this.moveToPspButton.Size = new System.Drawing.Size(110, 26);
+            this.moveToPspButton.TabIndex = 66;
+            this.moveToPspButton.Text = "Move to PSP";
+            this.moveToPspButton.Click += new System.EventHandler(this.OnMoveToPspClicked);
+            // 
             // deleteButton
             // 
             this.deleteButton.Enabled = false;
-            this.deleteButton.Location = new System.Drawing.Point(122, 10);
+            this.deleteButton.Location = new System.Drawing.Point(6, 44);
             this.deleteButton.Name = "deleteButton";
             this.deleteButton.Size = new System.Drawing.Size(110, 26);
-            this.deleteButton.TabIndex = 65;
-            this.deleteButton.Text = "Copy to PSP";
-            this.deleteButton.Click += new System.EventHandler(this.OnSendToPspClicked);
+            this.deleteButton.TabIndex = 67;
+            this.deleteButton.Text = "Delete";
+            this.deleteButton.Click += new System.EventHandler(this.OnCopyClicked);
             // 
-            // moveButton
+            // copyToPcButton
             // 
-            this.moveButton.Enabled = false;
-            this.moveButton.Location = new System.Drawing.Point(238, 10);
-            this.moveButton.Name = "moveButton";
-            this.moveButton.Size = new System.Drawing.Size(110, 26);
-            this.moveButton.TabIndex = 66;
-            this.moveButton.Text = "Move to PSP";
-            this.moveButton.Click += new System.EventHandler(this.OnMoveToPspClicked);
+            this.copyToPcButton.Enabled = false;
+            this.copyToPcButton.Location = new System.Drawing.Point(122, 44);
+            this.copyToPcButton.Name = "copyToPcButton";
+            this.copyToPcButton.Size = new System.Drawing.Size(110, 26);
+            this.copyToPcButton.TabIndex = 68;
+            this.copyToPcButton.Text = "Copy to PC";
+            this.copyToPcButton.Click += new System.EventHandler(this.OnSendToPcClicked);
             // 
-            // stopButton
+            // moveToPcButton
             // 
-            this.stopButton.Enabled = false;
-            this.stopButton.Location = new System.Drawing.Point(6, 44);
-            this.stopButton.Name = "stopButton";
-            this.stopButton.Size = new System.Drawing.Size(110, 26);
-            this.stopButton.TabIndex = 67;
-            this.stopButton.Text = "Delete";
-            this.stopButton.Click += new System.EventHandler(this.OnCopyClicked);
+            this.moveToPcButton.Enabled = false;
+            this.moveToPcButton.Location = new System.Drawing.Point(238, 44);
+            this.moveToPcButton.Name = "moveToPcButton";
+            this.moveToPcButton.Size = new System.Drawing.Size(110, 26);
+            this.moveToPcButton.TabIndex = 69;
+            this.moveToPcButton.Text = "Move to PC";
+            this.moveToPcButton.Click += new System.EventHandler(this.OnMoveToPcClicked);
             // 
-            // copyButton
+            // memoryStickGroup
             // 
-            this.copyButton.Enabled = false;
-            this.copyButton.Location = new System.Drawing.Point(122, 44);
-            this.copyButton.Name = "copyButton";
-            this.copyButton.Size = new System.Drawing.Size(110, 26);
-            this.copyButton.TabIndex = 68;
-            this.copyButton.Text = "Copy to PC";
-            this.copyButton.Click += new System.EventHandler(this.OnSendToPcClicked);
+            this.memoryStickGroup.Controls.Add(this.diskPieChart);
+            this.memoryStickGroup.Controls.Add(this.chartValueLabel);
+            this.memoryStickGroup.Controls.Add(this.otherFilesLabel);
+            this.memoryStickGroup.Controls.Add(this.chartTitleLabel);
+            this.memoryStickGroup.Controls.Add(this.freeSpaceLabel);
+            this.memoryStickGroup.Controls.Add(this.chartPercentLabel);
+            this.memoryStickGroup.Controls.Add(this.movieFilesLabel);
+            this.memoryStickGroup.Controls.Add(this.totalSpaceLabel);
+            this.memoryStickGroup.Location = new System.Drawing.Point(356, 0);
+            this.memoryStickGroup.Name = "memoryStickGroup";
+            this.memoryStickGroup.Size = new System.Drawing.Size(256, 110);
+            this.memoryStickGroup.TabIndex = 70;
+            this.memoryStickGroup.Text = "Memory Stick";
             // 
-            // cancelButton
+            // diskPieChart
             // 
-            this.cancelButton.Enabled = false;
-            this.cancelButton.Location = new System.Drawing.Point(238, 44);
-            this.cancelButton.Name = "cancelButton";
-            this.cancelButton.Size = new System.Drawing.Size(110, 26);
-            this.cancelButton.TabIndex = 69;
-            this.cancelButton.Text = "Move to PC";
-            this.cancelButton.Click += new System.EventHandler(this.OnMoveToPcClicked);
-            // 
-            // chartGroup
-            // 
-            this.chartGroup.Controls.Add(this.pieChart);
-            this.chartGroup.Controls.Add(this.chartValueLabel);
-            this.chartGroup.Controls.Add(this.chartNoteLabel);
-            this.chartGroup.Controls.Add(this.chartTitleLabel);
-            this.chartGroup.Controls.Add(this.chartLegendLabel);
-            this.chartGroup.Controls.Add(this.chartPercentLabel);
-            this.chartGroup.Controls.Add(this.chartCountLabel);
-            this.chartGroup.Controls.Add(this.chartTotalLabel);
-            this.chartGroup.Location = new System.Drawing.Point(356, 0);
-            this.chartGroup.Name = "chartGroup";
-            this.chartGroup.Size = new System.Drawing.Size(256, 110);
-            this.chartGroup.TabIndex = 70;
-            this.chartGroup.Text = "Memory Stick";
-            // 
-            // pieChart
-            // 
-            this.pieChart.Location = new System.Drawing.Point(4, 14);
-            this.pieChart.Name = "pieChart";
-            this.pieChart.Size = new System.Drawing.Size(92, 92);
-            this.pieChart.TabIndex = 71;
+            this.diskPieChart.Location = new System.Drawing.Point(4, 14);
+            this.diskPieChart.Name = "diskPieChart";
+            this.diskPieChart.Size = new System.Drawing.Size(92, 92);
+            this.diskPieChart.TabIndex = 71;
             // 
             // chartValueLabel
             // 
@@ -1044,13 +1044,13 @@ namespace pspVideo9
             this.chartValueLabel.TabIndex = 72;
             this.chartValueLabel.Text = "";
             // 
-            // chartNoteLabel
+            // otherFilesLabel
             // 
-            this.chartNoteLabel.Location = new System.Drawing.Point(116, 16);
-            this.chartNoteLabel.Name = "chartNoteLabel";
-            this.chartNoteLabel.Size = new System.Drawing.Size(136, 16);
-            this.chartNoteLabel.TabIndex = 73;
-            this.chartNoteLabel.Text = "Other Files:";
+            this.otherFilesLabel.Location = new System.Drawing.Point(116, 16);
+            this.otherFilesLabel.Name = "otherFilesLabel";
+            this.otherFilesLabel.Size = new System.Drawing.Size(136, 16);
+            this.otherFilesLabel.TabIndex = 73;
+            this.otherFilesLabel.Text = "Other Files:";
             // 
             // chartTitleLabel
             // 
@@ -1061,13 +1061,13 @@ namespace pspVideo9
             this.chartTitleLabel.TabIndex = 74;
             this.chartTitleLabel.Text = "";
             // 
-            // chartLegendLabel
+            // freeSpaceLabel
             // 
-            this.chartLegendLabel.Location = new System.Drawing.Point(116, 36);
-            this.chartLegendLabel.Name = "chartLegendLabel";
-            this.chartLegendLabel.Size = new System.Drawing.Size(136, 16);
-            this.chartLegendLabel.TabIndex = 75;
-            this.chartLegendLabel.Text = "Free Space:";
+            this.freeSpaceLabel.Location = new System.Drawing.Point(116, 36);
+            this.freeSpaceLabel.Name = "freeSpaceLabel";
+            this.freeSpaceLabel.Size = new System.Drawing.Size(136, 16);
+            this.freeSpaceLabel.TabIndex = 75;
+            this.freeSpaceLabel.Text = "Free Space:";
             // 
             // chartPercentLabel
             // 
@@ -1078,72 +1078,72 @@ namespace pspVideo9
             this.chartPercentLabel.TabIndex = 76;
             this.chartPercentLabel.Text = "";
             // 
-            // chartCountLabel
+            // movieFilesLabel
             // 
-            this.chartCountLabel.Location = new System.Drawing.Point(116, 56);
-            this.chartCountLabel.Name = "chartCountLabel";
-            this.chartCountLabel.Size = new System.Drawing.Size(136, 16);
-            this.chartCountLabel.TabIndex = 77;
-            this.chartCountLabel.Text = "Movie Files:";
+            this.movieFilesLabel.Location = new System.Drawing.Point(116, 56);
+            this.movieFilesLabel.Name = "movieFilesLabel";
+            this.movieFilesLabel.Size = new System.Drawing.Size(136, 16);
+            this.movieFilesLabel.TabIndex = 77;
+            this.movieFilesLabel.Text = "Movie Files:";
             // 
-            // chartTotalLabel
+            // totalSpaceLabel
             // 
-            this.chartTotalLabel.Location = new System.Drawing.Point(100, 82);
-            this.chartTotalLabel.Name = "chartTotalLabel";
-            this.chartTotalLabel.Size = new System.Drawing.Size(152, 16);
-            this.chartTotalLabel.TabIndex = 78;
-            this.chartTotalLabel.Text = "Total Space:";
+            this.totalSpaceLabel.Location = new System.Drawing.Point(100, 82);
+            this.totalSpaceLabel.Name = "totalSpaceLabel";
+            this.totalSpaceLabel.Size = new System.Drawing.Size(152, 16);
+            this.totalSpaceLabel.TabIndex = 78;
+            this.totalSpaceLabel.Text = "Total Space:";
             // 
-            // scheduleTab
+            // fileInfoTab
             // 
-            this.scheduleTab.Controls.Add(this.scheduleGroup);
-            this.scheduleTab.Controls.Add(this.thumbnailBox);
-            this.scheduleTab.Controls.Add(this.stopCopyButton);
-            this.scheduleTab.Controls.Add(this.browsePcButton);
-            this.scheduleTab.Name = "scheduleTab";
-            this.scheduleTab.TabIndex = 79;
-            this.scheduleTab.Text = "File Info";
+            this.fileInfoTab.Controls.Add(this.fileInfoGroup);
+            this.fileInfoTab.Controls.Add(this.thumbnailBox);
+            this.fileInfoTab.Controls.Add(this.chooseThumbnailButton);
+            this.fileInfoTab.Controls.Add(this.thumbnailFromVideoButton);
+            this.fileInfoTab.Name = "fileInfoTab";
+            this.fileInfoTab.TabIndex = 79;
+            this.fileInfoTab.Text = "File Info";
             // 
-            // scheduleGroup
+            // fileInfoGroup
             // 
-            this.scheduleGroup.Controls.Add(this.scheduleNameLabel);
-            this.scheduleGroup.Controls.Add(this.durationBox);
-            this.scheduleGroup.Controls.Add(this.scheduleNoteLabel);
-            this.scheduleGroup.Controls.Add(this.fileNameBox);
-            this.scheduleGroup.Controls.Add(this.scheduleStatusLabel);
-            this.scheduleGroup.Controls.Add(this.datePicker);
-            this.scheduleGroup.Controls.Add(this.startDateLabel);
-            this.scheduleGroup.Controls.Add(this.createdPicker);
-            this.scheduleGroup.Controls.Add(this.sizeLabel);
-            this.scheduleGroup.Controls.Add(this.scheduleApplyButton);
-            this.scheduleGroup.Location = new System.Drawing.Point(4, 0);
-            this.scheduleGroup.Name = "scheduleGroup";
-            this.scheduleGroup.Size = new System.Drawing.Size(360, 110);
-            this.scheduleGroup.TabIndex = 80;
-            this.scheduleGroup.Text = "File Info";
+            this.fileInfoGroup.Controls.Add(this.fileTitleLabel);
+            this.fileInfoGroup.Controls.Add(this.titleBox);
+            this.fileInfoGroup.Controls.Add(this.fileNameLabel);
+            this.fileInfoGroup.Controls.Add(this.fileNameBox);
+            this.fileInfoGroup.Controls.Add(this.fileDateLabel);
+            this.fileInfoGroup.Controls.Add(this.datePicker);
+            this.fileInfoGroup.Controls.Add(this.fileTimeLabel);
+            this.fileInfoGroup.Controls.Add(this.createdPicker);
+            this.fileInfoGroup.Controls.Add(this.sizeLabel);
+            this.fileInfoGroup.Controls.Add(this.fileInfoApplyButton);
+            this.fileInfoGroup.Location = new System.Drawing.Point(4, 0);
+            this.fileInfoGroup.Name = "fileInfoGroup";
+            this.fileInfoGroup.Size = new System.Drawing.Size(360, 110);
+            this.fileInfoGroup.TabIndex = 80;
+            this.fileInfoGroup.Text = "File Info";
             // 
-            // scheduleNameLabel
+            // fileTitleLabel
             // 
-            this.scheduleNameLabel.Location = new System.Drawing.Point(6, 18);
-            this.scheduleNameLabel.Name = "scheduleNameLabel";
-            this.scheduleNameLabel.Size = new System.Drawing.Size(70, 16);
-            this.scheduleNameLabel.TabIndex = 81;
-            this.scheduleNameLabel.Text = "Title:";
+            this.fileTitleLabel.Location = new System.Drawing.Point(6, 18);
+            this.fileTitleLabel.Name = "fileTitleLabel";
+            this.fileTitleLabel.Size = new System.Drawing.Size(70, 16);
+            this.fileTitleLabel.TabIndex = 81;
+            this.fileTitleLabel.Text = "Title:";
             // 
-            // durationBox
+            // titleBox
             // 
-            this.durationBox.Location = new System.Drawing.Point(78, 15);
-            this.durationBox.Name = "durationBox";
-            this.durationBox.Size = new System.Drawing.Size(276, 20);
-            this.durationBox.TabIndex = 82;
+            this.titleBox.Location = new System.Drawing.Point(78, 15);
+            this.titleBox.Name = "titleBox";
+            this.titleBox.Size = new System.Drawing.Size(276, 20);
+            this.titleBox.TabIndex = 82;
             // 
-            // scheduleNoteLabel
+            // fileNameLabel
             // 
-            this.scheduleNoteLabel.Location = new System.Drawing.Point(6, 40);
-            this.scheduleNoteLabel.Name = "scheduleNoteLabel";
-            this.scheduleNoteLabel.Size = new System.Drawing.Size(70, 16);
-            this.scheduleNoteLabel.TabIndex = 83;
-            this.scheduleNoteLabel.Text = "File Name:";
+            this.fileNameLabel.Location = new System.Drawing.Point(6, 40);
+            this.fileNameLabel.Name = "fileNameLabel";
+            this.fileNameLabel.Size = new System.Drawing.Size(70, 16);
+            this.fileNameLabel.TabIndex = 83;
+            this.fileNameLabel.Text = "File Name:";
             // 
             // fileNameBox
             // 
@@ -1152,13 +1152,13 @@ namespace pspVideo9
             this.fileNameBox.Size = new System.Drawing.Size(276, 20);
             this.fileNameBox.TabIndex = 84;
             // 
-            // scheduleStatusLabel
+            // fileDateLabel
             // 
-            this.scheduleStatusLabel.Location = new System.Drawing.Point(6, 62);
-            this.scheduleStatusLabel.Name = "scheduleStatusLabel";
-            this.scheduleStatusLabel.Size = new System.Drawing.Size(70, 16);
-            this.scheduleStatusLabel.TabIndex = 85;
-            this.scheduleStatusLabel.Text = "Date:";
+            this.fileDateLabel.Location = new System.Drawing.Point(6, 62);
+            this.fileDateLabel.Name = "fileDateLabel";
+            this.fileDateLabel.Size = new System.Drawing.Size(70, 16);
+            this.fileDateLabel.TabIndex = 85;
+            this.fileDateLabel.Text = "Date:";
             // 
             // datePicker
             // 
@@ -1168,13 +1168,13 @@ namespace pspVideo9
             this.datePicker.Size = new System.Drawing.Size(120, 20);
             this.datePicker.TabIndex = 86;
             // 
-            // startDateLabel
+            // fileTimeLabel
             // 
-            this.startDateLabel.Location = new System.Drawing.Point(204, 62);
-            this.startDateLabel.Name = "startDateLabel";
-            this.startDateLabel.Size = new System.Drawing.Size(40, 16);
-            this.startDateLabel.TabIndex = 87;
-            this.startDateLabel.Text = "Time:";
+            this.fileTimeLabel.Location = new System.Drawing.Point(204, 62);
+            this.fileTimeLabel.Name = "fileTimeLabel";
+            this.fileTimeLabel.Size = new System.Drawing.Size(40, 16);
+            this.fileTimeLabel.TabIndex = 87;
+            this.fileTimeLabel.Text = "Time:";
             // 
             // createdPicker
             // 
@@ -1193,14 +1193,14 @@ namespace pspVideo9
             this.sizeLabel.TabIndex = 89;
             this.sizeLabel.Text = "File Size";
             // 
-            // scheduleApplyButton
+            // fileInfoApplyButton
             // 
-            this.scheduleApplyButton.Location = new System.Drawing.Point(274, 82);
-            this.scheduleApplyButton.Name = "scheduleApplyButton";
-            this.scheduleApplyButton.Size = new System.Drawing.Size(80, 24);
-            this.scheduleApplyButton.TabIndex = 90;
-            this.scheduleApplyButton.Text = "Apply";
-            this.scheduleApplyButton.Click += new System.EventHandler(this.OnApplyClick);
+            this.fileInfoApplyButton.Location = new System.Drawing.Point(274, 82);
+            this.fileInfoApplyButton.Name = "fileInfoApplyButton";
+            this.fileInfoApplyButton.Size = new System.Drawing.Size(80, 24);
+            this.fileInfoApplyButton.TabIndex = 90;
+            this.fileInfoApplyButton.Text = "Apply";
+            this.fileInfoApplyButton.Click += new System.EventHandler(this.OnApplyClick);
             // 
             // thumbnailBox
             // 
@@ -1211,25 +1211,25 @@ namespace pspVideo9
             this.thumbnailBox.Size = new System.Drawing.Size(107, 80);
             this.thumbnailBox.TabIndex = 91;
             // 
-            // stopCopyButton
+            // chooseThumbnailButton
             // 
-            this.stopCopyButton.Enabled = false;
-            this.stopCopyButton.Location = new System.Drawing.Point(482, 4);
-            this.stopCopyButton.Name = "stopCopyButton";
-            this.stopCopyButton.Size = new System.Drawing.Size(130, 38);
-            this.stopCopyButton.TabIndex = 92;
-            this.stopCopyButton.Text = "Choose Thumbnail...";
-            this.stopCopyButton.Click += new System.EventHandler(this.OnChooseThumbnailClick);
+            this.chooseThumbnailButton.Enabled = false;
+            this.chooseThumbnailButton.Location = new System.Drawing.Point(482, 4);
+            this.chooseThumbnailButton.Name = "chooseThumbnailButton";
+            this.chooseThumbnailButton.Size = new System.Drawing.Size(130, 38);
+            this.chooseThumbnailButton.TabIndex = 92;
+            this.chooseThumbnailButton.Text = "Choose Thumbnail...";
+            this.chooseThumbnailButton.Click += new System.EventHandler(this.OnChooseThumbnailClick);
             // 
-            // browsePcButton
+            // thumbnailFromVideoButton
             // 
-            this.browsePcButton.Enabled = false;
-            this.browsePcButton.Location = new System.Drawing.Point(482, 46);
-            this.browsePcButton.Name = "browsePcButton";
-            this.browsePcButton.Size = new System.Drawing.Size(130, 38);
-            this.browsePcButton.TabIndex = 93;
-            this.browsePcButton.Text = "Thumbnail from Video...";
-            this.browsePcButton.Click += new System.EventHandler(this.OnAutoQualityClick);
+            this.thumbnailFromVideoButton.Enabled = false;
+            this.thumbnailFromVideoButton.Location = new System.Drawing.Point(482, 46);
+            this.thumbnailFromVideoButton.Name = "thumbnailFromVideoButton";
+            this.thumbnailFromVideoButton.Size = new System.Drawing.Size(130, 38);
+            this.thumbnailFromVideoButton.TabIndex = 93;
+            this.thumbnailFromVideoButton.Text = "Thumbnail from Video...";
+            this.thumbnailFromVideoButton.Click += new System.EventHandler(this.OnAutoQualityClick);
             // 
             // settingsTab
             // 
@@ -1250,9 +1250,9 @@ namespace pspVideo9
             // settingsTabs
             // 
             this.settingsTabs.Controls.Add(this.generalTab);
-            this.settingsTabs.Controls.Add(this.aboutTab);
-            this.settingsTabs.Controls.Add(this.effectsTab);
-            this.settingsTabs.Controls.Add(this.presetTab);
+            this.settingsTabs.Controls.Add(this.profilesTab);
+            this.settingsTabs.Controls.Add(this.sizesTab);
+            this.settingsTabs.Controls.Add(this.consoleTab);
             this.settingsTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.settingsTabs.Name = "settingsTabs";
             this.settingsTabs.Size = new System.Drawing.Size(628, 594);
@@ -1262,59 +1262,59 @@ namespace pspVideo9
             // 
             this.generalTab.Controls.Add(this.optionsGroup);
             this.generalTab.Controls.Add(this.startupGroup);
-            this.generalTab.Controls.Add(this.networkGroup);
-            this.generalTab.Controls.Add(this.retryButton);
+            this.generalTab.Controls.Add(this.videoraGroup);
+            this.generalTab.Controls.Add(this.applySettingsButton);
             this.generalTab.Name = "generalTab";
             this.generalTab.TabIndex = 97;
             this.generalTab.Text = "General";
             // 
             // optionsGroup
             // 
-            this.optionsGroup.Controls.Add(this.retryCountLabel);
-            this.optionsGroup.Controls.Add(this.formatCombo);
-            this.optionsGroup.Controls.Add(this.logLevelLabel);
+            this.optionsGroup.Controls.Add(this.defaultProfileLabel);
+            this.optionsGroup.Controls.Add(this.defaultProfileCombo);
+            this.optionsGroup.Controls.Add(this.pcFolderLabel);
             this.optionsGroup.Controls.Add(this.sourcePathBox);
-            this.optionsGroup.Controls.Add(this.logClearButton);
-            this.optionsGroup.Controls.Add(this.userAgentLabel);
-            this.optionsGroup.Controls.Add(this.audioCombo);
-            this.optionsGroup.Controls.Add(this.languageLabel);
-            this.optionsGroup.Controls.Add(this.logPathLabel);
-            this.optionsGroup.Controls.Add(this.proxyTestButton);
-            this.optionsGroup.Controls.Add(this.proxyLabel);
-            this.optionsGroup.Controls.Add(this.proxyTypeCombo);
-            this.optionsGroup.Controls.Add(this.retryLabel);
-            this.optionsGroup.Controls.Add(this.logLevelCombo);
-            this.optionsGroup.Controls.Add(this.proxyPortLabel);
-            this.optionsGroup.Controls.Add(this.proxyHostTextBox);
+            this.optionsGroup.Controls.Add(this.browsePcFolderButton);
+            this.optionsGroup.Controls.Add(this.defaultOutputFolderLabel);
+            this.optionsGroup.Controls.Add(this.defaultOutputFolderCombo);
+            this.optionsGroup.Controls.Add(this.pspFolderLabel);
+            this.optionsGroup.Controls.Add(this.pspPathBox);
+            this.optionsGroup.Controls.Add(this.findPspButton);
+            this.optionsGroup.Controls.Add(this.pspTypeLabel);
+            this.optionsGroup.Controls.Add(this.pspTypeCombo);
+            this.optionsGroup.Controls.Add(this.threadsLabel);
+            this.optionsGroup.Controls.Add(this.threadsBox);
+            this.optionsGroup.Controls.Add(this.videoNumberLabel);
+            this.optionsGroup.Controls.Add(this.videoNumberBox);
             this.optionsGroup.Location = new System.Drawing.Point(6, 4);
             this.optionsGroup.Name = "optionsGroup";
             this.optionsGroup.Size = new System.Drawing.Size(596, 188);
             this.optionsGroup.TabIndex = 98;
             this.optionsGroup.Text = "Conversion and Folders";
             // 
-            // retryCountLabel
+            // defaultProfileLabel
             // 
-            this.retryCountLabel.Location = new System.Drawing.Point(8, 20);
-            this.retryCountLabel.Name = "retryCountLabel";
-            this.retryCountLabel.Size = new System.Drawing.Size(130, 18);
-            this.retryCountLabel.TabIndex = 99;
-            this.retryCountLabel.Text = "Default Profile:";
+            this.defaultProfileLabel.Location = new System.Drawing.Point(8, 20);
+            this.defaultProfileLabel.Name = "defaultProfileLabel";
+            this.defaultProfileLabel.Size = new System.Drawing.Size(130, 18);
+            this.defaultProfileLabel.TabIndex = 99;
+            this.defaultProfileLabel.Text = "Default Profile:";
             // 
-            // formatCombo
+            // defaultProfileCombo
             // 
-            this.formatCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.formatCombo.Location = new System.Drawing.Point(140, 17);
-            this.formatCombo.Name = "formatCombo";
-            this.formatCombo.Size = new System.Drawing.Size(250, 21);
-            this.formatCombo.TabIndex = 100;
+            this.defaultProfileCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.defaultProfileCombo.Location = new System.Drawing.Point(140, 17);
+            this.defaultProfileCombo.Name = "defaultProfileCombo";
+            this.defaultProfileCombo.Size = new System.Drawing.Size(250, 21);
+            this.defaultProfileCombo.TabIndex = 100;
             // 
-            // logLevelLabel
+            // pcFolderLabel
             // 
-            this.logLevelLabel.Location = new System.Drawing.Point(8, 46);
-            this.logLevelLabel.Name = "logLevelLabel";
-            this.logLevelLabel.Size = new System.Drawing.Size(130, 18);
-            this.logLevelLabel.TabIndex = 101;
-            this.logLevelLabel.Text = "PC Video Folder:";
+            this.pcFolderLabel.Location = new System.Drawing.Point(8, 46);
+            this.pcFolderLabel.Name = "pcFolderLabel";
+            this.pcFolderLabel.Size = new System.Drawing.Size(130, 18);
+            this.pcFolderLabel.TabIndex = 101;
+            this.pcFolderLabel.Text = "PC Video Folder:";
             // 
             // sourcePathBox
             // 
@@ -1323,111 +1323,111 @@ namespace pspVideo9
             this.sourcePathBox.Size = new System.Drawing.Size(350, 20);
             this.sourcePathBox.TabIndex = 102;
             // 
-            // logClearButton
+            // browsePcFolderButton
             // 
-            this.logClearButton.Location = new System.Drawing.Point(498, 41);
-            this.logClearButton.Name = "logClearButton";
-            this.logClearButton.Size = new System.Drawing.Size(90, 24);
-            this.logClearButton.TabIndex = 103;
-            this.logClearButton.Text = "Browse";
-            this.logClearButton.Click += new System.EventHandler(this.BrowseFolder);
+            this.browsePcFolderButton.Location = new System.Drawing.Point(498, 41);
+            this.browsePcFolderButton.Name = "browsePcFolderButton";
+            this.browsePcFolderButton.Size = new System.Drawing.Size(90, 24);
+            this.browsePcFolderButton.TabIndex = 103;
+            this.browsePcFolderButton.Text = "Browse";
+            this.browsePcFolderButton.Click += new System.EventHandler(this.BrowseFolder);
             // 
-            // userAgentLabel
+            // defaultOutputFolderLabel
             // 
-            this.userAgentLabel.Location = new System.Drawing.Point(8, 72);
-            this.userAgentLabel.Name = "userAgentLabel";
-            this.userAgentLabel.Size = new System.Drawing.Size(130, 18);
-            this.userAgentLabel.TabIndex = 104;
-            this.userAgentLabel.Text = "Output Folder:";
+            this.defaultOutputFolderLabel.Location = new System.Drawing.Point(8, 72);
+            this.defaultOutputFolderLabel.Name = "defaultOutputFolderLabel";
+            this.defaultOutputFolderLabel.Size = new System.Drawing.Size(130, 18);
+            this.defaultOutputFolderLabel.TabIndex = 104;
+            this.defaultOutputFolderLabel.Text = "Output Folder:";
             // 
-            // audioCombo
+            // defaultOutputFolderCombo
             // 
-            this.audioCombo.Location = new System.Drawing.Point(140, 69);
-            this.audioCombo.Name = "audioCombo";
-            this.audioCombo.Size = new System.Drawing.Size(350, 21);
-            this.audioCombo.TabIndex = 105;
+            this.defaultOutputFolderCombo.Location = new System.Drawing.Point(140, 69);
+            this.defaultOutputFolderCombo.Name = "defaultOutputFolderCombo";
+            this.defaultOutputFolderCombo.Size = new System.Drawing.Size(350, 21);
+            this.defaultOutputFolderCombo.TabIndex = 105;
             // 
-            // languageLabel
+            // pspFolderLabel
             // 
-            this.languageLabel.Location = new System.Drawing.Point(8, 98);
-            this.languageLabel.Name = "languageLabel";
-            this.languageLabel.Size = new System.Drawing.Size(130, 18);
-            this.languageLabel.TabIndex = 106;
-            this.languageLabel.Text = "PSP Folder:";
+            this.pspFolderLabel.Location = new System.Drawing.Point(8, 98);
+            this.pspFolderLabel.Name = "pspFolderLabel";
+            this.pspFolderLabel.Size = new System.Drawing.Size(130, 18);
+            this.pspFolderLabel.TabIndex = 106;
+            this.pspFolderLabel.Text = "PSP Folder:";
             // 
-            // logPathLabel
+            // pspPathBox
             // 
-            this.logPathLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.logPathLabel.Location = new System.Drawing.Point(140, 96);
-            this.logPathLabel.Name = "logPathLabel";
-            this.logPathLabel.Size = new System.Drawing.Size(350, 20);
-            this.logPathLabel.TabIndex = 107;
-            this.logPathLabel.Text = "";
+            this.pspPathBox.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.pspPathBox.Location = new System.Drawing.Point(140, 96);
+            this.pspPathBox.Name = "pspPathBox";
+            this.pspPathBox.Size = new System.Drawing.Size(350, 20);
+            this.pspPathBox.TabIndex = 107;
+            this.pspPathBox.Text = "";
             // 
-            // proxyTestButton
+            // findPspButton
             // 
-            this.proxyTestButton.Location = new System.Drawing.Point(498, 94);
-            this.proxyTestButton.Name = "proxyTestButton";
-            this.proxyTestButton.Size = new System.Drawing.Size(90, 24);
-            this.proxyTestButton.TabIndex = 108;
-            this.proxyTestButton.Text = "Find PSP...";
-            this.proxyTestButton.Click += new System.EventHandler(this.ShowAdvancedOptions);
+            this.findPspButton.Location = new System.Drawing.Point(498, 94);
+            this.findPspButton.Name = "findPspButton";
+            this.findPspButton.Size = new System.Drawing.Size(90, 24);
+            this.findPspButton.TabIndex = 108;
+            this.findPspButton.Text = "Find PSP...";
+            this.findPspButton.Click += new System.EventHandler(this.ShowAdvancedOptions);
             // 
-            // proxyLabel
+            // pspTypeLabel
             // 
-            this.proxyLabel.Location = new System.Drawing.Point(8, 124);
-            this.proxyLabel.Name = "proxyLabel";
-            this.proxyLabel.Size = new System.Drawing.Size(130, 18);
-            this.proxyLabel.TabIndex = 109;
-            this.proxyLabel.Text = "PSP Type:";
+            this.pspTypeLabel.Location = new System.Drawing.Point(8, 124);
+            this.pspTypeLabel.Name = "pspTypeLabel";
+            this.pspTypeLabel.Size = new System.Drawing.Size(130, 18);
+            this.pspTypeLabel.TabIndex = 109;
+            this.pspTypeLabel.Text = "PSP Type:";
             // 
-            // proxyTypeCombo
+            // pspTypeCombo
             // 
-            this.proxyTypeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.proxyTypeCombo.Items.AddRange(new object[] {
+            this.pspTypeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.pspTypeCombo.Items.AddRange(new object[] {
             "SP",
             "AVC"});
-            this.proxyTypeCombo.Location = new System.Drawing.Point(140, 121);
-            this.proxyTypeCombo.Name = "proxyTypeCombo";
-            this.proxyTypeCombo.Size = new System.Drawing.Size(80, 21);
-            this.proxyTypeCombo.TabIndex = 110;
+            this.pspTypeCombo.Location = new System.Drawing.Point(140, 121);
+            this.pspTypeCombo.Name = "pspTypeCombo";
+            this.pspTypeCombo.Size = new System.Drawing.Size(80, 21);
+            this.pspTypeCombo.TabIndex = 110;
             // 
-            // retryLabel
+            // threadsLabel
             // 
-            this.retryLabel.Location = new System.Drawing.Point(250, 124);
-            this.retryLabel.Name = "retryLabel";
-            this.retryLabel.Size = new System.Drawing.Size(70, 18);
-            this.retryLabel.TabIndex = 111;
-            this.retryLabel.Text = "Threads:";
+            this.threadsLabel.Location = new System.Drawing.Point(250, 124);
+            this.threadsLabel.Name = "threadsLabel";
+            this.threadsLabel.Size = new System.Drawing.Size(70, 18);
+            this.threadsLabel.TabIndex = 111;
+            this.threadsLabel.Text = "Threads:";
             // 
-            // logLevelCombo
+            // threadsBox
             // 
-            this.logLevelCombo.Items.AddRange(new object[] {
+            this.threadsBox.Items.AddRange(new object[] {
             "1",
             "2"});
-            this.logLevelCombo.Location = new System.Drawing.Point(322, 121);
-            this.logLevelCombo.Name = "logLevelCombo";
-            this.logLevelCombo.Size = new System.Drawing.Size(68, 21);
-            this.logLevelCombo.TabIndex = 112;
+            this.threadsBox.Location = new System.Drawing.Point(322, 121);
+            this.threadsBox.Name = "threadsBox";
+            this.threadsBox.Size = new System.Drawing.Size(68, 21);
+            this.threadsBox.TabIndex = 112;
             // 
-            // proxyPortLabel
+            // videoNumberLabel
             // 
-            this.proxyPortLabel.Location = new System.Drawing.Point(8, 152);
-            this.proxyPortLabel.Name = "proxyPortLabel";
-            this.proxyPortLabel.Size = new System.Drawing.Size(130, 18);
-            this.proxyPortLabel.TabIndex = 113;
-            this.proxyPortLabel.Text = "Next Video Number:";
+            this.videoNumberLabel.Location = new System.Drawing.Point(8, 152);
+            this.videoNumberLabel.Name = "videoNumberLabel";
+            this.videoNumberLabel.Size = new System.Drawing.Size(130, 18);
+            this.videoNumberLabel.TabIndex = 113;
+            this.videoNumberLabel.Text = "Next Video Number:";
             // 
-            // proxyHostTextBox
+            // videoNumberBox
             // 
-            this.proxyHostTextBox.Location = new System.Drawing.Point(140, 149);
-            this.proxyHostTextBox.Name = "proxyHostTextBox";
-            this.proxyHostTextBox.Size = new System.Drawing.Size(80, 20);
-            this.proxyHostTextBox.TabIndex = 114;
+            this.videoNumberBox.Location = new System.Drawing.Point(140, 149);
+            this.videoNumberBox.Name = "videoNumberBox";
+            this.videoNumberBox.Size = new System.Drawing.Size(80, 20);
+            this.videoNumberBox.TabIndex = 114;
             // 
             // startupGroup
             // 
-            this.startupGroup.Controls.Add(this.themeLabel);
+            this.startupGroup.Controls.Add(this.languageLabel);
             this.startupGroup.Controls.Add(this.languageCombo);
             this.startupGroup.Controls.Add(this.startWithWindowsCheck);
             this.startupGroup.Controls.Add(this.startupLabel);
@@ -1437,13 +1437,13 @@ namespace pspVideo9
             this.startupGroup.TabIndex = 115;
             this.startupGroup.Text = "Startup";
             // 
-            // themeLabel
+            // languageLabel
             // 
-            this.themeLabel.Location = new System.Drawing.Point(8, 22);
-            this.themeLabel.Name = "themeLabel";
-            this.themeLabel.Size = new System.Drawing.Size(70, 18);
-            this.themeLabel.TabIndex = 116;
-            this.themeLabel.Text = "Language:";
+            this.languageLabel.Location = new System.Drawing.Point(8, 22);
+            this.languageLabel.Name = "languageLabel";
+            this.languageLabel.Size = new System.Drawing.Size(70, 18);
+            this.languageLabel.TabIndex = 116;
+            this.languageLabel.Text = "Language:";
             // 
             // languageCombo
             // 
@@ -1471,30 +1471,30 @@ namespace pspVideo9
             this.startupLabel.TabIndex = 119;
             this.startupLabel.Text = "Start with Windows";
             // 
-            // networkGroup
+            // videoraGroup
             // 
-            this.networkGroup.Controls.Add(this.videoraPathBox);
-            this.networkGroup.Controls.Add(this.networkApplyButton);
-            this.networkGroup.Controls.Add(this.videoraWarningLabel);
-            this.networkGroup.Controls.Add(this.folderWarningLabel);
-            this.networkGroup.Controls.Add(this.autoCopyCheck);
-            this.networkGroup.Controls.Add(this.excludeLabel);
-            this.networkGroup.Controls.Add(this.copyIntervalBox);
-            this.networkGroup.Controls.Add(this.cacheSizeLabel);
-            this.networkGroup.Controls.Add(this.cacheLabel);
-            this.networkGroup.Controls.Add(this.queueBox);
-            this.networkGroup.Controls.Add(this.removeQueueItemButton);
-            this.networkGroup.Controls.Add(this.autoQueueCheck);
-            this.networkGroup.Controls.Add(this.sourceFolderBox);
-            this.networkGroup.Controls.Add(this.browseQueueButton);
-            this.networkGroup.Controls.Add(this.cacheNoteLabel);
-            this.networkGroup.Controls.Add(this.minutesBox);
-            this.networkGroup.Controls.Add(this.cacheDirLabel);
-            this.networkGroup.Location = new System.Drawing.Point(6, 250);
-            this.networkGroup.Name = "networkGroup";
-            this.networkGroup.Size = new System.Drawing.Size(596, 220);
-            this.networkGroup.TabIndex = 120;
-            this.networkGroup.Text = "Videora";
+            this.videoraGroup.Controls.Add(this.videoraPathBox);
+            this.videoraGroup.Controls.Add(this.browseVideoraButton);
+            this.videoraGroup.Controls.Add(this.videoraWarningLabel);
+            this.videoraGroup.Controls.Add(this.folderWarningLabel);
+            this.videoraGroup.Controls.Add(this.autoCopyCheck);
+            this.videoraGroup.Controls.Add(this.copyEveryLabel);
+            this.videoraGroup.Controls.Add(this.copyIntervalBox);
+            this.videoraGroup.Controls.Add(this.copyMinutesLabel);
+            this.videoraGroup.Controls.Add(this.copyQueueLabel);
+            this.videoraGroup.Controls.Add(this.queueBox);
+            this.videoraGroup.Controls.Add(this.removeQueueItemButton);
+            this.videoraGroup.Controls.Add(this.autoQueueCheck);
+            this.videoraGroup.Controls.Add(this.sourceFolderBox);
+            this.videoraGroup.Controls.Add(this.browseQueueButton);
+            this.videoraGroup.Controls.Add(this.queueEveryLabel);
+            this.videoraGroup.Controls.Add(this.queueIntervalBox);
+            this.videoraGroup.Controls.Add(this.queueMinutesLabel);
+            this.videoraGroup.Location = new System.Drawing.Point(6, 250);
+            this.videoraGroup.Name = "videoraGroup";
+            this.videoraGroup.Size = new System.Drawing.Size(596, 220);
+            this.videoraGroup.TabIndex = 120;
+            this.videoraGroup.Text = "Videora";
             // 
             // videoraPathBox
             // 
@@ -1503,14 +1503,14 @@ namespace pspVideo9
             this.videoraPathBox.Size = new System.Drawing.Size(480, 20);
             this.videoraPathBox.TabIndex = 121;
             // 
-            // networkApplyButton
+            // browseVideoraButton
             // 
-            this.networkApplyButton.Location = new System.Drawing.Point(498, 18);
-            this.networkApplyButton.Name = "networkApplyButton";
-            this.networkApplyButton.Size = new System.Drawing.Size(90, 24);
-            this.networkApplyButton.TabIndex = 122;
-            this.networkApplyButton.Text = "Browse";
-            this.networkApplyButton.Click += new System.EventHandler(this.OnBrowseVideoraClicked);
+            this.browseVideoraButton.Location = new System.Drawing.Point(498, 18);
+            this.browseVideoraButton.Name = "browseVideoraButton";
+            this.browseVideoraButton.Size = new System.Drawing.Size(90, 24);
+            this.browseVideoraButton.TabIndex = 122;
+            this.browseVideoraButton.Text = "Browse";
+            this.browseVideoraButton.Click += new System.EventHandler(this.OnBrowseVideoraClicked);
             // 
             // videoraWarningLabel
             // 
@@ -1539,13 +1539,13 @@ namespace pspVideo9
             this.autoCopyCheck.Text = "Automatically copy new videos to the PSP";
             this.autoCopyCheck.CheckedChanged += new System.EventHandler(this.OnAutoCopyCheckChanged);
             // 
-            // excludeLabel
+            // copyEveryLabel
             // 
-            this.excludeLabel.Location = new System.Drawing.Point(8, 106);
-            this.excludeLabel.Name = "excludeLabel";
-            this.excludeLabel.Size = new System.Drawing.Size(70, 18);
-            this.excludeLabel.TabIndex = 126;
-            this.excludeLabel.Text = "Copy every";
+            this.copyEveryLabel.Location = new System.Drawing.Point(8, 106);
+            this.copyEveryLabel.Name = "copyEveryLabel";
+            this.copyEveryLabel.Size = new System.Drawing.Size(70, 18);
+            this.copyEveryLabel.TabIndex = 126;
+            this.copyEveryLabel.Text = "Copy every";
             // 
             // copyIntervalBox
             // 
@@ -1555,21 +1555,21 @@ namespace pspVideo9
             this.copyIntervalBox.Size = new System.Drawing.Size(50, 20);
             this.copyIntervalBox.TabIndex = 127;
             // 
-            // cacheSizeLabel
+            // copyMinutesLabel
             // 
-            this.cacheSizeLabel.Location = new System.Drawing.Point(134, 106);
-            this.cacheSizeLabel.Name = "cacheSizeLabel";
-            this.cacheSizeLabel.Size = new System.Drawing.Size(60, 18);
-            this.cacheSizeLabel.TabIndex = 128;
-            this.cacheSizeLabel.Text = "minutes";
+            this.copyMinutesLabel.Location = new System.Drawing.Point(134, 106);
+            this.copyMinutesLabel.Name = "copyMinutesLabel";
+            this.copyMinutesLabel.Size = new System.Drawing.Size(60, 18);
+            this.copyMinutesLabel.TabIndex = 128;
+            this.copyMinutesLabel.Text = "minutes";
             // 
-            // cacheLabel
+            // copyQueueLabel
             // 
-            this.cacheLabel.Location = new System.Drawing.Point(8, 130);
-            this.cacheLabel.Name = "cacheLabel";
-            this.cacheLabel.Size = new System.Drawing.Size(80, 18);
-            this.cacheLabel.TabIndex = 129;
-            this.cacheLabel.Text = "Copy Queue:";
+            this.copyQueueLabel.Location = new System.Drawing.Point(8, 130);
+            this.copyQueueLabel.Name = "copyQueueLabel";
+            this.copyQueueLabel.Size = new System.Drawing.Size(80, 18);
+            this.copyQueueLabel.TabIndex = 129;
+            this.copyQueueLabel.Text = "Copy Queue:";
             // 
             // queueBox
             // 
@@ -1616,112 +1616,112 @@ namespace pspVideo9
             this.browseQueueButton.Text = "Browse";
             this.browseQueueButton.Click += new System.EventHandler(this.OnBrowseSourceClicked2);
             // 
-            // cacheNoteLabel
+            // queueEveryLabel
             // 
-            this.cacheNoteLabel.Location = new System.Drawing.Point(310, 132);
-            this.cacheNoteLabel.Name = "cacheNoteLabel";
-            this.cacheNoteLabel.Size = new System.Drawing.Size(80, 18);
-            this.cacheNoteLabel.TabIndex = 135;
-            this.cacheNoteLabel.Text = "Queue every";
+            this.queueEveryLabel.Location = new System.Drawing.Point(310, 132);
+            this.queueEveryLabel.Name = "queueEveryLabel";
+            this.queueEveryLabel.Size = new System.Drawing.Size(80, 18);
+            this.queueEveryLabel.TabIndex = 135;
+            this.queueEveryLabel.Text = "Queue every";
             // 
-            // minutesBox
+            // queueIntervalBox
             // 
-            this.minutesBox.Enabled = false;
-            this.minutesBox.Location = new System.Drawing.Point(392, 129);
-            this.minutesBox.Name = "minutesBox";
-            this.minutesBox.Size = new System.Drawing.Size(50, 20);
-            this.minutesBox.TabIndex = 136;
+            this.queueIntervalBox.Enabled = false;
+            this.queueIntervalBox.Location = new System.Drawing.Point(392, 129);
+            this.queueIntervalBox.Name = "queueIntervalBox";
+            this.queueIntervalBox.Size = new System.Drawing.Size(50, 20);
+            this.queueIntervalBox.TabIndex = 136;
             // 
-            // cacheDirLabel
+            // queueMinutesLabel
             // 
-            this.cacheDirLabel.Location = new System.Drawing.Point(446, 132);
-            this.cacheDirLabel.Name = "cacheDirLabel";
-            this.cacheDirLabel.Size = new System.Drawing.Size(60, 18);
-            this.cacheDirLabel.TabIndex = 137;
-            this.cacheDirLabel.Text = "minutes";
+            this.queueMinutesLabel.Location = new System.Drawing.Point(446, 132);
+            this.queueMinutesLabel.Name = "queueMinutesLabel";
+            this.queueMinutesLabel.Size = new System.Drawing.Size(60, 18);
+            this.queueMinutesLabel.TabIndex = 137;
+            this.queueMinutesLabel.Text = "minutes";
             // 
-            // retryButton
+            // applySettingsButton
             // 
-            this.retryButton.Location = new System.Drawing.Point(512, 476);
-            this.retryButton.Name = "retryButton";
-            this.retryButton.Size = new System.Drawing.Size(90, 26);
-            this.retryButton.TabIndex = 138;
-            this.retryButton.Text = "Apply";
-            this.retryButton.Click += new System.EventHandler(this.SaveSettings);
+            this.applySettingsButton.Location = new System.Drawing.Point(512, 476);
+            this.applySettingsButton.Name = "applySettingsButton";
+            this.applySettingsButton.Size = new System.Drawing.Size(90, 26);
+            this.applySettingsButton.TabIndex = 138;
+            this.applySettingsButton.Text = "Apply";
+            this.applySettingsButton.Click += new System.EventHandler(this.SaveSettings);
             // 
-            // aboutTab
+            // profilesTab
             // 
-            this.aboutTab.Controls.Add(this.aboutLabel);
-            this.aboutTab.Controls.Add(this.aboutCombo);
-            this.aboutTab.Controls.Add(this.updateButton);
-            this.aboutTab.Controls.Add(this.checkUpdateButton);
-            this.aboutTab.Controls.Add(this.websiteButton);
-            this.aboutTab.Controls.Add(this.versionLabel);
-            this.aboutTab.Controls.Add(this.profileNameBox);
-            this.aboutTab.Controls.Add(this.paddingLabel);
-            this.aboutTab.Controls.Add(this.encodingModeCombo);
-            this.aboutTab.Controls.Add(this.colorGroup);
-            this.aboutTab.Controls.Add(this.licenseGroup);
-            this.aboutTab.Controls.Add(this.advancedCheck);
-            this.aboutTab.Controls.Add(this.advancedGroup);
-            this.aboutTab.Controls.Add(this.alignLabel);
-            this.aboutTab.Controls.Add(this.alignTextBox);
-            this.aboutTab.Controls.Add(this.alignButton);
-            this.aboutTab.Name = "aboutTab";
-            this.aboutTab.TabIndex = 139;
-            this.aboutTab.Text = "Profiles";
+            this.profilesTab.Controls.Add(this.savedProfileLabel);
+            this.profilesTab.Controls.Add(this.savedProfileCombo);
+            this.profilesTab.Controls.Add(this.newProfileButton);
+            this.profilesTab.Controls.Add(this.deleteProfileButton);
+            this.profilesTab.Controls.Add(this.saveProfileButton);
+            this.profilesTab.Controls.Add(this.profileNameLabel);
+            this.profilesTab.Controls.Add(this.profileNameBox);
+            this.profilesTab.Controls.Add(this.encodingModeLabel);
+            this.profilesTab.Controls.Add(this.encodingModeCombo);
+            this.profilesTab.Controls.Add(this.profileVideoGroup);
+            this.profilesTab.Controls.Add(this.profileAudioGroup);
+            this.profilesTab.Controls.Add(this.advancedCheck);
+            this.profilesTab.Controls.Add(this.advancedGroup);
+            this.profilesTab.Controls.Add(this.avsFileLabel);
+            this.profilesTab.Controls.Add(this.avsFileBox);
+            this.profilesTab.Controls.Add(this.browseAvsButton);
+            this.profilesTab.Name = "profilesTab";
+            this.profilesTab.TabIndex = 139;
+            this.profilesTab.Text = "Profiles";
             // 
-            // aboutLabel
+            // savedProfileLabel
             // 
-            this.aboutLabel.Location = new System.Drawing.Point(8, 12);
-            this.aboutLabel.Name = "aboutLabel";
-            this.aboutLabel.Size = new System.Drawing.Size(60, 18);
-            this.aboutLabel.TabIndex = 140;
-            this.aboutLabel.Text = "Profile:";
+            this.savedProfileLabel.Location = new System.Drawing.Point(8, 12);
+            this.savedProfileLabel.Name = "savedProfileLabel";
+            this.savedProfileLabel.Size = new System.Drawing.Size(60, 18);
+            this.savedProfileLabel.TabIndex = 140;
+            this.savedProfileLabel.Text = "Profile:";
             // 
-            // aboutCombo
+            // savedProfileCombo
             // 
-            this.aboutCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.aboutCombo.Location = new System.Drawing.Point(70, 9);
-            this.aboutCombo.Name = "aboutCombo";
-            this.aboutCombo.Size = new System.Drawing.Size(250, 21);
-            this.aboutCombo.TabIndex = 141;
-            this.aboutCombo.SelectedIndexChanged += new System.EventHandler(this.OnProfileSelected);
+            this.savedProfileCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.savedProfileCombo.Location = new System.Drawing.Point(70, 9);
+            this.savedProfileCombo.Name = "savedProfileCombo";
+            this.savedProfileCombo.Size = new System.Drawing.Size(250, 21);
+            this.savedProfileCombo.TabIndex = 141;
+            this.savedProfileCombo.SelectedIndexChanged += new System.EventHandler(this.OnProfileSelected);
             // 
-            // updateButton
+            // newProfileButton
             // 
-            this.updateButton.Location = new System.Drawing.Point(330, 8);
-            this.updateButton.Name = "updateButton";
-            this.updateButton.Size = new System.Drawing.Size(84, 24);
-            this.updateButton.TabIndex = 142;
-            this.updateButton.Text = "New";
-            this.updateButton.Click += new System.EventHandler(this.OnNewProfileClicked);
+            this.newProfileButton.Location = new System.Drawing.Point(330, 8);
+            this.newProfileButton.Name = "newProfileButton";
+            this.newProfileButton.Size = new System.Drawing.Size(84, 24);
+            this.newProfileButton.TabIndex = 142;
+            this.newProfileButton.Text = "New";
+            this.newProfileButton.Click += new System.EventHandler(this.OnNewProfileClicked);
             // 
-            // checkUpdateButton
+            // deleteProfileButton
             // 
-            this.checkUpdateButton.Location = new System.Drawing.Point(420, 8);
-            this.checkUpdateButton.Name = "checkUpdateButton";
-            this.checkUpdateButton.Size = new System.Drawing.Size(84, 24);
-            this.checkUpdateButton.TabIndex = 143;
-            this.checkUpdateButton.Text = "Delete";
-            this.checkUpdateButton.Click += new System.EventHandler(this.OnDeleteProfileClicked);
+            this.deleteProfileButton.Location = new System.Drawing.Point(420, 8);
+            this.deleteProfileButton.Name = "deleteProfileButton";
+            this.deleteProfileButton.Size = new System.Drawing.Size(84, 24);
+            this.deleteProfileButton.TabIndex = 143;
+            this.deleteProfileButton.Text = "Delete";
+            this.deleteProfileButton.Click += new System.EventHandler(this.OnDeleteProfileClicked);
             // 
-            // websiteButton
+            // saveProfileButton
             // 
-            this.websiteButton.Location = new System.Drawing.Point(510, 8);
-            this.websiteButton.Name = "websiteButton";
-            this.websiteButton.Size = new System.Drawing.Size(84, 24);
-            this.websiteButton.TabIndex = 144;
-            this.websiteButton.Text = "Save";
-            this.websiteButton.Click += new System.EventHandler(this.OnSaveProfileClicked);
+            this.saveProfileButton.Location = new System.Drawing.Point(510, 8);
+            this.saveProfileButton.Name = "saveProfileButton";
+            this.saveProfileButton.Size = new System.Drawing.Size(84, 24);
+            this.saveProfileButton.TabIndex = 144;
+            this.saveProfileButton.Text = "Save";
+            this.saveProfileButton.Click += new System.EventHandler(this.OnSaveProfileClicked);
             // 
-            // versionLabel
+            // profileNameLabel
             // 
-            this.versionLabel.Location = new System.Drawing.Point(8, 42);
-            this.versionLabel.Name = "versionLabel";
-            this.versionLabel.Size = new System.Drawing.Size(60, 18);
-            this.versionLabel.TabIndex = 145;
-            this.versionLabel.Text = "Name:";
+            this.profileNameLabel.Location = new System.Drawing.Point(8, 42);
+            this.profileNameLabel.Name = "profileNameLabel";
+            this.profileNameLabel.Size = new System.Drawing.Size(60, 18);
+            this.profileNameLabel.TabIndex = 145;
+            this.profileNameLabel.Text = "Name:";
             // 
             // profileNameBox
             // 
@@ -1730,13 +1730,13 @@ namespace pspVideo9
             this.profileNameBox.Size = new System.Drawing.Size(250, 20);
             this.profileNameBox.TabIndex = 146;
             // 
-            // paddingLabel
+            // encodingModeLabel
             // 
-            this.paddingLabel.Location = new System.Drawing.Point(330, 42);
-            this.paddingLabel.Name = "paddingLabel";
-            this.paddingLabel.Size = new System.Drawing.Size(100, 18);
-            this.paddingLabel.TabIndex = 147;
-            this.paddingLabel.Text = "Encoding Mode:";
+            this.encodingModeLabel.Location = new System.Drawing.Point(330, 42);
+            this.encodingModeLabel.Name = "encodingModeLabel";
+            this.encodingModeLabel.Size = new System.Drawing.Size(100, 18);
+            this.encodingModeLabel.TabIndex = 147;
+            this.encodingModeLabel.Text = "Encoding Mode:";
             // 
             // encodingModeCombo
             // 
@@ -1754,93 +1754,93 @@ namespace pspVideo9
             this.encodingModeCombo.TabIndex = 148;
             this.encodingModeCombo.SelectedIndexChanged += new System.EventHandler(this.OnEncodingModeChanged);
             // 
-            // colorGroup
+            // profileVideoGroup
             // 
-            this.colorGroup.Controls.Add(this.pivotLabel);
-            this.colorGroup.Controls.Add(this.pivotCombo);
-            this.colorGroup.Controls.Add(this.offsetLabel);
-            this.colorGroup.Controls.Add(this.fpsCombo);
-            this.colorGroup.Controls.Add(this.marginLabel);
-            this.colorGroup.Controls.Add(this.contrastCombo);
-            this.colorGroup.Controls.Add(this.rotationLabel);
-            this.colorGroup.Controls.Add(this.audioChannelsCombo);
-            this.colorGroup.Controls.Add(this.avbrMinLabel);
-            this.colorGroup.Controls.Add(this.avbrMinBox);
-            this.colorGroup.Controls.Add(this.avbrMaxLabel);
-            this.colorGroup.Controls.Add(this.avbrMaxBox);
-            this.colorGroup.Controls.Add(this.borderLabel);
-            this.colorGroup.Controls.Add(this.borderTextBox);
-            this.colorGroup.Controls.Add(this.opacityLabel);
-            this.colorGroup.Controls.Add(this.opacityTextBox);
-            this.colorGroup.Controls.Add(this.colorPreviewLabel);
-            this.colorGroup.Controls.Add(this.selectionComboBox);
-            this.colorGroup.Controls.Add(this.colorLabel);
-            this.colorGroup.Controls.Add(this.colorHexTextBox);
-            this.colorGroup.Location = new System.Drawing.Point(6, 68);
-            this.colorGroup.Name = "colorGroup";
-            this.colorGroup.Size = new System.Drawing.Size(300, 296);
-            this.colorGroup.TabIndex = 149;
-            this.colorGroup.Text = "Video";
+            this.profileVideoGroup.Controls.Add(this.videoSizeLabel);
+            this.profileVideoGroup.Controls.Add(this.videoSizeCombo);
+            this.profileVideoGroup.Controls.Add(this.frameRateLabel);
+            this.profileVideoGroup.Controls.Add(this.frameRateCombo);
+            this.profileVideoGroup.Controls.Add(this.videoBitrateLabel);
+            this.profileVideoGroup.Controls.Add(this.videoBitrateCombo);
+            this.profileVideoGroup.Controls.Add(this.passesLabel);
+            this.profileVideoGroup.Controls.Add(this.passesCombo);
+            this.profileVideoGroup.Controls.Add(this.avbrMinLabel);
+            this.profileVideoGroup.Controls.Add(this.avbrMinBox);
+            this.profileVideoGroup.Controls.Add(this.avbrMaxLabel);
+            this.profileVideoGroup.Controls.Add(this.avbrMaxBox);
+            this.profileVideoGroup.Controls.Add(this.minQScaleLabel);
+            this.profileVideoGroup.Controls.Add(this.minQScaleBox);
+            this.profileVideoGroup.Controls.Add(this.maxQScaleLabel);
+            this.profileVideoGroup.Controls.Add(this.maxQScaleBox);
+            this.profileVideoGroup.Controls.Add(this.aspectRatioLabel);
+            this.profileVideoGroup.Controls.Add(this.aspectRatioCombo);
+            this.profileVideoGroup.Controls.Add(this.keyframeIntervalLabel);
+            this.profileVideoGroup.Controls.Add(this.keyframeIntervalBox);
+            this.profileVideoGroup.Location = new System.Drawing.Point(6, 68);
+            this.profileVideoGroup.Name = "profileVideoGroup";
+            this.profileVideoGroup.Size = new System.Drawing.Size(300, 296);
+            this.profileVideoGroup.TabIndex = 149;
+            this.profileVideoGroup.Text = "Video";
             // 
-            // pivotLabel
+            // videoSizeLabel
             // 
-            this.pivotLabel.Location = new System.Drawing.Point(8, 22);
-            this.pivotLabel.Name = "pivotLabel";
-            this.pivotLabel.Size = new System.Drawing.Size(120, 18);
-            this.pivotLabel.TabIndex = 150;
-            this.pivotLabel.Text = "Resolution:";
+            this.videoSizeLabel.Location = new System.Drawing.Point(8, 22);
+            this.videoSizeLabel.Name = "videoSizeLabel";
+            this.videoSizeLabel.Size = new System.Drawing.Size(120, 18);
+            this.videoSizeLabel.TabIndex = 150;
+            this.videoSizeLabel.Text = "Resolution:";
             // 
-            // pivotCombo
+            // videoSizeCombo
             // 
-            this.pivotCombo.Location = new System.Drawing.Point(130, 19);
-            this.pivotCombo.Name = "pivotCombo";
-            this.pivotCombo.Size = new System.Drawing.Size(160, 21);
-            this.pivotCombo.TabIndex = 151;
+            this.videoSizeCombo.Location = new System.Drawing.Point(130, 19);
+            this.videoSizeCombo.Name = "videoSizeCombo";
+            this.videoSizeCombo.Size = new System.Drawing.Size(160, 21);
+            this.videoSizeCombo.TabIndex = 151;
             // 
-            // offsetLabel
+            // frameRateLabel
             // 
-            this.offsetLabel.Location = new System.Drawing.Point(8, 49);
-            this.offsetLabel.Name = "offsetLabel";
-            this.offsetLabel.Size = new System.Drawing.Size(120, 18);
-            this.offsetLabel.TabIndex = 152;
-            this.offsetLabel.Text = "Frame Rate:";
+            this.frameRateLabel.Location = new System.Drawing.Point(8, 49);
+            this.frameRateLabel.Name = "frameRateLabel";
+            this.frameRateLabel.Size = new System.Drawing.Size(120, 18);
+            this.frameRateLabel.TabIndex = 152;
+            this.frameRateLabel.Text = "Frame Rate:";
             // 
-            // fpsCombo
+            // frameRateCombo
             // 
-            this.fpsCombo.Location = new System.Drawing.Point(130, 46);
-            this.fpsCombo.Name = "fpsCombo";
-            this.fpsCombo.Size = new System.Drawing.Size(160, 21);
-            this.fpsCombo.TabIndex = 153;
+            this.frameRateCombo.Location = new System.Drawing.Point(130, 46);
+            this.frameRateCombo.Name = "frameRateCombo";
+            this.frameRateCombo.Size = new System.Drawing.Size(160, 21);
+            this.frameRateCombo.TabIndex = 153;
             // 
-            // marginLabel
+            // videoBitrateLabel
             // 
-            this.marginLabel.Location = new System.Drawing.Point(8, 76);
-            this.marginLabel.Name = "marginLabel";
-            this.marginLabel.Size = new System.Drawing.Size(120, 18);
-            this.marginLabel.TabIndex = 154;
-            this.marginLabel.Text = "Bitrate:";
+            this.videoBitrateLabel.Location = new System.Drawing.Point(8, 76);
+            this.videoBitrateLabel.Name = "videoBitrateLabel";
+            this.videoBitrateLabel.Size = new System.Drawing.Size(120, 18);
+            this.videoBitrateLabel.TabIndex = 154;
+            this.videoBitrateLabel.Text = "Bitrate:";
             // 
-            // contrastCombo
+            // videoBitrateCombo
             // 
-            this.contrastCombo.Location = new System.Drawing.Point(130, 73);
-            this.contrastCombo.Name = "contrastCombo";
-            this.contrastCombo.Size = new System.Drawing.Size(160, 21);
-            this.contrastCombo.TabIndex = 155;
+            this.videoBitrateCombo.Location = new System.Drawing.Point(130, 73);
+            this.videoBitrateCombo.Name = "videoBitrateCombo";
+            this.videoBitrateCombo.Size = new System.Drawing.Size(160, 21);
+            this.videoBitrateCombo.TabIndex = 155;
             // 
-            // rotationLabel
+            // passesLabel
             // 
-            this.rotationLabel.Location = new System.Drawing.Point(8, 103);
-            this.rotationLabel.Name = "rotationLabel";
-            this.rotationLabel.Size = new System.Drawing.Size(120, 18);
-            this.rotationLabel.TabIndex = 156;
-            this.rotationLabel.Text = "Passes:";
+            this.passesLabel.Location = new System.Drawing.Point(8, 103);
+            this.passesLabel.Name = "passesLabel";
+            this.passesLabel.Size = new System.Drawing.Size(120, 18);
+            this.passesLabel.TabIndex = 156;
+            this.passesLabel.Text = "Passes:";
             // 
-            // audioChannelsCombo
+            // passesCombo
             // 
-            this.audioChannelsCombo.Location = new System.Drawing.Point(130, 100);
-            this.audioChannelsCombo.Name = "audioChannelsCombo";
-            this.audioChannelsCombo.Size = new System.Drawing.Size(160, 21);
-            this.audioChannelsCombo.TabIndex = 157;
+            this.passesCombo.Location = new System.Drawing.Point(130, 100);
+            this.passesCombo.Name = "passesCombo";
+            this.passesCombo.Size = new System.Drawing.Size(160, 21);
+            this.passesCombo.TabIndex = 157;
             // 
             // avbrMinLabel
             // 
@@ -1872,90 +1872,90 @@ namespace pspVideo9
             this.avbrMaxBox.Size = new System.Drawing.Size(160, 21);
             this.avbrMaxBox.TabIndex = 161;
             // 
-            // borderLabel
+            // minQScaleLabel
             // 
-            this.borderLabel.Location = new System.Drawing.Point(8, 184);
-            this.borderLabel.Name = "borderLabel";
-            this.borderLabel.Size = new System.Drawing.Size(120, 18);
-            this.borderLabel.TabIndex = 162;
-            this.borderLabel.Text = "Min QScale:";
+            this.minQScaleLabel.Location = new System.Drawing.Point(8, 184);
+            this.minQScaleLabel.Name = "minQScaleLabel";
+            this.minQScaleLabel.Size = new System.Drawing.Size(120, 18);
+            this.minQScaleLabel.TabIndex = 162;
+            this.minQScaleLabel.Text = "Min QScale:";
             // 
-            // borderTextBox
+            // minQScaleBox
             // 
-            this.borderTextBox.Location = new System.Drawing.Point(130, 181);
-            this.borderTextBox.Name = "borderTextBox";
-            this.borderTextBox.Size = new System.Drawing.Size(160, 21);
-            this.borderTextBox.TabIndex = 163;
+            this.minQScaleBox.Location = new System.Drawing.Point(130, 181);
+            this.minQScaleBox.Name = "minQScaleBox";
+            this.minQScaleBox.Size = new System.Drawing.Size(160, 21);
+            this.minQScaleBox.TabIndex = 163;
             // 
-            // opacityLabel
+            // maxQScaleLabel
             // 
-            this.opacityLabel.Location = new System.Drawing.Point(8, 211);
-            this.opacityLabel.Name = "opacityLabel";
-            this.opacityLabel.Size = new System.Drawing.Size(120, 18);
-            this.opacityLabel.TabIndex = 164;
-            this.opacityLabel.Text = "Max QScale:";
+            this.maxQScaleLabel.Location = new System.Drawing.Point(8, 211);
+            this.maxQScaleLabel.Name = "maxQScaleLabel";
+            this.maxQScaleLabel.Size = new System.Drawing.Size(120, 18);
+            this.maxQScaleLabel.TabIndex = 164;
+            this.maxQScaleLabel.Text = "Max QScale:";
             // 
-            // opacityTextBox
+            // maxQScaleBox
             // 
-            this.opacityTextBox.Location = new System.Drawing.Point(130, 208);
-            this.opacityTextBox.Name = "opacityTextBox";
-            this.opacityTextBox.Size = new System.Drawing.Size(160, 21);
-            this.opacityTextBox.TabIndex = 165;
+            this.maxQScaleBox.Location = new System.Drawing.Point(130, 208);
+            this.maxQScaleBox.Name = "maxQScaleBox";
+            this.maxQScaleBox.Size = new System.Drawing.Size(160, 21);
+            this.maxQScaleBox.TabIndex = 165;
             // 
-            // colorPreviewLabel
+            // aspectRatioLabel
             // 
-            this.colorPreviewLabel.Location = new System.Drawing.Point(8, 238);
-            this.colorPreviewLabel.Name = "colorPreviewLabel";
-            this.colorPreviewLabel.Size = new System.Drawing.Size(120, 18);
-            this.colorPreviewLabel.TabIndex = 166;
-            this.colorPreviewLabel.Text = "Aspect Ratio:";
+            this.aspectRatioLabel.Location = new System.Drawing.Point(8, 238);
+            this.aspectRatioLabel.Name = "aspectRatioLabel";
+            this.aspectRatioLabel.Size = new System.Drawing.Size(120, 18);
+            this.aspectRatioLabel.TabIndex = 166;
+            this.aspectRatioLabel.Text = "Aspect Ratio:";
             // 
-            // selectionComboBox
+            // aspectRatioCombo
             // 
-            this.selectionComboBox.Location = new System.Drawing.Point(130, 235);
-            this.selectionComboBox.Name = "selectionComboBox";
-            this.selectionComboBox.Size = new System.Drawing.Size(160, 21);
-            this.selectionComboBox.TabIndex = 167;
+            this.aspectRatioCombo.Location = new System.Drawing.Point(130, 235);
+            this.aspectRatioCombo.Name = "aspectRatioCombo";
+            this.aspectRatioCombo.Size = new System.Drawing.Size(160, 21);
+            this.aspectRatioCombo.TabIndex = 167;
             // 
-            // colorLabel
+            // keyframeIntervalLabel
             // 
-            this.colorLabel.Location = new System.Drawing.Point(8, 265);
-            this.colorLabel.Name = "colorLabel";
-            this.colorLabel.Size = new System.Drawing.Size(120, 18);
-            this.colorLabel.TabIndex = 168;
-            this.colorLabel.Text = "Keyframe Interval:";
+            this.keyframeIntervalLabel.Location = new System.Drawing.Point(8, 265);
+            this.keyframeIntervalLabel.Name = "keyframeIntervalLabel";
+            this.keyframeIntervalLabel.Size = new System.Drawing.Size(120, 18);
+            this.keyframeIntervalLabel.TabIndex = 168;
+            this.keyframeIntervalLabel.Text = "Keyframe Interval:";
             // 
-            // colorHexTextBox
+            // keyframeIntervalBox
             // 
-            this.colorHexTextBox.Location = new System.Drawing.Point(130, 262);
-            this.colorHexTextBox.Name = "colorHexTextBox";
-            this.colorHexTextBox.Size = new System.Drawing.Size(160, 21);
-            this.colorHexTextBox.TabIndex = 169;
+            this.keyframeIntervalBox.Location = new System.Drawing.Point(130, 262);
+            this.keyframeIntervalBox.Name = "keyframeIntervalBox";
+            this.keyframeIntervalBox.Size = new System.Drawing.Size(160, 21);
+            this.keyframeIntervalBox.TabIndex = 169;
             // 
-            // licenseGroup
+            // profileAudioGroup
             // 
-            this.licenseGroup.Controls.Add(this.fontLabel);
-            this.licenseGroup.Controls.Add(this.audioBitrateCombo);
-            this.licenseGroup.Controls.Add(this.fontSizeLabel);
-            this.licenseGroup.Controls.Add(this.channelLayoutCombo);
-            this.licenseGroup.Controls.Add(this.volumeLabel);
-            this.licenseGroup.Controls.Add(this.qualityPercentBox);
-            this.licenseGroup.Controls.Add(this.qualityTrack);
-            this.licenseGroup.Controls.Add(this.licenseLabel);
-            this.licenseGroup.Controls.Add(this.licenseCombo);
-            this.licenseGroup.Location = new System.Drawing.Point(312, 68);
-            this.licenseGroup.Name = "licenseGroup";
-            this.licenseGroup.Size = new System.Drawing.Size(286, 160);
-            this.licenseGroup.TabIndex = 170;
-            this.licenseGroup.Text = "Audio";
+            this.profileAudioGroup.Controls.Add(this.audioBitrateLabel);
+            this.profileAudioGroup.Controls.Add(this.audioBitrateCombo);
+            this.profileAudioGroup.Controls.Add(this.channelsLabel);
+            this.profileAudioGroup.Controls.Add(this.channelLayoutCombo);
+            this.profileAudioGroup.Controls.Add(this.volumeLabel);
+            this.profileAudioGroup.Controls.Add(this.volumeBox);
+            this.profileAudioGroup.Controls.Add(this.volumeTrack);
+            this.profileAudioGroup.Controls.Add(this.sampleRateLabel);
+            this.profileAudioGroup.Controls.Add(this.sampleRateCombo);
+            this.profileAudioGroup.Location = new System.Drawing.Point(312, 68);
+            this.profileAudioGroup.Name = "profileAudioGroup";
+            this.profileAudioGroup.Size = new System.Drawing.Size(286, 160);
+            this.profileAudioGroup.TabIndex = 170;
+            this.profileAudioGroup.Text = "Audio";
             // 
-            // fontLabel
+            // audioBitrateLabel
             // 
-            this.fontLabel.Location = new System.Drawing.Point(8, 22);
-            this.fontLabel.Name = "fontLabel";
-            this.fontLabel.Size = new System.Drawing.Size(100, 18);
-            this.fontLabel.TabIndex = 171;
-            this.fontLabel.Text = "Bitrate:";
+            this.audioBitrateLabel.Location = new System.Drawing.Point(8, 22);
+            this.audioBitrateLabel.Name = "audioBitrateLabel";
+            this.audioBitrateLabel.Size = new System.Drawing.Size(100, 18);
+            this.audioBitrateLabel.TabIndex = 171;
+            this.audioBitrateLabel.Text = "Bitrate:";
             // 
             // audioBitrateCombo
             // 
@@ -1964,13 +1964,13 @@ namespace pspVideo9
             this.audioBitrateCombo.Size = new System.Drawing.Size(166, 21);
             this.audioBitrateCombo.TabIndex = 172;
             // 
-            // fontSizeLabel
+            // channelsLabel
             // 
-            this.fontSizeLabel.Location = new System.Drawing.Point(8, 49);
-            this.fontSizeLabel.Name = "fontSizeLabel";
-            this.fontSizeLabel.Size = new System.Drawing.Size(100, 18);
-            this.fontSizeLabel.TabIndex = 173;
-            this.fontSizeLabel.Text = "Channels:";
+            this.channelsLabel.Location = new System.Drawing.Point(8, 49);
+            this.channelsLabel.Name = "channelsLabel";
+            this.channelsLabel.Size = new System.Drawing.Size(100, 18);
+            this.channelsLabel.TabIndex = 173;
+            this.channelsLabel.Text = "Channels:";
             // 
             // channelLayoutCombo
             // 
@@ -1990,37 +1990,37 @@ namespace pspVideo9
             this.volumeLabel.TabIndex = 175;
             this.volumeLabel.Text = "Volume:";
             // 
-            // qualityPercentBox
+            // volumeBox
             // 
-            this.qualityPercentBox.Location = new System.Drawing.Point(110, 73);
-            this.qualityPercentBox.Name = "qualityPercentBox";
-            this.qualityPercentBox.Size = new System.Drawing.Size(60, 20);
-            this.qualityPercentBox.TabIndex = 176;
+            this.volumeBox.Location = new System.Drawing.Point(110, 73);
+            this.volumeBox.Name = "volumeBox";
+            this.volumeBox.Size = new System.Drawing.Size(60, 20);
+            this.volumeBox.TabIndex = 176;
             // 
-            // qualityTrack
+            // volumeTrack
             // 
-            this.qualityTrack.Maximum = 40;
-            this.qualityTrack.TickFrequency = 4;
-            this.qualityTrack.Location = new System.Drawing.Point(172, 70);
-            this.qualityTrack.Name = "qualityTrack";
-            this.qualityTrack.Size = new System.Drawing.Size(108, 30);
-            this.qualityTrack.TabIndex = 177;
-            this.qualityTrack.Scroll += new System.EventHandler(this.OnQualityTrackChanged);
+            this.volumeTrack.Maximum = 40;
+            this.volumeTrack.TickFrequency = 4;
+            this.volumeTrack.Location = new System.Drawing.Point(172, 70);
+            this.volumeTrack.Name = "volumeTrack";
+            this.volumeTrack.Size = new System.Drawing.Size(108, 30);
+            this.volumeTrack.TabIndex = 177;
+            this.volumeTrack.Scroll += new System.EventHandler(this.OnQualityTrackChanged);
             // 
-            // licenseLabel
+            // sampleRateLabel
             // 
-            this.licenseLabel.Location = new System.Drawing.Point(8, 128);
-            this.licenseLabel.Name = "licenseLabel";
-            this.licenseLabel.Size = new System.Drawing.Size(100, 18);
-            this.licenseLabel.TabIndex = 178;
-            this.licenseLabel.Text = "Sample Rate:";
+            this.sampleRateLabel.Location = new System.Drawing.Point(8, 128);
+            this.sampleRateLabel.Name = "sampleRateLabel";
+            this.sampleRateLabel.Size = new System.Drawing.Size(100, 18);
+            this.sampleRateLabel.TabIndex = 178;
+            this.sampleRateLabel.Text = "Sample Rate:";
             // 
-            // licenseCombo
+            // sampleRateCombo
             // 
-            this.licenseCombo.Location = new System.Drawing.Point(110, 125);
-            this.licenseCombo.Name = "licenseCombo";
-            this.licenseCombo.Size = new System.Drawing.Size(166, 21);
-            this.licenseCombo.TabIndex = 179;
+            this.sampleRateCombo.Location = new System.Drawing.Point(110, 125);
+            this.sampleRateCombo.Name = "sampleRateCombo";
+            this.sampleRateCombo.Size = new System.Drawing.Size(166, 21);
+            this.sampleRateCombo.TabIndex = 179;
             // 
             // advancedCheck
             // 
@@ -2033,11 +2033,11 @@ namespace pspVideo9
             // 
             // advancedGroup
             // 
-            this.advancedGroup.Controls.Add(this.mirrorLabel);
-            this.advancedGroup.Controls.Add(this.depthUpDown);
-            this.advancedGroup.Controls.Add(this.maxQualityUpDown);
-            this.advancedGroup.Controls.Add(this.minQuantUpDown);
-            this.advancedGroup.Controls.Add(this.heightUpDown);
+            this.advancedGroup.Controls.Add(this.cropLabel);
+            this.advancedGroup.Controls.Add(this.cropTopUpDown);
+            this.advancedGroup.Controls.Add(this.cropBottomUpDown);
+            this.advancedGroup.Controls.Add(this.cropLeftUpDown);
+            this.advancedGroup.Controls.Add(this.cropRightUpDown);
             this.advancedGroup.Controls.Add(this.extraArgsBox);
             this.advancedGroup.Enabled = false;
             this.advancedGroup.Location = new System.Drawing.Point(312, 254);
@@ -2046,81 +2046,81 @@ namespace pspVideo9
             this.advancedGroup.TabIndex = 181;
             this.advancedGroup.Text = "Advanced";
             // 
-            // mirrorLabel
+            // cropLabel
             // 
-            this.mirrorLabel.Location = new System.Drawing.Point(8, 18);
-            this.mirrorLabel.Name = "mirrorLabel";
-            this.mirrorLabel.Size = new System.Drawing.Size(270, 18);
-            this.mirrorLabel.TabIndex = 182;
-            this.mirrorLabel.Text = "Crop (top, bottom, left, right):";
+            this.cropLabel.Location = new System.Drawing.Point(8, 18);
+            this.cropLabel.Name = "cropLabel";
+            this.cropLabel.Size = new System.Drawing.Size(270, 18);
+            this.cropLabel.TabIndex = 182;
+            this.cropLabel.Text = "Crop (top, bottom, left, right):";
             // 
-            // depthUpDown
+            // cropTopUpDown
             // 
-            this.depthUpDown.Maximum = new decimal(new int[] {
+            this.cropTopUpDown.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-            this.depthUpDown.Increment = new decimal(new int[] {
+            this.cropTopUpDown.Increment = new decimal(new int[] {
             2,
             0,
             0,
             0});
-            this.depthUpDown.Location = new System.Drawing.Point(8, 40);
-            this.depthUpDown.Name = "depthUpDown";
-            this.depthUpDown.Size = new System.Drawing.Size(60, 20);
-            this.depthUpDown.TabIndex = 183;
+            this.cropTopUpDown.Location = new System.Drawing.Point(8, 40);
+            this.cropTopUpDown.Name = "cropTopUpDown";
+            this.cropTopUpDown.Size = new System.Drawing.Size(60, 20);
+            this.cropTopUpDown.TabIndex = 183;
             // 
-            // maxQualityUpDown
+            // cropBottomUpDown
             // 
-            this.maxQualityUpDown.Maximum = new decimal(new int[] {
+            this.cropBottomUpDown.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-            this.maxQualityUpDown.Increment = new decimal(new int[] {
+            this.cropBottomUpDown.Increment = new decimal(new int[] {
             2,
             0,
             0,
             0});
-            this.maxQualityUpDown.Location = new System.Drawing.Point(76, 40);
-            this.maxQualityUpDown.Name = "maxQualityUpDown";
-            this.maxQualityUpDown.Size = new System.Drawing.Size(60, 20);
-            this.maxQualityUpDown.TabIndex = 184;
+            this.cropBottomUpDown.Location = new System.Drawing.Point(76, 40);
+            this.cropBottomUpDown.Name = "cropBottomUpDown";
+            this.cropBottomUpDown.Size = new System.Drawing.Size(60, 20);
+            this.cropBottomUpDown.TabIndex = 184;
             // 
-            // minQuantUpDown
+            // cropLeftUpDown
             // 
-            this.minQuantUpDown.Maximum = new decimal(new int[] {
+            this.cropLeftUpDown.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-            this.minQuantUpDown.Increment = new decimal(new int[] {
+            this.cropLeftUpDown.Increment = new decimal(new int[] {
             2,
             0,
             0,
             0});
-            this.minQuantUpDown.Location = new System.Drawing.Point(144, 40);
-            this.minQuantUpDown.Name = "minQuantUpDown";
-            this.minQuantUpDown.Size = new System.Drawing.Size(60, 20);
-            this.minQuantUpDown.TabIndex = 185;
+            this.cropLeftUpDown.Location = new System.Drawing.Point(144, 40);
+            this.cropLeftUpDown.Name = "cropLeftUpDown";
+            this.cropLeftUpDown.Size = new System.Drawing.Size(60, 20);
+            this.cropLeftUpDown.TabIndex = 185;
             // 
-            // heightUpDown
+            // cropRightUpDown
             // 
-            this.heightUpDown.Maximum = new decimal(new int[] {
+            this.cropRightUpDown.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-            this.heightUpDown.Increment = new decimal(new int[] {
+            this.cropRightUpDown.Increment = new decimal(new int[] {
             2,
             0,
             0,
             0});
-            this.heightUpDown.Location = new System.Drawing.Point(212, 40);
-            this.heightUpDown.Name = "heightUpDown";
-            this.heightUpDown.Size = new System.Drawing.Size(60, 20);
-            this.heightUpDown.TabIndex = 186;
+            this.cropRightUpDown.Location = new System.Drawing.Point(212, 40);
+            this.cropRightUpDown.Name = "cropRightUpDown";
+            this.cropRightUpDown.Size = new System.Drawing.Size(60, 20);
+            this.cropRightUpDown.TabIndex = 186;
             // 
             // extraArgsBox
             // 
@@ -2129,57 +2129,57 @@ namespace pspVideo9
             this.extraArgsBox.Size = new System.Drawing.Size(270, 20);
             this.extraArgsBox.TabIndex = 187;
             // 
-            // alignLabel
+            // avsFileLabel
             // 
-            this.alignLabel.Location = new System.Drawing.Point(8, 374);
-            this.alignLabel.Name = "alignLabel";
-            this.alignLabel.Size = new System.Drawing.Size(90, 18);
-            this.alignLabel.TabIndex = 188;
-            this.alignLabel.Text = "AviSynth File:";
+            this.avsFileLabel.Location = new System.Drawing.Point(8, 374);
+            this.avsFileLabel.Name = "avsFileLabel";
+            this.avsFileLabel.Size = new System.Drawing.Size(90, 18);
+            this.avsFileLabel.TabIndex = 188;
+            this.avsFileLabel.Text = "AviSynth File:";
             // 
-            // alignTextBox
+            // avsFileBox
             // 
-            this.alignTextBox.Location = new System.Drawing.Point(100, 371);
-            this.alignTextBox.Name = "alignTextBox";
-            this.alignTextBox.Size = new System.Drawing.Size(400, 20);
-            this.alignTextBox.TabIndex = 189;
+            this.avsFileBox.Location = new System.Drawing.Point(100, 371);
+            this.avsFileBox.Name = "avsFileBox";
+            this.avsFileBox.Size = new System.Drawing.Size(400, 20);
+            this.avsFileBox.TabIndex = 189;
             // 
-            // alignButton
+            // browseAvsButton
             // 
-            this.alignButton.Location = new System.Drawing.Point(508, 369);
-            this.alignButton.Name = "alignButton";
-            this.alignButton.Size = new System.Drawing.Size(86, 24);
-            this.alignButton.TabIndex = 190;
-            this.alignButton.Text = "Browse";
-            this.alignButton.Click += new System.EventHandler(this.OnBrowseSourceClicked3);
+            this.browseAvsButton.Location = new System.Drawing.Point(508, 369);
+            this.browseAvsButton.Name = "browseAvsButton";
+            this.browseAvsButton.Size = new System.Drawing.Size(86, 24);
+            this.browseAvsButton.TabIndex = 190;
+            this.browseAvsButton.Text = "Browse";
+            this.browseAvsButton.Click += new System.EventHandler(this.OnBrowseSourceClicked3);
             // 
-            // effectsTab
+            // sizesTab
             // 
-            this.effectsTab.Controls.Add(this.effectsGroup);
-            this.effectsTab.Controls.Add(this.bitrateGroup);
-            this.effectsTab.Controls.Add(this.videoGroup);
-            this.effectsTab.Name = "effectsTab";
-            this.effectsTab.TabIndex = 191;
-            this.effectsTab.Text = "Sizes";
+            this.sizesTab.Controls.Add(this.profileSizesGroup);
+            this.sizesTab.Controls.Add(this.qualityGroup);
+            this.sizesTab.Controls.Add(this.fileSizesGroup);
+            this.sizesTab.Name = "sizesTab";
+            this.sizesTab.TabIndex = 191;
+            this.sizesTab.Text = "Sizes";
             // 
-            // effectsGroup
+            // profileSizesGroup
             // 
-            this.effectsGroup.Controls.Add(this.presetLabel);
-            this.effectsGroup.Controls.Add(this.profileCombo);
-            this.effectsGroup.Controls.Add(this.filterApplyButton);
-            this.effectsGroup.Location = new System.Drawing.Point(6, 4);
-            this.effectsGroup.Name = "effectsGroup";
-            this.effectsGroup.Size = new System.Drawing.Size(596, 52);
-            this.effectsGroup.TabIndex = 192;
-            this.effectsGroup.Text = "Profile Sizes";
+            this.profileSizesGroup.Controls.Add(this.sizesProfileLabel);
+            this.profileSizesGroup.Controls.Add(this.profileCombo);
+            this.profileSizesGroup.Controls.Add(this.setDefaultProfileButton);
+            this.profileSizesGroup.Location = new System.Drawing.Point(6, 4);
+            this.profileSizesGroup.Name = "profileSizesGroup";
+            this.profileSizesGroup.Size = new System.Drawing.Size(596, 52);
+            this.profileSizesGroup.TabIndex = 192;
+            this.profileSizesGroup.Text = "Profile Sizes";
             // 
-            // presetLabel
+            // sizesProfileLabel
             // 
-            this.presetLabel.Location = new System.Drawing.Point(8, 22);
-            this.presetLabel.Name = "presetLabel";
-            this.presetLabel.Size = new System.Drawing.Size(100, 18);
-            this.presetLabel.TabIndex = 193;
-            this.presetLabel.Text = "Default Profile:";
+            this.sizesProfileLabel.Location = new System.Drawing.Point(8, 22);
+            this.sizesProfileLabel.Name = "sizesProfileLabel";
+            this.sizesProfileLabel.Size = new System.Drawing.Size(100, 18);
+            this.sizesProfileLabel.TabIndex = 193;
+            this.sizesProfileLabel.Text = "Default Profile:";
             // 
             // profileCombo
             // 
@@ -2190,40 +2190,40 @@ namespace pspVideo9
             this.profileCombo.TabIndex = 194;
             this.profileCombo.SelectedIndexChanged += new System.EventHandler(this.OnProfileChanged);
             // 
-            // filterApplyButton
+            // setDefaultProfileButton
             // 
-            this.filterApplyButton.Location = new System.Drawing.Point(470, 17);
-            this.filterApplyButton.Name = "filterApplyButton";
-            this.filterApplyButton.Size = new System.Drawing.Size(118, 24);
-            this.filterApplyButton.TabIndex = 195;
-            this.filterApplyButton.Text = "Set as Default";
-            this.filterApplyButton.Click += new System.EventHandler(this.OnProfileSelectionApplied);
+            this.setDefaultProfileButton.Location = new System.Drawing.Point(470, 17);
+            this.setDefaultProfileButton.Name = "setDefaultProfileButton";
+            this.setDefaultProfileButton.Size = new System.Drawing.Size(118, 24);
+            this.setDefaultProfileButton.TabIndex = 195;
+            this.setDefaultProfileButton.Text = "Set as Default";
+            this.setDefaultProfileButton.Click += new System.EventHandler(this.OnProfileSelectionApplied);
             // 
-            // bitrateGroup
+            // qualityGroup
             // 
-            this.bitrateGroup.Controls.Add(this.filterLabel);
-            this.bitrateGroup.Controls.Add(this.videoQualityLabel);
-            this.bitrateGroup.Controls.Add(this.filterNameLabel);
-            this.bitrateGroup.Controls.Add(this.audioQualityLabel);
-            this.bitrateGroup.Controls.Add(this.resolutionLabel);
-            this.bitrateGroup.Controls.Add(this.sharpenLabel);
-            this.bitrateGroup.Controls.Add(this.videoBitrateBox);
-            this.bitrateGroup.Controls.Add(this.noiseLabel);
-            this.bitrateGroup.Controls.Add(this.audioBitrateBox);
-            this.bitrateGroup.Controls.Add(this.grainLabel);
-            this.bitrateGroup.Location = new System.Drawing.Point(6, 60);
-            this.bitrateGroup.Name = "bitrateGroup";
-            this.bitrateGroup.Size = new System.Drawing.Size(596, 150);
-            this.bitrateGroup.TabIndex = 196;
-            this.bitrateGroup.Text = "Quality";
+            this.qualityGroup.Controls.Add(this.videoQualityTitleLabel);
+            this.qualityGroup.Controls.Add(this.videoQualityLabel);
+            this.qualityGroup.Controls.Add(this.audioQualityTitleLabel);
+            this.qualityGroup.Controls.Add(this.audioQualityLabel);
+            this.qualityGroup.Controls.Add(this.resolutionLabel);
+            this.qualityGroup.Controls.Add(this.sizesVideoBitrateLabel);
+            this.qualityGroup.Controls.Add(this.videoBitrateBox);
+            this.qualityGroup.Controls.Add(this.sizesAudioBitrateLabel);
+            this.qualityGroup.Controls.Add(this.audioBitrateBox);
+            this.qualityGroup.Controls.Add(this.calculateHintLabel);
+            this.qualityGroup.Location = new System.Drawing.Point(6, 60);
+            this.qualityGroup.Name = "qualityGroup";
+            this.qualityGroup.Size = new System.Drawing.Size(596, 150);
+            this.qualityGroup.TabIndex = 196;
+            this.qualityGroup.Text = "Quality";
             // 
-            // filterLabel
+            // videoQualityTitleLabel
             // 
-            this.filterLabel.Location = new System.Drawing.Point(8, 22);
-            this.filterLabel.Name = "filterLabel";
-            this.filterLabel.Size = new System.Drawing.Size(100, 18);
-            this.filterLabel.TabIndex = 197;
-            this.filterLabel.Text = "Video Quality:";
+            this.videoQualityTitleLabel.Location = new System.Drawing.Point(8, 22);
+            this.videoQualityTitleLabel.Name = "videoQualityTitleLabel";
+            this.videoQualityTitleLabel.Size = new System.Drawing.Size(100, 18);
+            this.videoQualityTitleLabel.TabIndex = 197;
+            this.videoQualityTitleLabel.Text = "Video Quality:";
             // 
             // videoQualityLabel
             // 
@@ -2233,13 +2233,13 @@ namespace pspVideo9
             this.videoQualityLabel.TabIndex = 198;
             this.videoQualityLabel.Text = "";
             // 
-            // filterNameLabel
+            // audioQualityTitleLabel
             // 
-            this.filterNameLabel.Location = new System.Drawing.Point(8, 46);
-            this.filterNameLabel.Name = "filterNameLabel";
-            this.filterNameLabel.Size = new System.Drawing.Size(100, 18);
-            this.filterNameLabel.TabIndex = 199;
-            this.filterNameLabel.Text = "Audio Quality:";
+            this.audioQualityTitleLabel.Location = new System.Drawing.Point(8, 46);
+            this.audioQualityTitleLabel.Name = "audioQualityTitleLabel";
+            this.audioQualityTitleLabel.Size = new System.Drawing.Size(100, 18);
+            this.audioQualityTitleLabel.TabIndex = 199;
+            this.audioQualityTitleLabel.Text = "Audio Quality:";
             // 
             // audioQualityLabel
             // 
@@ -2257,13 +2257,13 @@ namespace pspVideo9
             this.resolutionLabel.TabIndex = 201;
             this.resolutionLabel.Text = "";
             // 
-            // sharpenLabel
+            // sizesVideoBitrateLabel
             // 
-            this.sharpenLabel.Location = new System.Drawing.Point(8, 96);
-            this.sharpenLabel.Name = "sharpenLabel";
-            this.sharpenLabel.Size = new System.Drawing.Size(100, 18);
-            this.sharpenLabel.TabIndex = 202;
-            this.sharpenLabel.Text = "Video Bitrate:";
+            this.sizesVideoBitrateLabel.Location = new System.Drawing.Point(8, 96);
+            this.sizesVideoBitrateLabel.Name = "sizesVideoBitrateLabel";
+            this.sizesVideoBitrateLabel.Size = new System.Drawing.Size(100, 18);
+            this.sizesVideoBitrateLabel.TabIndex = 202;
+            this.sizesVideoBitrateLabel.Text = "Video Bitrate:";
             // 
             // videoBitrateBox
             // 
@@ -2277,13 +2277,13 @@ namespace pspVideo9
             this.videoBitrateBox.Size = new System.Drawing.Size(120, 21);
             this.videoBitrateBox.TabIndex = 203;
             // 
-            // noiseLabel
+            // sizesAudioBitrateLabel
             // 
-            this.noiseLabel.Location = new System.Drawing.Point(240, 96);
-            this.noiseLabel.Name = "noiseLabel";
-            this.noiseLabel.Size = new System.Drawing.Size(100, 18);
-            this.noiseLabel.TabIndex = 204;
-            this.noiseLabel.Text = "Audio Bitrate:";
+            this.sizesAudioBitrateLabel.Location = new System.Drawing.Point(240, 96);
+            this.sizesAudioBitrateLabel.Name = "sizesAudioBitrateLabel";
+            this.sizesAudioBitrateLabel.Size = new System.Drawing.Size(100, 18);
+            this.sizesAudioBitrateLabel.TabIndex = 204;
+            this.sizesAudioBitrateLabel.Text = "Audio Bitrate:";
             // 
             // audioBitrateBox
             // 
@@ -2296,44 +2296,44 @@ namespace pspVideo9
             this.audioBitrateBox.Size = new System.Drawing.Size(120, 21);
             this.audioBitrateBox.TabIndex = 205;
             // 
-            // grainLabel
+            // calculateHintLabel
             // 
-            this.grainLabel.Location = new System.Drawing.Point(8, 124);
-            this.grainLabel.Name = "grainLabel";
-            this.grainLabel.Size = new System.Drawing.Size(580, 18);
-            this.grainLabel.TabIndex = 206;
-            this.grainLabel.Text = "Change the bitrates and press Calculate to see other sizes.";
+            this.calculateHintLabel.Location = new System.Drawing.Point(8, 124);
+            this.calculateHintLabel.Name = "calculateHintLabel";
+            this.calculateHintLabel.Size = new System.Drawing.Size(580, 18);
+            this.calculateHintLabel.TabIndex = 206;
+            this.calculateHintLabel.Text = "Change the bitrates and press Calculate to see other sizes.";
             // 
-            // videoGroup
+            // fileSizesGroup
             // 
-            this.videoGroup.Controls.Add(this.glowAmountLabel);
-            this.videoGroup.Controls.Add(this.size23Label);
-            this.videoGroup.Controls.Add(this.size30Label);
-            this.videoGroup.Controls.Add(this.size43Label);
-            this.videoGroup.Controls.Add(this.size60Label);
-            this.videoGroup.Controls.Add(this.size120Label);
-            this.videoGroup.Controls.Add(this.edgeNoteLabel);
-            this.videoGroup.Controls.Add(this.hoursBox);
-            this.videoGroup.Controls.Add(this.glowLabel);
-            this.videoGroup.Controls.Add(this.minutesBox2);
-            this.videoGroup.Controls.Add(this.shadowLabel);
-            this.videoGroup.Controls.Add(this.secondsBox);
-            this.videoGroup.Controls.Add(this.glowNoteLabel);
-            this.videoGroup.Controls.Add(this.effectsResetButton);
-            this.videoGroup.Controls.Add(this.totalSizeLabel);
-            this.videoGroup.Location = new System.Drawing.Point(6, 214);
-            this.videoGroup.Name = "videoGroup";
-            this.videoGroup.Size = new System.Drawing.Size(596, 190);
-            this.videoGroup.TabIndex = 207;
-            this.videoGroup.Text = "File Sizes";
+            this.fileSizesGroup.Controls.Add(this.estimateLabel);
+            this.fileSizesGroup.Controls.Add(this.size23Label);
+            this.fileSizesGroup.Controls.Add(this.size30Label);
+            this.fileSizesGroup.Controls.Add(this.size43Label);
+            this.fileSizesGroup.Controls.Add(this.size60Label);
+            this.fileSizesGroup.Controls.Add(this.size120Label);
+            this.fileSizesGroup.Controls.Add(this.customLengthLabel);
+            this.fileSizesGroup.Controls.Add(this.hoursBox);
+            this.fileSizesGroup.Controls.Add(this.hoursLabel);
+            this.fileSizesGroup.Controls.Add(this.minutesBox);
+            this.fileSizesGroup.Controls.Add(this.minutesLabel);
+            this.fileSizesGroup.Controls.Add(this.secondsBox);
+            this.fileSizesGroup.Controls.Add(this.secondsLabel);
+            this.fileSizesGroup.Controls.Add(this.calculateButton);
+            this.fileSizesGroup.Controls.Add(this.totalSizeLabel);
+            this.fileSizesGroup.Location = new System.Drawing.Point(6, 214);
+            this.fileSizesGroup.Name = "fileSizesGroup";
+            this.fileSizesGroup.Size = new System.Drawing.Size(596, 190);
+            this.fileSizesGroup.TabIndex = 207;
+            this.fileSizesGroup.Text = "File Sizes";
             // 
-            // glowAmountLabel
+            // estimateLabel
             // 
-            this.glowAmountLabel.Location = new System.Drawing.Point(8, 20);
-            this.glowAmountLabel.Name = "glowAmountLabel";
-            this.glowAmountLabel.Size = new System.Drawing.Size(280, 18);
-            this.glowAmountLabel.TabIndex = 208;
-            this.glowAmountLabel.Text = "Estimated size for a video of:";
+            this.estimateLabel.Location = new System.Drawing.Point(8, 20);
+            this.estimateLabel.Name = "estimateLabel";
+            this.estimateLabel.Size = new System.Drawing.Size(280, 18);
+            this.estimateLabel.TabIndex = 208;
+            this.estimateLabel.Text = "Estimated size for a video of:";
             // 
             // size23Label
             // 
@@ -2375,13 +2375,13 @@ namespace pspVideo9
             this.size120Label.TabIndex = 213;
             this.size120Label.Text = "2 Hours:";
             // 
-            // edgeNoteLabel
+            // customLengthLabel
             // 
-            this.edgeNoteLabel.Location = new System.Drawing.Point(300, 20);
-            this.edgeNoteLabel.Name = "edgeNoteLabel";
-            this.edgeNoteLabel.Size = new System.Drawing.Size(280, 18);
-            this.edgeNoteLabel.TabIndex = 214;
-            this.edgeNoteLabel.Text = "Custom length:";
+            this.customLengthLabel.Location = new System.Drawing.Point(300, 20);
+            this.customLengthLabel.Name = "customLengthLabel";
+            this.customLengthLabel.Size = new System.Drawing.Size(280, 18);
+            this.customLengthLabel.TabIndex = 214;
+            this.customLengthLabel.Text = "Custom length:";
             // 
             // hoursBox
             // 
@@ -2391,29 +2391,29 @@ namespace pspVideo9
             this.hoursBox.TabIndex = 215;
             this.hoursBox.Text = "0";
             // 
-            // glowLabel
+            // hoursLabel
             // 
-            this.glowLabel.Location = new System.Drawing.Point(354, 44);
-            this.glowLabel.Name = "glowLabel";
-            this.glowLabel.Size = new System.Drawing.Size(80, 18);
-            this.glowLabel.TabIndex = 216;
-            this.glowLabel.Text = "Hours";
+            this.hoursLabel.Location = new System.Drawing.Point(354, 44);
+            this.hoursLabel.Name = "hoursLabel";
+            this.hoursLabel.Size = new System.Drawing.Size(80, 18);
+            this.hoursLabel.TabIndex = 216;
+            this.hoursLabel.Text = "Hours";
             // 
-            // minutesBox2
+            // minutesBox
             // 
-            this.minutesBox2.Location = new System.Drawing.Point(300, 66);
-            this.minutesBox2.Name = "minutesBox2";
-            this.minutesBox2.Size = new System.Drawing.Size(50, 20);
-            this.minutesBox2.TabIndex = 217;
-            this.minutesBox2.Text = "0";
+            this.minutesBox.Location = new System.Drawing.Point(300, 66);
+            this.minutesBox.Name = "minutesBox";
+            this.minutesBox.Size = new System.Drawing.Size(50, 20);
+            this.minutesBox.TabIndex = 217;
+            this.minutesBox.Text = "0";
             // 
-            // shadowLabel
+            // minutesLabel
             // 
-            this.shadowLabel.Location = new System.Drawing.Point(354, 68);
-            this.shadowLabel.Name = "shadowLabel";
-            this.shadowLabel.Size = new System.Drawing.Size(80, 18);
-            this.shadowLabel.TabIndex = 218;
-            this.shadowLabel.Text = "Minutes";
+            this.minutesLabel.Location = new System.Drawing.Point(354, 68);
+            this.minutesLabel.Name = "minutesLabel";
+            this.minutesLabel.Size = new System.Drawing.Size(80, 18);
+            this.minutesLabel.TabIndex = 218;
+            this.minutesLabel.Text = "Minutes";
             // 
             // secondsBox
             // 
@@ -2423,22 +2423,22 @@ namespace pspVideo9
             this.secondsBox.TabIndex = 219;
             this.secondsBox.Text = "0";
             // 
-            // glowNoteLabel
+            // secondsLabel
             // 
-            this.glowNoteLabel.Location = new System.Drawing.Point(354, 92);
-            this.glowNoteLabel.Name = "glowNoteLabel";
-            this.glowNoteLabel.Size = new System.Drawing.Size(80, 18);
-            this.glowNoteLabel.TabIndex = 220;
-            this.glowNoteLabel.Text = "Seconds";
+            this.secondsLabel.Location = new System.Drawing.Point(354, 92);
+            this.secondsLabel.Name = "secondsLabel";
+            this.secondsLabel.Size = new System.Drawing.Size(80, 18);
+            this.secondsLabel.TabIndex = 220;
+            this.secondsLabel.Text = "Seconds";
             // 
-            // effectsResetButton
+            // calculateButton
             // 
-            this.effectsResetButton.Location = new System.Drawing.Point(300, 116);
-            this.effectsResetButton.Name = "effectsResetButton";
-            this.effectsResetButton.Size = new System.Drawing.Size(100, 24);
-            this.effectsResetButton.TabIndex = 221;
-            this.effectsResetButton.Text = "Calculate";
-            this.effectsResetButton.Click += new System.EventHandler(this.OnProfileDetailsRequested);
+            this.calculateButton.Location = new System.Drawing.Point(300, 116);
+            this.calculateButton.Name = "calculateButton";
+            this.calculateButton.Size = new System.Drawing.Size(100, 24);
+            this.calculateButton.TabIndex = 221;
+            this.calculateButton.Text = "Calculate";
+            this.calculateButton.Click += new System.EventHandler(this.OnProfileDetailsRequested);
             // 
             // totalSizeLabel
             // 
@@ -2448,14 +2448,14 @@ namespace pspVideo9
             this.totalSizeLabel.TabIndex = 222;
             this.totalSizeLabel.Text = "Total Size:";
             // 
-            // presetTab
+            // consoleTab
             // 
-            this.presetTab.Controls.Add(this.logCheck);
-            this.presetTab.Controls.Add(this.presetSaveButton);
-            this.presetTab.Controls.Add(this.logBox);
-            this.presetTab.Name = "presetTab";
-            this.presetTab.TabIndex = 223;
-            this.presetTab.Text = "Console";
+            this.consoleTab.Controls.Add(this.logCheck);
+            this.consoleTab.Controls.Add(this.clearLogButton);
+            this.consoleTab.Controls.Add(this.logBox);
+            this.consoleTab.Name = "consoleTab";
+            this.consoleTab.TabIndex = 223;
+            this.consoleTab.Text = "Console";
             // 
             // logCheck
             // 
@@ -2465,14 +2465,14 @@ namespace pspVideo9
             this.logCheck.TabIndex = 224;
             this.logCheck.Text = "Log encoder output";
             // 
-            // presetSaveButton
+            // clearLogButton
             // 
-            this.presetSaveButton.Location = new System.Drawing.Point(508, 6);
-            this.presetSaveButton.Name = "presetSaveButton";
-            this.presetSaveButton.Size = new System.Drawing.Size(90, 24);
-            this.presetSaveButton.TabIndex = 225;
-            this.presetSaveButton.Text = "Clear";
-            this.presetSaveButton.Click += new System.EventHandler(this.ClearField);
+            this.clearLogButton.Location = new System.Drawing.Point(508, 6);
+            this.clearLogButton.Name = "clearLogButton";
+            this.clearLogButton.Size = new System.Drawing.Size(90, 24);
+            this.clearLogButton.TabIndex = 225;
+            this.clearLogButton.Text = "Clear";
+            this.clearLogButton.Click += new System.EventHandler(this.ClearField);
             // 
             // logBox
             // 
@@ -2484,68 +2484,68 @@ namespace pspVideo9
             this.logBox.TabIndex = 226;
             this.logBox.Text = "";
             // 
-            // logTab
+            // aboutTabPage
             // 
-            this.logTab.Controls.Add(this.logPanel);
-            this.logTab.Name = "logTab";
-            this.logTab.Size = new System.Drawing.Size(628, 594);
-            this.logTab.TabIndex = 227;
-            this.logTab.Text = "About";
+            this.aboutTabPage.Controls.Add(this.aboutPanel);
+            this.aboutTabPage.Name = "aboutTabPage";
+            this.aboutTabPage.Size = new System.Drawing.Size(628, 594);
+            this.aboutTabPage.TabIndex = 227;
+            this.aboutTabPage.Text = "About";
             // 
-            // logPanel
+            // aboutPanel
             // 
-            this.logPanel.Controls.Add(this.logGroup);
-            this.logPanel.Controls.Add(this.linksGroup);
-            this.logPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.logPanel.Name = "logPanel";
-            this.logPanel.Size = new System.Drawing.Size(628, 594);
-            this.logPanel.TabIndex = 228;
+            this.aboutPanel.Controls.Add(this.aboutGroup);
+            this.aboutPanel.Controls.Add(this.linksGroup);
+            this.aboutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.aboutPanel.Name = "aboutPanel";
+            this.aboutPanel.Size = new System.Drawing.Size(628, 594);
+            this.aboutPanel.TabIndex = 228;
             // 
-            // logGroup
+            // aboutGroup
             // 
-            this.logGroup.Controls.Add(this.statusLabel);
-            this.logGroup.Controls.Add(this.logTimeLabel);
-            this.logGroup.Controls.Add(this.logSourceLabel);
-            this.logGroup.Controls.Add(this.logMessageLabel);
-            this.logGroup.Controls.Add(this.logCountLabel);
-            this.logGroup.Location = new System.Drawing.Point(6, 4);
-            this.logGroup.Name = "logGroup";
-            this.logGroup.Size = new System.Drawing.Size(610, 170);
-            this.logGroup.TabIndex = 229;
-            this.logGroup.Text = "About";
+            this.aboutGroup.Controls.Add(this.productNameLabel);
+            this.aboutGroup.Controls.Add(this.versionLabel);
+            this.aboutGroup.Controls.Add(this.aboutTextLabel);
+            this.aboutGroup.Controls.Add(this.donateTextLabel);
+            this.aboutGroup.Controls.Add(this.logCountLabel);
+            this.aboutGroup.Location = new System.Drawing.Point(6, 4);
+            this.aboutGroup.Name = "aboutGroup";
+            this.aboutGroup.Size = new System.Drawing.Size(610, 170);
+            this.aboutGroup.TabIndex = 229;
+            this.aboutGroup.Text = "About";
             // 
-            // statusLabel
+            // productNameLabel
             // 
-            this.statusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold);
-            this.statusLabel.Location = new System.Drawing.Point(10, 20);
-            this.statusLabel.Name = "statusLabel";
-            this.statusLabel.Size = new System.Drawing.Size(590, 26);
-            this.statusLabel.TabIndex = 230;
-            this.statusLabel.Text = "PSP Video 9";
+            this.productNameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold);
+            this.productNameLabel.Location = new System.Drawing.Point(10, 20);
+            this.productNameLabel.Name = "productNameLabel";
+            this.productNameLabel.Size = new System.Drawing.Size(590, 26);
+            this.productNameLabel.TabIndex = 230;
+            this.productNameLabel.Text = "PSP Video 9";
             // 
-            // logTimeLabel
+            // versionLabel
             // 
-            this.logTimeLabel.Location = new System.Drawing.Point(10, 50);
-            this.logTimeLabel.Name = "logTimeLabel";
-            this.logTimeLabel.Size = new System.Drawing.Size(590, 18);
-            this.logTimeLabel.TabIndex = 231;
-            this.logTimeLabel.Text = "Version";
+            this.versionLabel.Location = new System.Drawing.Point(10, 50);
+            this.versionLabel.Name = "versionLabel";
+            this.versionLabel.Size = new System.Drawing.Size(590, 18);
+            this.versionLabel.TabIndex = 231;
+            this.versionLabel.Text = "Version";
             // 
-            // logSourceLabel
+            // aboutTextLabel
             // 
-            this.logSourceLabel.Location = new System.Drawing.Point(10, 74);
-            this.logSourceLabel.Name = "logSourceLabel";
-            this.logSourceLabel.Size = new System.Drawing.Size(590, 36);
-            this.logSourceLabel.TabIndex = 232;
-            this.logSourceLabel.Text = "Converts your videos for the PSP, keeps a convert queue and copies the results to the Memory Stick.";
+            this.aboutTextLabel.Location = new System.Drawing.Point(10, 74);
+            this.aboutTextLabel.Name = "aboutTextLabel";
+            this.aboutTextLabel.Size = new System.Drawing.Size(590, 36);
+            this.aboutTextLabel.TabIndex = 232;
+            this.aboutTextLabel.Text = "Converts your videos for the PSP, keeps a convert queue and copies the results to the Memory Stick.";
             // 
-            // logMessageLabel
+            // donateTextLabel
             // 
-            this.logMessageLabel.Location = new System.Drawing.Point(10, 114);
-            this.logMessageLabel.Name = "logMessageLabel";
-            this.logMessageLabel.Size = new System.Drawing.Size(590, 36);
-            this.logMessageLabel.TabIndex = 233;
-            this.logMessageLabel.Text = "Made by volunteers. If you like it, please consider a donation.";
+            this.donateTextLabel.Location = new System.Drawing.Point(10, 114);
+            this.donateTextLabel.Name = "donateTextLabel";
+            this.donateTextLabel.Size = new System.Drawing.Size(590, 36);
+            this.donateTextLabel.TabIndex = 233;
+            this.donateTextLabel.Text = "Made by volunteers. If you like it, please consider a donation.";
             // 
             // logCountLabel
             // 
@@ -2557,23 +2557,23 @@ namespace pspVideo9
             // 
             // linksGroup
             // 
-            this.linksGroup.Controls.Add(this.homepageLink);
+            this.linksGroup.Controls.Add(this.donateLink);
             this.linksGroup.Controls.Add(this.linksIcon);
-            this.linksGroup.Controls.Add(this.linksLabel);
+            this.linksGroup.Controls.Add(this.castingPageLabel);
             this.linksGroup.Location = new System.Drawing.Point(6, 180);
             this.linksGroup.Name = "linksGroup";
             this.linksGroup.Size = new System.Drawing.Size(610, 90);
             this.linksGroup.TabIndex = 235;
             this.linksGroup.Text = "Links";
             // 
-            // homepageLink
+            // donateLink
             // 
-            this.homepageLink.Location = new System.Drawing.Point(10, 24);
-            this.homepageLink.Name = "homepageLink";
-            this.homepageLink.Size = new System.Drawing.Size(300, 18);
-            this.homepageLink.TabIndex = 236;
-            this.homepageLink.Text = "Donate";
-            this.homepageLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnDonateLinkClicked);
+            this.donateLink.Location = new System.Drawing.Point(10, 24);
+            this.donateLink.Name = "donateLink";
+            this.donateLink.Size = new System.Drawing.Size(300, 18);
+            this.donateLink.TabIndex = 236;
+            this.donateLink.Text = "Donate";
+            this.donateLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnDonateLinkClicked);
             // 
             // linksIcon
             // 
@@ -2584,76 +2584,76 @@ namespace pspVideo9
             this.linksIcon.MouseEnter += new System.EventHandler(this.SwapPictureImage);
             this.linksIcon.MouseLeave += new System.EventHandler(this.SwapPictureImageSecond);
             // 
-            // linksLabel
+            // castingPageLabel
             // 
-            this.linksLabel.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.linksLabel.ForeColor = System.Drawing.Color.Blue;
-            this.linksLabel.Location = new System.Drawing.Point(40, 54);
-            this.linksLabel.Name = "linksLabel";
-            this.linksLabel.Size = new System.Drawing.Size(300, 18);
-            this.linksLabel.TabIndex = 238;
-            this.linksLabel.Text = "PSP Video Casting";
-            this.linksLabel.Click += new System.EventHandler(this.OnCastingPageClicked);
+            this.castingPageLabel.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.castingPageLabel.ForeColor = System.Drawing.Color.Blue;
+            this.castingPageLabel.Location = new System.Drawing.Point(40, 54);
+            this.castingPageLabel.Name = "castingPageLabel";
+            this.castingPageLabel.Size = new System.Drawing.Size(300, 18);
+            this.castingPageLabel.TabIndex = 238;
+            this.castingPageLabel.Text = "PSP Video Casting";
+            this.castingPageLabel.Click += new System.EventHandler(this.OnCastingPageClicked);
             // 
-            // queueNameHeader
+            // inputFileHeader
             // 
-            this.queueNameHeader.Text = "Input File";
-            this.queueNameHeader.Width = 200;
+            this.inputFileHeader.Text = "Input File";
+            this.inputFileHeader.Width = 200;
             // 
-            // queueSizeHeader
+            // outputNameHeader
             // 
-            this.queueSizeHeader.Text = "Output Name";
-            this.queueSizeHeader.Width = 150;
+            this.outputNameHeader.Text = "Output Name";
+            this.outputNameHeader.Width = 150;
             // 
-            // queueStatusHeader
+            // profileHeader
             // 
-            this.queueStatusHeader.Text = "Profile";
-            this.queueStatusHeader.Width = 120;
+            this.profileHeader.Text = "Profile";
+            this.profileHeader.Width = 120;
             // 
-            // queueProgressHeader
+            // outputFolderHeader
             // 
-            this.queueProgressHeader.Text = "Output Folder";
-            this.queueProgressHeader.Width = 120;
+            this.outputFolderHeader.Text = "Output Folder";
+            this.outputFolderHeader.Width = 120;
             // 
-            // queueSpeedHeader
+            // pcNameHeader
             // 
-            this.queueSpeedHeader.Text = "Name";
-            this.queueSpeedHeader.Width = 100;
+            this.pcNameHeader.Text = "Name";
+            this.pcNameHeader.Width = 100;
             // 
-            // queueDateHeader
+            // pcSizeHeader
             // 
-            this.queueDateHeader.Text = "Size";
-            this.queueDateHeader.Width = 55;
+            this.pcSizeHeader.Text = "Size";
+            this.pcSizeHeader.Width = 55;
             // 
-            // queueSourceHeader
+            // pcTitleHeader
             // 
-            this.queueSourceHeader.Text = "Title";
-            this.queueSourceHeader.Width = 80;
+            this.pcTitleHeader.Text = "Title";
+            this.pcTitleHeader.Width = 80;
             // 
-            // queueTypeHeader
+            // pcDateHeader
             // 
-            this.queueTypeHeader.Text = "Date";
-            this.queueTypeHeader.Width = 60;
+            this.pcDateHeader.Text = "Date";
+            this.pcDateHeader.Width = 60;
             // 
-            // queueLengthHeader
+            // pspNameHeader
             // 
-            this.queueLengthHeader.Text = "Name";
-            this.queueLengthHeader.Width = 100;
+            this.pspNameHeader.Text = "Name";
+            this.pspNameHeader.Width = 100;
             // 
-            // queueRatingHeader
+            // pspSizeHeader
             // 
-            this.queueRatingHeader.Text = "Size";
-            this.queueRatingHeader.Width = 55;
+            this.pspSizeHeader.Text = "Size";
+            this.pspSizeHeader.Width = 55;
             // 
-            // queueTagHeader
+            // pspTitleHeader
             // 
-            this.queueTagHeader.Text = "Title";
-            this.queueTagHeader.Width = 80;
+            this.pspTitleHeader.Text = "Title";
+            this.pspTitleHeader.Width = 80;
             // 
-            // queueNoteHeader
+            // pspDateHeader
             // 
-            this.queueNoteHeader.Text = "Date";
-            this.queueNoteHeader.Width = 60;
+            this.pspDateHeader.Text = "Date";
+            this.pspDateHeader.Width = 60;
             // 
             // trayIcon
             // 
@@ -2704,39 +2704,39 @@ namespace pspVideo9
             this.Load += new System.EventHandler(this.OnFormLoad);
             this.Resize += new System.EventHandler(this.OnFormResize);
             this.linksGroup.ResumeLayout(false);
-            this.logGroup.ResumeLayout(false);
-            this.logPanel.ResumeLayout(false);
-            this.logTab.ResumeLayout(false);
-            this.presetTab.ResumeLayout(false);
-            this.videoGroup.ResumeLayout(false);
-            this.bitrateGroup.ResumeLayout(false);
-            this.effectsGroup.ResumeLayout(false);
-            this.effectsTab.ResumeLayout(false);
+            this.aboutGroup.ResumeLayout(false);
+            this.aboutPanel.ResumeLayout(false);
+            this.aboutTabPage.ResumeLayout(false);
+            this.consoleTab.ResumeLayout(false);
+            this.fileSizesGroup.ResumeLayout(false);
+            this.qualityGroup.ResumeLayout(false);
+            this.profileSizesGroup.ResumeLayout(false);
+            this.sizesTab.ResumeLayout(false);
             this.advancedGroup.ResumeLayout(false);
-            this.licenseGroup.ResumeLayout(false);
-            this.colorGroup.ResumeLayout(false);
-            this.aboutTab.ResumeLayout(false);
-            this.networkGroup.ResumeLayout(false);
+            this.profileAudioGroup.ResumeLayout(false);
+            this.profileVideoGroup.ResumeLayout(false);
+            this.profilesTab.ResumeLayout(false);
+            this.videoraGroup.ResumeLayout(false);
             this.startupGroup.ResumeLayout(false);
             this.optionsGroup.ResumeLayout(false);
             this.generalTab.ResumeLayout(false);
             this.settingsTabs.ResumeLayout(false);
             this.settingsPanel.ResumeLayout(false);
             this.settingsTab.ResumeLayout(false);
-            this.scheduleGroup.ResumeLayout(false);
-            this.scheduleTab.ResumeLayout(false);
-            this.chartGroup.ResumeLayout(false);
-            this.libraryListTab.ResumeLayout(false);
-            this.libraryTabs.ResumeLayout(false);
-            this.schedulePanel.ResumeLayout(false);
-            this.historyPanel.ResumeLayout(false);
-            this.libraryPanel.ResumeLayout(false);
-            this.libraryTab.ResumeLayout(false);
-            this.detailsGroup.ResumeLayout(false);
+            this.fileInfoGroup.ResumeLayout(false);
+            this.fileInfoTab.ResumeLayout(false);
+            this.memoryStickGroup.ResumeLayout(false);
+            this.transferTab.ResumeLayout(false);
+            this.copyTabs.ResumeLayout(false);
+            this.pspPanel.ResumeLayout(false);
+            this.pcPanel.ResumeLayout(false);
+            this.copyPanel.ResumeLayout(false);
+            this.copyTabPage.ResumeLayout(false);
+            this.currentJobGroup.ResumeLayout(false);
             this.convertGroup.ResumeLayout(false);
-            this.queueGroup.ResumeLayout(false);
-            this.downloadPanel.ResumeLayout(false);
-            this.downloadTab.ResumeLayout(false);
+            this.convertQueueGroup.ResumeLayout(false);
+            this.convertPanel.ResumeLayout(false);
+            this.convertTabPage.ResumeLayout(false);
             this.mainTabs.ResumeLayout(false);
             this.sidePanel.ResumeLayout(false);
             this.contentPanel.ResumeLayout(false);

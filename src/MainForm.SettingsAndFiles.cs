@@ -27,7 +27,7 @@ namespace pspVideo9 {
 				return false;
 			}
 
-			if( pivotCombo.Text.Length > 7 ) {
+			if( videoSizeCombo.Text.Length > 7 ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText4" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -35,7 +35,7 @@ namespace pspVideo9 {
 			}
 
 			// check video frame rate ends in " fps"
-			if( !fpsCombo.Text.EndsWith( " fps" ) ) {
+			if( !frameRateCombo.Text.EndsWith( " fps" ) ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText5" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -47,7 +47,7 @@ namespace pspVideo9 {
 				// Strips the four-character " fps" suffix, so "29.97 fps" is parsed as 29.97. The
 				// invariant culture means the decimal separator must be a dot, whatever the user's
 				// locale.
-				Double.Parse( fpsCombo.Text.Substring( 0, fpsCombo.Text.Length - 4 ),
+				Double.Parse( frameRateCombo.Text.Substring( 0, frameRateCombo.Text.Length - 4 ),
 					CultureInfo.InvariantCulture );
 			} catch( Exception ) {
 				// show warning
@@ -59,7 +59,7 @@ namespace pspVideo9 {
 
 			// check target size is numeric and ends in " kbps" or is FQ-VBR
 			if( !encodingModeCombo.Text.EndsWith( "FQ-VBR" ) &&
-				!contrastCombo.Text.EndsWith( " kbps" ) ) {
+				!videoBitrateCombo.Text.EndsWith( " kbps" ) ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText7" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -73,7 +73,7 @@ namespace pspVideo9 {
 					// Strips the five-character " kbps" suffix, so "768 kbps" is parsed as the
 					// integer 768. FQ-VBR mode skips this parse because it takes a bare number
 					// instead.
-					int.Parse( contrastCombo.Text.Substring( 0, contrastCombo.Text.Length - 5 ) );
+					int.Parse( videoBitrateCombo.Text.Substring( 0, videoBitrateCombo.Text.Length - 5 ) );
 				}
 			} catch( Exception ) {
 				// show warning
@@ -116,7 +116,7 @@ namespace pspVideo9 {
 				if( encodingModeCombo.Text.EndsWith( "FQ-VBR" ) ) {
 					// In FQ-VBR mode the bitrate combo must hold a bare integer with no " kbps"
 					// suffix, for example "20".
-					int.Parse( contrastCombo.Text );
+					int.Parse( videoBitrateCombo.Text );
 				}
 			} catch( Exception ) {
 				// show warning
@@ -145,7 +145,7 @@ namespace pspVideo9 {
 			}
 
 			// check audio sample rate is numeric and ends in " Hz"
-			if( !licenseCombo.Text.EndsWith( " Hz" ) ) {
+			if( !sampleRateCombo.Text.EndsWith( " Hz" ) ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText14" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -154,7 +154,7 @@ namespace pspVideo9 {
 
 			// check audio sample rate is numeric and ends in " Hz"
 			try {
-				int.Parse( licenseCombo.Text.Substring( 0, licenseCombo.Text.Length - 3 ) );
+				int.Parse( sampleRateCombo.Text.Substring( 0, sampleRateCombo.Text.Length - 3 ) );
 			} catch( Exception ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText15" ), "PSP Video 9",
@@ -163,7 +163,7 @@ namespace pspVideo9 {
 			}
 
 			// check zoom crop value ends in "%"
-			if( !qualityPercentBox.Text.EndsWith( "%" ) ) {
+			if( !volumeBox.Text.EndsWith( "%" ) ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText16" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -173,7 +173,7 @@ namespace pspVideo9 {
 			// check zoom crop value is numeric
 			try {
 				// Strips the one-character "%" suffix, so "10%" is parsed as 10.
-				int.Parse( qualityPercentBox.Text.Substring( 0, qualityPercentBox.Text.Length - 1 ) );
+				int.Parse( volumeBox.Text.Substring( 0, volumeBox.Text.Length - 1 ) );
 			} catch( Exception ) {
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText17" ), "PSP Video 9",
@@ -184,36 +184,36 @@ namespace pspVideo9 {
 			// validate digits
 
 			// check crop top is multiple of 2
-			if( depthUpDown.Value % 2 == 1 ) {
+			if( cropTopUpDown.Value % 2 == 1 ) {
 				MessageBox.Show( GetString( "proMsgBoxText18" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
 			// check crop bottom is multiple of 2
-			if( maxQualityUpDown.Value % 2 == 1 ) {
+			if( cropBottomUpDown.Value % 2 == 1 ) {
 				MessageBox.Show( GetString( "proMsgBoxText19" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
 			// check crop left is multiple of 2
-			if( minQuantUpDown.Value % 2 == 1 ) {
+			if( cropLeftUpDown.Value % 2 == 1 ) {
 				MessageBox.Show( GetString( "proMsgBoxText20" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
 			// check crop right is multiple of 2
-			if( heightUpDown.Value % 2 == 1 ) {
+			if( cropRightUpDown.Value % 2 == 1 ) {
 				MessageBox.Show( GetString( "proMsgBoxText21" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return false;
 			}
 
 			// check postcommand file exists
-			if( alignTextBox.Text != "" &&
-				!File.Exists( alignTextBox.Text ) ) {
+			if( avsFileBox.Text != "" &&
+				!File.Exists( avsFileBox.Text ) ) {
 
 				// show warning
 				MessageBox.Show( GetString( "proMsgBoxText22" ), "PSP Video 9",
@@ -245,25 +245,25 @@ namespace pspVideo9 {
 				// store settings
 				settings.SetValues(
 					sourcePathBox.Text,
-					formatCombo.Text,
-					proxyHostTextBox.Text,
-					logPathLabel.Text,
+					defaultProfileCombo.Text,
+					videoNumberBox.Text,
+					pspPathBox.Text,
 					autoCopyCheck.Checked,
 					copyIntervalBox.Text,
 					autoQueueCheck.Checked,
-					minutesBox.Text,
+					queueIntervalBox.Text,
 					sourceFolderBox.Text,
 					videoraPathBox.Text,
 					this.Location.Y + ","
 					+ this.Location.X + ","
 					+ this.Width + ","
 					+ this.Height,
-					queueNameHeader.Width + "," + queueSizeHeader.Width + "," + queueStatusHeader.Width + "," + queueProgressHeader.Width
-						+ "," + queueSpeedHeader.Width + "," + queueDateHeader.Width
-						+ "," + queueSourceHeader.Width + "," + queueTypeHeader.Width + "," + queueLengthHeader.Width + "," + queueRatingHeader.Width + "," + queueTagHeader.Width + "," + queueNoteHeader.Width + "," + sidePanel.Width,
+					inputFileHeader.Width + "," + outputNameHeader.Width + "," + profileHeader.Width + "," + outputFolderHeader.Width
+						+ "," + pcNameHeader.Width + "," + pcSizeHeader.Width
+						+ "," + pcTitleHeader.Width + "," + pcDateHeader.Width + "," + pspNameHeader.Width + "," + pspSizeHeader.Width + "," + pspTitleHeader.Width + "," + pspDateHeader.Width + "," + sidePanel.Width,
 					languageCombo.Text,
-					proxyTypeCombo.Text,
-					logLevelCombo.Text );
+					pspTypeCombo.Text,
+					threadsBox.Text );
 
 				// save config to file
 				Settings.Save( Application.StartupPath, settings );
@@ -271,10 +271,10 @@ namespace pspVideo9 {
 				// set PC folder
 				pcPathLabel.Text = sourcePathBox.Text;
 				// set PSP folder
-				leftPathLabel.Text = logPathLabel.Text;
+				pspPathLabel.Text = pspPathBox.Text;
 
 				// set transcode profile
-				defaultProfileCombo.Text = settings.GetDefaultProfile();
+				jobProfileCombo.Text = settings.GetDefaultProfile();
 
 				// reset transcode profile view
 				profileCombo.Text = settings.GetDefaultProfile();
@@ -349,8 +349,8 @@ namespace pspVideo9 {
 		// sets the PSP folder
 		public void SetSourceFolder(string value ) {
 
-			logPathLabel.Text = value;
-			leftPathLabel.Text = logPathLabel.Text;
+			pspPathBox.Text = value;
+			pspPathLabel.Text = pspPathBox.Text;
 			// The device path is stored in settings as well as shown, so it is used even before
 			// the next save.
 			settings.SetPspPath(value);
@@ -379,7 +379,7 @@ namespace pspVideo9 {
 			// check extra port is a number
 			try {
 				// check min port
-				intTemp = int.Parse( proxyHostTextBox.Text );
+				intTemp = int.Parse( videoNumberBox.Text );
 				// Ports below 10001 are rejected in the same way as text that is not a number.
 				if (intTemp < 10001)
 					throw new Exception();
@@ -388,7 +388,7 @@ namespace pspVideo9 {
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 
 				// reset value to default
-				proxyHostTextBox.Text = settings.GetPort();
+				videoNumberBox.Text = settings.GetPort();
 
 				return false;
 			}
@@ -419,17 +419,17 @@ namespace pspVideo9 {
 
 			try {
 				if( autoQueueCheck.Checked ) {
-					intTemp = int.Parse( minutesBox.Text );
+					intTemp = int.Parse( queueIntervalBox.Text );
 				}
 			} catch( Exception ) {
 				MessageBox.Show( GetString( "setMsgBoxText6" ), "PSP Video 9",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 
 				// reset value to default
-				minutesBox.Text = settings.GetQueueInterval();
+				queueIntervalBox.Text = settings.GetQueueInterval();
 
 				// If the stored default is empty, auto queue is turned off as well.
-				if( minutesBox.Text == "" ) {
+				if( queueIntervalBox.Text == "" ) {
 					autoQueueCheck.Checked = false;
 				}
 
@@ -463,7 +463,7 @@ namespace pspVideo9 {
 
 			if( strPCPSP == "PSP" ) {
 				// fill with PSP folder
-				LoadFileList(nLeftRight, leftPathLabel.Text);
+				LoadFileList(nLeftRight, pspPathLabel.Text);
 			}
 
 		}
@@ -481,7 +481,7 @@ namespace pspVideo9 {
 				// before anything is cleared.
 				pcListView.Items.Clear();
 			} else if( nLeftRight == 1 ) {
-				leftListView.Items.Clear();
+				pspListView.Items.Clear();
 			} else
 				return;
 
@@ -572,7 +572,7 @@ namespace pspVideo9 {
 								pcListView.Items.Add( fillItem );
 							}
 							if( nLeftRight == 1 ) {
-								leftListView.Items.Add( fillItem );
+								pspListView.Items.Add( fillItem );
 							}
 						}
 					}
@@ -652,10 +652,10 @@ namespace pspVideo9 {
 		// fills the PSP drive gauge
 		private void UpdateDiskUsageChart() {
 			// get disk information and fill in gauge
-			if( Directory.Exists( leftPathLabel.Text ) ) {
+			if( Directory.Exists( pspPathLabel.Text ) ) {
 
 				// get current drive letter from PSP path string
-				string z = leftPathLabel.Text.Substring( 0, 2 );
+				string z = pspPathLabel.Text.Substring( 0, 2 );
 
 				ulong FreeBytesAvailable = 0;
 				ulong TotalNumberOfBytes = 0;
@@ -665,16 +665,16 @@ namespace pspVideo9 {
 					out FreeBytesAvailable, out TotalNumberOfBytes,
 					out TotalNumberOfFreeBytes );
 
-				chartLegendLabel.Text = GetString( "msTitle3" ) + ": " + FormatFileSize( ( long )FreeBytesAvailable );
+				freeSpaceLabel.Text = GetString( "msTitle3" ) + ": " + FormatFileSize( ( long )FreeBytesAvailable );
 
-				chartTotalLabel.Text = GetString("msTitle4") + ": "
+				totalSpaceLabel.Text = GetString("msTitle4") + ": "
 					+ FormatFileSize((long)TotalNumberOfBytes);
 
 				// Video usage counts every file under MP_ROOT on the device drive, including files
 				// in subfolders.
 				long pspVideoTotalFileSize = Directory.Exists( z + "\\MP_ROOT" ) ? ComputeFolderSize( z + "\\MP_ROOT" ) : 0;
 
-				chartCountLabel.Text = GetString("msTitle1") + ": "
+				movieFilesLabel.Text = GetString("msTitle1") + ": "
 					+ FormatFileSize(pspVideoTotalFileSize);
 
 				// The "other used" figure is the used space minus the video total, so the three
@@ -682,7 +682,7 @@ namespace pspVideo9 {
 				long pspUsedSpace = ( long )( TotalNumberOfBytes - FreeBytesAvailable )
 					- pspVideoTotalFileSize;
 
-				chartNoteLabel.Text = GetString("msTitle2") + ": " + FormatFileSize(pspUsedSpace);
+				otherFilesLabel.Text = GetString("msTitle2") + ": " + FormatFileSize(pspUsedSpace);
 
 				// fill pie chart
 				decimal pieChartFreeSpacePercentage =
@@ -696,23 +696,23 @@ namespace pspVideo9 {
 
 				// Values, Colors, SliceRelativeDisplacements and ToolTips are matched by index:
 				// free, video, other. Keep all four in the same order.
-				pieChart.Values = new decimal[] {pieChartFreeSpacePercentage,
+				diskPieChart.Values = new decimal[] {pieChartFreeSpacePercentage,
 					pieChartTotalVideoPercentage,	pieChartTotalPSPPercentage };
 
-				pieChart.Colors = new Color[] { Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue };
+				diskPieChart.Colors = new Color[] { Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue };
 
-				pieChart.SliceRelativeDisplacements = new float[] { 0.05f, 0.20f, 0.05f };
+				diskPieChart.SliceRelativeDisplacements = new float[] { 0.05f, 0.20f, 0.05f };
 
-				pieChart.ToolTips = new string[] { GetString( "msTitle3" ), GetString( "msTitle1" ), GetString( "msTitle2" ) };
+				diskPieChart.ToolTips = new string[] { GetString( "msTitle3" ), GetString( "msTitle1" ), GetString( "msTitle2" ) };
 
-				pieChart.LeftMargin = 1;
-				pieChart.RightMargin = 1;
-				pieChart.TopMargin = 10;
-				pieChart.BottomMargin = 1;
-				pieChart.SliceRelativeHeight = 0.25f;
-				pieChart.InitialAngle = -90;
-				pieChart.ShadowStyle = ShadowStyle.GradualShadow;
-				pieChart.EdgeLineWidth = 1;
+				diskPieChart.LeftMargin = 1;
+				diskPieChart.RightMargin = 1;
+				diskPieChart.TopMargin = 10;
+				diskPieChart.BottomMargin = 1;
+				diskPieChart.SliceRelativeHeight = 0.25f;
+				diskPieChart.InitialAngle = -90;
+				diskPieChart.ShadowStyle = ShadowStyle.GradualShadow;
+				diskPieChart.EdgeLineWidth = 1;
 			}
 		}
 
@@ -892,21 +892,21 @@ namespace pspVideo9 {
 
 			// clear any file selects in PSP column
 			if( pcListView.SelectedItems.Count > 0 ) {
-				leftListView.SelectedItems.Clear();
+				pspListView.SelectedItems.Clear();
 			}
 
 			// enable file options
 			playButton.Enabled = true;
-			stopButton.Enabled = true;
 			deleteButton.Enabled = true;
-			moveButton.Enabled = true;
+			copyToPspButton.Enabled = true;
+			moveToPspButton.Enabled = true;
 
 			// disable copy options
-			copyButton.Enabled = false;
-			cancelButton.Enabled = false;
+			copyToPcButton.Enabled = false;
+			moveToPcButton.Enabled = false;
 
-			stopCopyButton.Enabled = true;
-			browsePcButton.Enabled = true;
+			chooseThumbnailButton.Enabled = true;
+			thumbnailFromVideoButton.Enabled = true;
 
 			// fill thumb pic
 			// grab name of file and change to .THM
@@ -925,7 +925,7 @@ namespace pspVideo9 {
 			ShowImageFromFile( two );
 
 			// fill in file info
-			durationBox.Text = pcListView.SelectedItems[0].SubItems[2].Text;
+			titleBox.Text = pcListView.SelectedItems[0].SubItems[2].Text;
 			fileNameBox.Text = pcListView.SelectedItems[0].Text;
 
 			FileInfo finfo = new FileInfo( pcPathLabel.Text + "\\"

@@ -59,7 +59,7 @@ namespace pspVideo9
 			{
 				// Any empty or non-numeric duration box lands in the catch, which warns and leaves
 				// the total label unchanged.
-				int time = int.Parse(hoursBox.Text)*60*60 + int.Parse(minutesBox2.Text)*60 + int.Parse(secondsBox.Text);
+				int time = int.Parse(hoursBox.Text)*60*60 + int.Parse(minutesBox.Text)*60 + int.Parse(secondsBox.Text);
 
 				// time * bitrate is int arithmetic and can overflow for long durations at high
 				// bitrates before the division to double.
@@ -176,13 +176,13 @@ namespace pspVideo9
 				// selection, neither branch runs and path1 and file1 stay empty.
 				if(pcListView.SelectedItems.Count == 0)
 				{
-					path1 = leftPathLabel.Text + "\\";
-					file1 = leftListView.SelectedItems[0].Text;
-					data = leftListView.SelectedItems[0].SubItems[2].Text;
+					path1 = pspPathLabel.Text + "\\";
+					file1 = pspListView.SelectedItems[0].Text;
+					data = pspListView.SelectedItems[0].SubItems[2].Text;
 					reverse = false;
 				}
 
-				if(leftListView.SelectedItems.Count == 0)
+				if(pspListView.SelectedItems.Count == 0)
 				{
 					path1 = pcPathLabel.Text + "\\";
 					file1 = pcListView.SelectedItems[0].Text;
@@ -191,7 +191,7 @@ namespace pspVideo9
 				}
 
 				//TagInfo
-				if (durationBox.Text != data)
+				if (titleBox.Text != data)
 				{
 					try
 					{
@@ -203,7 +203,7 @@ namespace pspVideo9
 						{
 							try
 							{
-								tagInfo.SetTagTitle(durationBox.Text );
+								tagInfo.SetTagTitle(titleBox.Text );
 								tagInfo.SetTagEncoder(@"PSP Video 9");
 							}
 							catch (Exception)
@@ -295,14 +295,14 @@ namespace pspVideo9
 				}
 				else
 				{
-					LoadFileList(1,this.leftPathLabel.Text);
+					LoadFileList(1,this.pspPathLabel.Text);
 
-					for (int ii=0;ii < leftListView.Items.Count; ii ++)
+					for (int ii=0;ii < pspListView.Items.Count; ii ++)
 					{
-						if (leftListView.Items[ii].Text == fileNameBox.Text)
+						if (pspListView.Items[ii].Text == fileNameBox.Text)
 						{
-							leftListView.Focus();
-							leftListView.Items[ii].Selected = true;
+							pspListView.Focus();
+							pspListView.Items[ii].Selected = true;
 						}
 					}
 				}

@@ -56,16 +56,16 @@ namespace pspVideo9
 				}
 				//First and subsequent runs
 				{
-					FillProfileList(this.aboutCombo, profiles.GetProfiles());
-					FillProfileList(this.formatCombo, profiles.GetProfiles());
+					FillProfileList(this.savedProfileCombo, profiles.GetProfiles());
 					FillProfileList(this.defaultProfileCombo, profiles.GetProfiles());
+					FillProfileList(this.jobProfileCombo, profiles.GetProfiles());
 					FillProfileList(this.profileCombo, profiles.GetProfiles());
 				}
 
-				gridData = TwoDList.Load(System.Windows.Forms.Application.StartupPath, "scripts.xml");
-				if (gridData == null) //First Run
+				scriptList = TwoDList.Load(System.Windows.Forms.Application.StartupPath, "scripts.xml");
+				if (scriptList == null) //First Run
 				{
-					gridData = new TwoDList(System.Windows.Forms.Application.StartupPath);				
+					scriptList = new TwoDList(System.Windows.Forms.Application.StartupPath);				
 				}
 
 				//Check if it is the first run
@@ -80,8 +80,8 @@ namespace pspVideo9
 				//Fill settings
 				sourcePathBox.Text = settings.getVideoIn();
 				pcPathLabel.Text = settings.getVideoIn();
-				logPathLabel.Text = settings.getMemStick();
-				leftPathLabel.Text = settings.getMemStick();
+				pspPathBox.Text = settings.getMemStick();
+				pspPathLabel.Text = settings.getMemStick();
 				if (sourcePathBox.Text == "")
 				{
 					sourcePathBox.Text = System.Windows.Forms.Application.StartupPath + "\\MP_ROOT\\100MNV01";
@@ -89,18 +89,18 @@ namespace pspVideo9
 				}
 
 
-				formatCombo.Text = settings.GetDefaultProfile();
 				defaultProfileCombo.Text = settings.GetDefaultProfile();
+				jobProfileCombo.Text = settings.GetDefaultProfile();
 				profileCombo.Text = settings.GetDefaultProfile();
-				proxyHostTextBox.Text = settings.GetPort();
-				proxyTypeCombo.Text = settings.getPSPType();
+				videoNumberBox.Text = settings.GetPort();
+				pspTypeCombo.Text = settings.getPSPType();
 				pcFolderTypeCombo.Text = settings.getPSPType() + " Folder";
 				pspFolderTypeCombo.Text = settings.getPSPType() + " Folder";
-				logLevelCombo.Text = settings.getNumThreads();
+				threadsBox.Text = settings.getNumThreads();
 				autoQueueCheck.Checked = settings.getQueueChk();
 				sourceFolderBox.Text = settings.getSourceFolder();
 
-				minutesBox.Text = settings.GetQueueInterval();
+				queueIntervalBox.Text = settings.GetQueueInterval();
 				if (settings.GetQueueInterval() != "")
 				{
 					queueTimer.Interval = int.Parse(settings.GetQueueInterval()) * 60 * 1000;
@@ -149,24 +149,24 @@ namespace pspVideo9
 				if (settings.getColumnWidths() != null)
 				{
 					sWidth = settings.getColumnWidths().Split(',');
-					queueNameHeader.Width = int.Parse(sWidth[0]);
-					queueSizeHeader.Width = int.Parse(sWidth[1]);
-					queueStatusHeader.Width = int.Parse(sWidth[2]);
-					queueProgressHeader.Width = int.Parse(sWidth[3]);
-					queueSpeedHeader.Width = int.Parse(sWidth[4]);
-					queueDateHeader.Width = int.Parse(sWidth[5]);
-					queueSourceHeader.Width = int.Parse(sWidth[6]);
-					queueTypeHeader.Width = int.Parse(sWidth[7]);
-					queueLengthHeader.Width = int.Parse(sWidth[8]);
-					queueRatingHeader.Width = int.Parse(sWidth[9]);
-					queueTagHeader.Width = int.Parse(sWidth[10]);
-					queueNoteHeader.Width = int.Parse(sWidth[11]);
+					inputFileHeader.Width = int.Parse(sWidth[0]);
+					outputNameHeader.Width = int.Parse(sWidth[1]);
+					profileHeader.Width = int.Parse(sWidth[2]);
+					outputFolderHeader.Width = int.Parse(sWidth[3]);
+					pcNameHeader.Width = int.Parse(sWidth[4]);
+					pcSizeHeader.Width = int.Parse(sWidth[5]);
+					pcTitleHeader.Width = int.Parse(sWidth[6]);
+					pcDateHeader.Width = int.Parse(sWidth[7]);
+					pspNameHeader.Width = int.Parse(sWidth[8]);
+					pspSizeHeader.Width = int.Parse(sWidth[9]);
+					pspTitleHeader.Width = int.Parse(sWidth[10]);
+					pspDateHeader.Width = int.Parse(sWidth[11]);
 					this.treeList.Columns[0].Width = int.Parse(sWidth[12])-10;
 					this.sidePanel.Width = int.Parse(sWidth[12]);
 				}
 
-				historyPanel.Height = libraryPanel.Height - 144;
-				schedulePanel.Height = libraryPanel.Height - 144;
+				pcPanel.Height = copyPanel.Height - 144;
+				pspPanel.Height = copyPanel.Height - 144;
 
 				//Show and Retain Queue Window. Required to retain focus for clicked button
 				ShowPage(3);
@@ -180,7 +180,7 @@ namespace pspVideo9
 				}
 
 				//About Version
-				logTimeLabel.Text = GetString("aboutText3") + ": 1.74";
+				versionLabel.Text = GetString("aboutText3") + ": 1.74";
 			}
 			catch(Exception err)
 			{
@@ -212,36 +212,36 @@ namespace pspVideo9
 					frmDim = Top + "," + Left + "," + Width + "," + Height;
 				}
 
-				String colWid = queueNameHeader.Width + ","
-					+ queueSizeHeader.Width + ","
-					+ queueStatusHeader.Width + ","
-					+ queueProgressHeader.Width + ","
-					+ queueSpeedHeader.Width + ","
-					+ queueDateHeader.Width + ","
-					+ queueSourceHeader.Width + ","
-					+ queueTypeHeader.Width + ","
-					+ queueLengthHeader.Width + ","
-					+ queueRatingHeader.Width + ","
-					+ queueTagHeader.Width + ","
-					+ queueNoteHeader.Width + ","
+				String colWid = inputFileHeader.Width + ","
+					+ outputNameHeader.Width + ","
+					+ profileHeader.Width + ","
+					+ outputFolderHeader.Width + ","
+					+ pcNameHeader.Width + ","
+					+ pcSizeHeader.Width + ","
+					+ pcTitleHeader.Width + ","
+					+ pcDateHeader.Width + ","
+					+ pspNameHeader.Width + ","
+					+ pspSizeHeader.Width + ","
+					+ pspTitleHeader.Width + ","
+					+ pspDateHeader.Width + ","
 					+ this.sidePanel.Width;
 
 	
 				settings.SetValues(sourcePathBox.Text,
-					formatCombo.Text,
-					proxyHostTextBox.Text,
-					logPathLabel.Text,
+					defaultProfileCombo.Text,
+					videoNumberBox.Text,
+					pspPathBox.Text,
 					autoCopyCheck.Checked,
 					copyIntervalBox.Text,
 					autoQueueCheck.Checked,
-					minutesBox.Text,
+					queueIntervalBox.Text,
 					sourceFolderBox.Text,
 					videoraPathBox.Text,
 					frmDim,
 					colWid,
 					languageCombo.Text,
-					proxyTypeCombo.Text,
-					logLevelCombo.Text
+					pspTypeCombo.Text,
+					threadsBox.Text
 					);
 				Settings.Save(System.Windows.Forms.Application.StartupPath, settings);
 				profiles.setInstance();
@@ -264,11 +264,11 @@ namespace pspVideo9
 			else //Since the Log window won't resize with table layout
 			{
 				int offset = this.Size.Width-8 - 184; //8 for window border and 184 for queue display and Log display
- 				this.historyPanel.Width = (offset/2)-8;
-				this.historyPanel.Height = this.libraryPanel.Height - 144;
-				this.schedulePanel.Location = new Point (this.historyPanel.Width+8,this.schedulePanel.Location.Y);
-				this.schedulePanel.Width = (offset/2)-8;
-				this.schedulePanel.Height = this.libraryPanel.Height-144;
+ 				this.pcPanel.Width = (offset/2)-8;
+				this.pcPanel.Height = this.copyPanel.Height - 144;
+				this.pspPanel.Location = new Point (this.pcPanel.Width+8,this.pspPanel.Location.Y);
+				this.pspPanel.Width = (offset/2)-8;
+				this.pspPanel.Height = this.copyPanel.Height-144;
 			}
 		}
 
@@ -348,19 +348,19 @@ namespace pspVideo9
 						
 			switch(workMode)
 			{
-				case 0: mainTabs.SelectedTab = this.downloadTab;
+				case 0: mainTabs.SelectedTab = this.convertTabPage;
 					break;
       
 				case 1: this.LoadFileList(0, pcPathLabel.Text);
-					this.LoadFileList(1, leftPathLabel.Text);
+					this.LoadFileList(1, pspPathLabel.Text);
 					this.UpdateDiskUsageChart();
-					mainTabs.SelectedTab = libraryTab;
+					mainTabs.SelectedTab = copyTabPage;
 					break;
 
 				case 2: mainTabs.SelectedTab = (this.settingsTab);
 					break;
 
-				case 3: mainTabs.SelectedTab = logTab;
+				case 3: mainTabs.SelectedTab = aboutTabPage;
 					break;
                 
 				default:
@@ -391,48 +391,48 @@ namespace pspVideo9
 				case 1: this.inputTextBox.Text = newInfo;
 					break;	
 				//Duration
-				case 2: this.bitrateInfoBox.Text = newInfo;
+				case 2: this.durationBox.Text = newInfo;
 					break;
 				//OutputSize
-				case 3: this.authorTextBox.Text = newInfo;
+				case 3: this.outputSizeBox.Text = newInfo;
 					break;
 				//Percent
-				case 4: this.frameCountBox.Text = newInfo;
+				case 4: this.percentBox.Text = newInfo;
 					break;
 				//ETA
-				case 5: this.audioInfoBox.Text = newInfo;
+				case 5: this.etaBox.Text = newInfo;
 					break;
 				//Bits
-				case 6: this.tagsTextBox.Text = newInfo;
+				case 6: this.bitrateBox.Text = newInfo;
 					break;
 				//Size
-				case 7: this.descriptionLabel.Text = newInfo;
+				case 7: this.frameNumberLabel.Text = newInfo;
 					break;
 			}
 		}
 
-		//downloadProgress
+		//queueProgressBar
 		public int GetProgressValue()
 		{
 
-			return downloadProgress.Value;
+			return queueProgressBar.Value;
 
 		}
 
 		public void SetProgressValue(int val)
 		{
 
-			downloadProgress.Value = val;
+			queueProgressBar.Value = val;
 
 		}
 
 		public String GetOutputPath()
 		{
-			return languageCombo2.Text;
+			return outputPathBox.Text;
 		}
 		public void SetOutputPath(String newInfo)
 		{
-			languageCombo2.Text = newInfo;
+			outputPathBox.Text = newInfo;
 		}
 		
 		//Merge passthru for Queue
@@ -443,10 +443,10 @@ namespace pspVideo9
 				return;
 			}
 			convertGroup.Text = GetString("convertGroup3");
-			browseButton.Text = GetString("convertButton5");
-			pathTextBox.Text = queueView.SelectedItems[0].SubItems[1].Text;
-			defaultProfileCombo.Text = queueView.SelectedItems[0].SubItems[2].Text;
-			sourceCombo.Text = queueView.SelectedItems[0].SubItems[3].Text;
+			applyJobButton.Text = GetString("convertButton5");
+			outputNameBox.Text = queueView.SelectedItems[0].SubItems[1].Text;
+			jobProfileCombo.Text = queueView.SelectedItems[0].SubItems[2].Text;
+			outputFolderCombo.Text = queueView.SelectedItems[0].SubItems[3].Text;
 			removeButton.Enabled = true;
 			convertGroup.Enabled = true;
 		}
@@ -474,10 +474,10 @@ namespace pspVideo9
 				String [] filename = openQueueFile.FileNames;
 				if (filename.Length == 1)
 				{
-					String profOut = profiles.GetProfile(formatCombo.Text).GetAvsFile();
-                    if (gridData.Find(GetFileExtension(openQueueFile.FileName)) != null)
+					String profOut = profiles.GetProfile(defaultProfileCombo.Text).GetAvsFile();
+                    if (scriptList.Find(GetFileExtension(openQueueFile.FileName)) != null)
 					{
-						String avsOut = Application.StartupPath + "\\avs\\" + gridData.Find(GetFileExtension(openQueueFile.FileName)).GetText();
+						String avsOut = Application.StartupPath + "\\avs\\" + scriptList.Find(GetFileExtension(openQueueFile.FileName)).GetText();
                         //Automatically apply avs file to filename. 
 						if (profOut != "" && profOut != null)
 						{
@@ -505,8 +505,8 @@ namespace pspVideo9
 						String fn = GetFileName(openQueueFile.FileName);
 						fn = System.IO.Path.GetFileNameWithoutExtension(fn);
 						ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,fn); //input filename
-						ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,formatCombo.Text);//profilename
-						ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
+						ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,defaultProfileCombo.Text);//profilename
+						ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, defaultOutputFolderCombo.Text); //output folder
 		
 						lvi.SubItems.Add(qFilename);
 						lvi.SubItems.Add(qProfile);
@@ -526,7 +526,7 @@ namespace pspVideo9
 							this.AppendLog("*** Transcoding: " + openQueueFile.FileName);
 						}
                          
-						this.StartTranscode(openQueueFile.FileName, formatCombo.Text, audioCombo.Text);
+						this.StartTranscode(openQueueFile.FileName, defaultProfileCombo.Text, defaultOutputFolderCombo.Text);
 					}
 
 				}
@@ -535,10 +535,10 @@ namespace pspVideo9
 					int firstFile = 0;
 					if (queueMode == 0)
 					{
-						String profOut = profiles.GetProfile(formatCombo.Text).GetAvsFile();
-						if (gridData.Find(GetFileExtension(filename[0])) != null)
+						String profOut = profiles.GetProfile(defaultProfileCombo.Text).GetAvsFile();
+						if (scriptList.Find(GetFileExtension(filename[0])) != null)
 						{
-							String avsOut = Application.StartupPath + "\\avs\\" + gridData.Find(GetFileExtension(filename[0])).GetText();
+							String avsOut = Application.StartupPath + "\\avs\\" + scriptList.Find(GetFileExtension(filename[0])).GetText();
 							//Automatically apply avs file to filename. 
 							if (profOut != "" && profOut != null)
 							{
@@ -563,16 +563,16 @@ namespace pspVideo9
 							this.AppendLog("*** Transcoding: " + filename[0]);
 						}
 
-						this.StartTranscode(filename[0], formatCombo.Text, audioCombo.Text);
+						this.StartTranscode(filename[0], defaultProfileCombo.Text, defaultOutputFolderCombo.Text);
 						firstFile = 1;
 					}
 
 					for (int i=firstFile; i< filename.Length ; i++) //Create a new queue item for each file
 					{
-						String profOut = profiles.GetProfile(formatCombo.Text).GetAvsFile();
-						if (gridData.Find(GetFileExtension(filename[i])) != null)
+						String profOut = profiles.GetProfile(defaultProfileCombo.Text).GetAvsFile();
+						if (scriptList.Find(GetFileExtension(filename[i])) != null)
 						{
-							String avsOut = Application.StartupPath + "\\avs\\" + gridData.Find(GetFileExtension(filename[i])).GetText();
+							String avsOut = Application.StartupPath + "\\avs\\" + scriptList.Find(GetFileExtension(filename[i])).GetText();
 							//Automatically apply avs file to filename. 
 							if (profOut != "" && profOut != null)
 							{
@@ -598,8 +598,8 @@ namespace pspVideo9
 						String fn = GetFileName(filename[i]);
 						fn = System.IO.Path.GetFileNameWithoutExtension(fn);
 						ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,fn); //input filename
-						ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,formatCombo.Text);//profilename
-						ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, audioCombo.Text); //output folder
+						ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,defaultProfileCombo.Text);//profilename
+						ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, defaultOutputFolderCombo.Text); //output folder
 						
 						lvi.SubItems.Add(qFilename);
 						lvi.SubItems.Add(qProfile);
@@ -631,7 +631,7 @@ namespace pspVideo9
 					hasQueuedItems = false;
 				}
 				removeButton.Enabled = false;
-				defaultProfileCombo.Text = settings.GetDefaultProfile();
+				jobProfileCombo.Text = settings.GetDefaultProfile();
                 convertGroup.Enabled = false;
 			}
 		}
@@ -640,9 +640,9 @@ namespace pspVideo9
 		private void OnBrowseSourceClicked(object sender, System.EventArgs e)
 		{
 			convertGroup.Text = GetString("convertGroup4");
-			browseButton.Text = GetString("convertButton6");
-			pathTextBox.Text = "";
-			defaultProfileCombo.Text = formatCombo.Text;
+			applyJobButton.Text = GetString("convertButton6");
+			outputNameBox.Text = "";
+			jobProfileCombo.Text = defaultProfileCombo.Text;
 			convertGroup.Enabled = true;
 			OpenFileDialog openQueueFile = new OpenFileDialog();
 			openQueueFile.Filter = "Media Files|*.avi;*.mpg;*.wmv;*.wma;*.asf;*.vob;*.mov;*.tivo;*.avs;"
@@ -658,47 +658,47 @@ namespace pspVideo9
 
 			if (openQueueFile.ShowDialog() == DialogResult.OK)
 			{
-				formatLabel.Text = openQueueFile.FileName;
-				pathTextBox.Text = System.IO.Path.GetFileNameWithoutExtension(GetFileName(formatLabel.Text));
+				displayFilename.Text = openQueueFile.FileName;
+				outputNameBox.Text = System.IO.Path.GetFileNameWithoutExtension(GetFileName(displayFilename.Text));
 			}
 		}
 
 		//Queue Menu Event - click Button - Add changes to list or send file to transcode
 		private void OnConvertButtonClicked(object sender, System.EventArgs e)
 		{
-			if (browseButton.Text == GetString("convertButton5"))
+			if (applyJobButton.Text == GetString("convertButton5"))
 			{
 				//Safety Check
 				if (queueView.SelectedItems.Count == 0 || queueView.Items.Count == 0)
 				{
-					defaultProfileCombo.Text = settings.GetDefaultProfile();
+					jobProfileCombo.Text = settings.GetDefaultProfile();
 					convertGroup.Enabled = false;
 					return;
 				}
 
-				queueView.SelectedItems[0].SubItems[1].Text = pathTextBox.Text;
-				queueView.SelectedItems[0].SubItems[2].Text = defaultProfileCombo.Text;
-				queueView.SelectedItems[0].SubItems[3].Text = sourceCombo.Text;
+				queueView.SelectedItems[0].SubItems[1].Text = outputNameBox.Text;
+				queueView.SelectedItems[0].SubItems[2].Text = jobProfileCombo.Text;
+				queueView.SelectedItems[0].SubItems[3].Text = outputFolderCombo.Text;
 			}
 			//New Merge
-			else if (browseButton.Text == GetString("convertButton6"))
+			else if (applyJobButton.Text == GetString("convertButton6"))
 			{
-				String profOut = profiles.GetProfile(defaultProfileCombo.Text).GetAvsFile();
-                if (gridData.Find(GetFileExtension(formatLabel.Text)) != null)
+				String profOut = profiles.GetProfile(jobProfileCombo.Text).GetAvsFile();
+                if (scriptList.Find(GetFileExtension(displayFilename.Text)) != null)
 				{
-                    String avsOut = Application.StartupPath + @"\avs\" + gridData.Find(GetFileExtension(formatLabel.Text)).GetText();
+                    String avsOut = Application.StartupPath + @"\avs\" + scriptList.Find(GetFileExtension(displayFilename.Text)).GetText();
 					//Automatically apply avs file to filename. 
 					if (profOut != "" && profOut != null)
 					{
 						avsOut = profOut;
 					}
-					OutputFileNamer ufs = new OutputFileNamer(formatLabel.Text, avsOut);
-					formatLabel.Text = ufs.getOutputFileName();
+					OutputFileNamer ufs = new OutputFileNamer(displayFilename.Text, avsOut);
+					displayFilename.Text = ufs.getOutputFileName();
 				}
 				else if (profOut != "" && profOut != null)
 				{
-					OutputFileNamer ufs = new OutputFileNamer(formatLabel.Text, profOut);
-					formatLabel.Text = ufs.getOutputFileName();
+					OutputFileNamer ufs = new OutputFileNamer(displayFilename.Text, profOut);
+					displayFilename.Text = ufs.getOutputFileName();
 				}
 
 
@@ -706,13 +706,13 @@ namespace pspVideo9
 				{
 					if (logCheck.Checked)
 					{
-						this.logBox.Text = this.logBox.Text + "*** Queueing: "+ formatLabel.Text + Environment.NewLine;
+						this.logBox.Text = this.logBox.Text + "*** Queueing: "+ displayFilename.Text + Environment.NewLine;
 					}
 
-					ListViewItem lvi = new ListViewItem(formatLabel.Text);
-					ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,pathTextBox.Text); //input filename
-					ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,defaultProfileCombo.Text);//profilename
-					ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, sourceCombo.Text); //output folder
+					ListViewItem lvi = new ListViewItem(displayFilename.Text);
+					ListViewItem.ListViewSubItem qFilename = new ListViewItem.ListViewSubItem(lvi,outputNameBox.Text); //input filename
+					ListViewItem.ListViewSubItem qProfile = new ListViewItem.ListViewSubItem(lvi,jobProfileCombo.Text);//profilename
+					ListViewItem.ListViewSubItem qOutputFolder = new ListViewItem.ListViewSubItem(lvi, outputFolderCombo.Text); //output folder
 		
 					lvi.SubItems.Add(qFilename);
 					lvi.SubItems.Add(qProfile);
@@ -727,15 +727,15 @@ namespace pspVideo9
 					if (logCheck.Checked)
 					{
 						this.logBox.Text = this.logBox.Text + "*** Queue Empty" + Environment.NewLine;
-						this.logBox.Text = this.logBox.Text + "*** Transcoding: "+ formatLabel.Text + Environment.NewLine;
+						this.logBox.Text = this.logBox.Text + "*** Transcoding: "+ displayFilename.Text + Environment.NewLine;
 					}
 
-					this.StartTranscodeJob(formatLabel.Text, pathTextBox.Text, defaultProfileCombo.Text, sourceCombo.Text);
+					this.StartTranscodeJob(displayFilename.Text, outputNameBox.Text, jobProfileCombo.Text, outputFolderCombo.Text);
 				}
 				convertGroup.Text = GetString("convertGroup3");
-				pathTextBox.Text = "";
-				defaultProfileCombo.Text = settings.GetDefaultProfile();
-				browseButton.Text = GetString("convertButton5");
+				outputNameBox.Text = "";
+				jobProfileCombo.Text = settings.GetDefaultProfile();
+				applyJobButton.Text = GetString("convertButton5");
 				convertGroup.Enabled = false;
 			}
 
@@ -751,10 +751,10 @@ namespace pspVideo9
 		private void StartTranscodeJob(String inputFilename, String strOutFilename, String profileName, String outputFolder)
 		{
 			queueMode = 1;
-			int logFnIndex = int.Parse(this.proxyHostTextBox.Text);
+			int logFnIndex = int.Parse(this.videoNumberBox.Text);
             jobQueue = new JobQueue(inputFilename, strOutFilename, profileName, logFnIndex, sourcePathBox.Text, Application.StartupPath+@"\temp", outputFolder );
 			logFnIndex+=1;
-			this.proxyHostTextBox.Text = logFnIndex.ToString();
+			this.videoNumberBox.Text = logFnIndex.ToString();
 			StartNextJob();
 		}
 

@@ -16,9 +16,9 @@ namespace pspVideo9 {
             if (queueView.Items.Count == 0) {
                 hasQueuedItems = false;
                 convertGroup.Text = GetString("convertGroup3");
-                pathTextBox.Text = "";
-                defaultProfileCombo.Text = settings.GetDefaultProfile();
-                browseButton.Text = GetString("convertButton5");
+                outputNameBox.Text = "";
+                jobProfileCombo.Text = settings.GetDefaultProfile();
+                applyJobButton.Text = GetString("convertButton5");
                 convertGroup.Enabled = false;
             }
         }
@@ -28,16 +28,16 @@ namespace pspVideo9 {
         /// output-name combo. StartNextJob enables it again for the next job.
         /// </summary>
         public void SetStatusMessage(string message) {
-            statusLabel2.Text = message;
+            transcodeTitleLabel.Text = message;
             inputTextBox.Text = "";
-            bitrateInfoBox.Text = "";
-            authorTextBox.Text = "";
-            frameCountBox.Text = "";
-            audioInfoBox.Text = "";
-            tagsTextBox.Text = "";
-            descriptionLabel.Text = "";
-            categoryCombo.Text = "";
-            categoryCombo.Enabled = false;
+            durationBox.Text = "";
+            outputSizeBox.Text = "";
+            percentBox.Text = "";
+            etaBox.Text = "";
+            bitrateBox.Text = "";
+            frameNumberLabel.Text = "";
+            jobOutputNameCombo.Text = "";
+            jobOutputNameCombo.Enabled = false;
         }
 
         private string GetFileExtension(string fileName) {
@@ -81,14 +81,14 @@ namespace pspVideo9 {
                             + (command
                             + (" "
                             + (arguments + Environment.NewLine))))));
-            // The output-name combo mirrors languageCombo2 while a job runs; edits to it reach the
+            // The output-name combo mirrors outputPathBox while a job runs; edits to it reach the
             // job through OnOutputNameChanged.
-            categoryCombo.Enabled = true;
-            categoryCombo.Text = languageCombo2.Text;
+            jobOutputNameCombo.Enabled = true;
+            jobOutputNameCombo.Text = outputPathBox.Text;
             currentJob = new ConvertJob(this);
             currentJob.Command = command;
             currentJob.Arguments = arguments;
-            currentJob.OutputName = languageCombo2.Text;
+            currentJob.OutputName = outputPathBox.Text;
             // Standard output and error share one handler, so both are logged and both are parsed
             // for progress.
             currentJob.OutputReceived += new ActionEventHandler(OnJobOutput);
@@ -121,10 +121,10 @@ namespace pspVideo9 {
             queueMode = 0;
             // A status that already begins with the transTitle8 text is kept rather than replaced
             // by the generic error.
-            if (!statusLabel2.Text.StartsWith(GetString("transTitle8"))) {
+            if (!transcodeTitleLabel.Text.StartsWith(GetString("transTitle8"))) {
                 SetStatusMessage(GetString("transError1"));
             }
-            downloadProgress.Value = 0;
+            queueProgressBar.Value = 0;
             jobQueue.Fail(this);
             // A failed job does not halt the queue; the next queued item still starts.
             if (hasQueuedItems) {
@@ -135,7 +135,7 @@ namespace pspVideo9 {
         private void FinishAllJobs() {
             queueMode = 0;
             jobQueue.Finish(this);
-            downloadProgress.Value = 0;
+            queueProgressBar.Value = 0;
             // The output file is read before CompleteFirstItem starts the next queued item.
             if (autoCopyCheck.Checked) {
                 CopyOrQueueFile(jobQueue.GetOutputFolder(), jobQueue.GetOutputFile());
@@ -153,16 +153,16 @@ namespace pspVideo9 {
         }
 
         private void OnOutputNameChanged(object sender, EventArgs e) {
-            // The rename is forwarded to the job only while descriptionLabel shows text.
+            // The rename is forwarded to the job only while frameNumberLabel shows text.
             // SetStatusMessage clears that label.
-            if (descriptionLabel.Text != "") {
-                currentJob.SetOutputName(categoryCombo.Text);
+            if (frameNumberLabel.Text != "") {
+                currentJob.SetOutputName(jobOutputNameCombo.Text);
             }
         }
 
         private void OnProfileSelected(object sender, EventArgs e) {
             string selected;
-            selected = ((string)(aboutCombo.SelectedItem));
+            selected = ((string)(savedProfileCombo.SelectedItem));
             // SelectedItem is null when nothing is selected, for example right after
             // RefreshProfileLists clears the list.
             if ((selected == null)) {
@@ -174,18 +174,18 @@ namespace pspVideo9 {
             // FQ-VBR modes store a quality level rather than a bitrate. The same combo and label
             // show whichever one applies.
             if (encodingModeCombo.Text.EndsWith("FQ-VBR")) {
-                marginLabel.Text = GetString("proText7");
-                contrastCombo.Text = profile.GetQuality().ToString();
+                videoBitrateLabel.Text = GetString("proText7");
+                videoBitrateCombo.Text = profile.GetQuality().ToString();
             }
             else {
-                marginLabel.Text = GetString("proGroup3");
-                contrastCombo.Text = (profile.GetVideoBitrate().ToString() + " kbps");
+                videoBitrateLabel.Text = GetString("proGroup3");
+                videoBitrateCombo.Text = (profile.GetVideoBitrate().ToString() + " kbps");
             }
             avbrMinBox.Text = profile.GetAvbrMin().ToString();
             avbrMaxBox.Text = profile.GetAvbrMax().ToString();
-            borderTextBox.Text = profile.GetBorder().ToString();
-            opacityTextBox.Text = profile.GetOpacity().ToString();
-            pivotCombo.Text = profile.GetResolution();
+            minQScaleBox.Text = profile.GetBorder().ToString();
+            maxQScaleBox.Text = profile.GetOpacity().ToString();
+            videoSizeCombo.Text = profile.GetResolution();
             System.Globalization.CultureInfo culture;
             System.Globalization.NumberFormatInfo numberFormat;
             System.String frameRate;
@@ -194,15 +194,15 @@ namespace pspVideo9 {
             culture = new System.Globalization.CultureInfo("en-US");
             numberFormat = culture.NumberFormat;
             frameRate = profile.GetFrameRate().ToString(numberFormat);
-            fpsCombo.Text = (frameRate + " fps");
+            frameRateCombo.Text = (frameRate + " fps");
             // Any value other than 1 is shown as "Two".
             if ((profile.GetPasses() == 1)) {
-                audioChannelsCombo.Text = "One";
+                passesCombo.Text = "One";
             }
             else {
-                audioChannelsCombo.Text = "Two";
+                passesCombo.Text = "Two";
             }
-            selectionComboBox.Text = profile.GetAspectRatio();
+            aspectRatioCombo.Text = profile.GetAspectRatio();
             audioBitrateCombo.Text = (profile.GetAudioBitrate().ToString() + " kbps");
             // Any value other than 1 is shown as "Stereo".
             if ((profile.GetAudioChannels() == 1)) {
@@ -217,28 +217,28 @@ namespace pspVideo9 {
             volumePercent = ((int)(((profile.GetVolume() / 256d) 
                         * 100d)
             ));
-            qualityPercentBox.Text = (volumePercent.ToString() + "%");
+            volumeBox.Text = (volumePercent.ToString() + "%");
             // Above 800 the track is set to 40 directly. Otherwise the integer percent is divided
             // by 12.5, the track's step, so 256 gives 100% and then 8.
             if ((profile.GetVolume() > 800)) {
-                qualityTrack.Value = 40;
+                volumeTrack.Value = 40;
             }
             else {
-                qualityTrack.Value = (volumePercent * 2 / 25);
+                volumeTrack.Value = (volumePercent * 2 / 25);
             }
-            licenseCombo.Text = (profile.GetSampleRate() + " Hz");
+            sampleRateCombo.Text = (profile.GetSampleRate() + " Hz");
             extraArgsBox.Text = profile.GetExtraArgs();
             advancedCheck.Checked = profile.GetAdvanced();
             advancedGroup.Enabled = advancedCheck.Checked;
             // NumericUpDown.Value throws ArgumentOutOfRangeException if the stored value lies
             // outside the control's Minimum..Maximum.
-            depthUpDown.Value = profile.GetDepth();
-            maxQualityUpDown.Value = profile.GetMaxQuality();
-            minQuantUpDown.Value = profile.GetMinQuant();
-            heightUpDown.Value = profile.GetHeight();
-            alignTextBox.Text = profile.GetAvsFile();
-            colorHexTextBox.Text = profile.GetColorValue().ToString();
-            checkUpdateButton.Enabled = true;
+            cropTopUpDown.Value = profile.GetDepth();
+            cropBottomUpDown.Value = profile.GetMaxQuality();
+            cropLeftUpDown.Value = profile.GetMinQuant();
+            cropRightUpDown.Value = profile.GetHeight();
+            avsFileBox.Text = profile.GetAvsFile();
+            keyframeIntervalBox.Text = profile.GetColorValue().ToString();
+            deleteProfileButton.Enabled = true;
             // Edit mode 2 means an existing profile is loaded. OnSaveProfileClicked treats 1 as a
             // new profile, 2 as an update, and anything else as nothing to save.
             profiles.SetEditMode(2);
@@ -248,7 +248,7 @@ namespace pspVideo9 {
             // Mode 1 makes the next save create a profile. The update button stays disabled until
             // a profile is selected again.
             profiles.SetEditMode(1);
-            checkUpdateButton.Enabled = false;
+            deleteProfileButton.Enabled = false;
             profileNameBox.Text = "";
             avbrMinBox.Text = "0";
             avbrMaxBox.Text = "0";
@@ -258,15 +258,15 @@ namespace pspVideo9 {
             DialogResult result;
             // The last remaining profile cannot be deleted, so the profile lists never end up
             // empty.
-            if ((aboutCombo.Items.Count == 1)) {
+            if ((savedProfileCombo.Items.Count == 1)) {
                 System.Windows.Forms.MessageBox.Show(GetString("proMsgBoxText1"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             result = MessageBox.Show((GetString("proMsgBoxText2")
-                            + aboutCombo.SelectedItem), "Confirm Profile Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                            + savedProfileCombo.SelectedItem), "Confirm Profile Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
             if ((result == DialogResult.Yes)) {
-                checkUpdateButton.Enabled = false;
-                profiles.RemoveProfile(aboutCombo.SelectedItem);
+                deleteProfileButton.Enabled = false;
+                profiles.RemoveProfile(savedProfileCombo.SelectedItem);
                 RefreshProfileLists();
                 profiles.SetEditMode(0);
             }
@@ -279,17 +279,17 @@ namespace pspVideo9 {
             if ((profiles.GetEditMode() == 1)) {
                 Profile profile;
                 profile = new Profile();
-                profile.SetValues(profileNameBox.Text, encodingModeCombo.Text, contrastCombo.Text, avbrMinBox.Text, avbrMaxBox.Text, borderTextBox.Text, opacityTextBox.Text, pivotCombo.Text, fpsCombo.Text, audioChannelsCombo.Text, selectionComboBox.Text, audioBitrateCombo.Text, channelLayoutCombo.Text, qualityPercentBox.Text, licenseCombo.Text, advancedCheck.Checked, depthUpDown.Text, maxQualityUpDown.Text, minQuantUpDown.Text, heightUpDown.Text, extraArgsBox.Text, alignTextBox.Text, colorHexTextBox.Text);
+                profile.SetValues(profileNameBox.Text, encodingModeCombo.Text, videoBitrateCombo.Text, avbrMinBox.Text, avbrMaxBox.Text, minQScaleBox.Text, maxQScaleBox.Text, videoSizeCombo.Text, frameRateCombo.Text, passesCombo.Text, aspectRatioCombo.Text, audioBitrateCombo.Text, channelLayoutCombo.Text, volumeBox.Text, sampleRateCombo.Text, advancedCheck.Checked, cropTopUpDown.Text, cropBottomUpDown.Text, cropLeftUpDown.Text, cropRightUpDown.Text, extraArgsBox.Text, avsFileBox.Text, keyframeIntervalBox.Text);
                 profiles.AddProfile(profile);
                 RefreshProfileLists();
-                aboutCombo.Text = profile.getName();
-                checkUpdateButton.Enabled = false;
+                savedProfileCombo.Text = profile.getName();
+                deleteProfileButton.Enabled = false;
             }
             else if ((profiles.GetEditMode() == 2)) {
                 Profile profile;
                 // The profile is fetched under its current name before any rename.
-                profile = profiles.GetProfile(aboutCombo.SelectedItem);
-                aboutCombo.Items.Remove(aboutCombo.SelectedItem);
+                profile = profiles.GetProfile(savedProfileCombo.SelectedItem);
+                savedProfileCombo.Items.Remove(savedProfileCombo.SelectedItem);
                 // A rename removes the entry under the old name, then adds it back under the new
                 // one, so later lookups by the new name find it.
                 if ((profileNameBox.Text != profile.getName())) {
@@ -299,11 +299,11 @@ namespace pspVideo9 {
                 }
                 // Values are written after any re-add. In both cases the object being changed is
                 // the one held in profiles.
-                profile.SetValues(profileNameBox.Text, encodingModeCombo.Text, contrastCombo.Text, avbrMinBox.Text, avbrMaxBox.Text, borderTextBox.Text, opacityTextBox.Text, pivotCombo.Text, fpsCombo.Text, audioChannelsCombo.Text, selectionComboBox.Text, audioBitrateCombo.Text, channelLayoutCombo.Text, qualityPercentBox.Text, licenseCombo.Text, advancedCheck.Checked, depthUpDown.Text, maxQualityUpDown.Text, minQuantUpDown.Text, heightUpDown.Text, extraArgsBox.Text, alignTextBox.Text, colorHexTextBox.Text);
+                profile.SetValues(profileNameBox.Text, encodingModeCombo.Text, videoBitrateCombo.Text, avbrMinBox.Text, avbrMaxBox.Text, minQScaleBox.Text, maxQScaleBox.Text, videoSizeCombo.Text, frameRateCombo.Text, passesCombo.Text, aspectRatioCombo.Text, audioBitrateCombo.Text, channelLayoutCombo.Text, volumeBox.Text, sampleRateCombo.Text, advancedCheck.Checked, cropTopUpDown.Text, cropBottomUpDown.Text, cropLeftUpDown.Text, cropRightUpDown.Text, extraArgsBox.Text, avsFileBox.Text, keyframeIntervalBox.Text);
                 profiles.SetModified(true);
                 RefreshProfileLists();
-                aboutCombo.Text = profile.getName();
-                checkUpdateButton.Enabled = false;
+                savedProfileCombo.Text = profile.getName();
+                deleteProfileButton.Enabled = false;
             }
             // Saving always ends editing, even when no branch above matched.
             profiles.SetEditMode(0);
@@ -311,17 +311,17 @@ namespace pspVideo9 {
 
         /// <summary>
         /// All four combos are rebuilt from the same profile set. Three of them return to the
-        /// default profile; aboutCombo is left without a selection unless the caller sets its text.
+        /// default profile; savedProfileCombo is left without a selection unless the caller sets its text.
         /// </summary>
         private void RefreshProfileLists() {
-            aboutCombo.Items.Clear();
-            FillProfileList(aboutCombo, profiles.GetProfiles());
-            formatCombo.Items.Clear();
-            FillProfileList(formatCombo, profiles.GetProfiles());
-            formatCombo.Text = settings.GetDefaultProfile();
+            savedProfileCombo.Items.Clear();
+            FillProfileList(savedProfileCombo, profiles.GetProfiles());
             defaultProfileCombo.Items.Clear();
             FillProfileList(defaultProfileCombo, profiles.GetProfiles());
             defaultProfileCombo.Text = settings.GetDefaultProfile();
+            jobProfileCombo.Items.Clear();
+            FillProfileList(jobProfileCombo, profiles.GetProfiles());
+            jobProfileCombo.Text = settings.GetDefaultProfile();
             profileCombo.Items.Clear();
             FillProfileList(profileCombo, profiles.GetProfiles());
             profileCombo.Text = settings.GetDefaultProfile();
@@ -330,7 +330,7 @@ namespace pspVideo9 {
         private void OnQualityTrackChanged(object sender, EventArgs e) {
             // Each track step is 12.5%, so 8 gives 100%. The number is formatted with the current
             // culture, unlike the en-US frame rate above.
-            qualityPercentBox.Text = ((qualityTrack.Value * 12.5)
+            volumeBox.Text = ((volumeTrack.Value * 12.5)
                         + "%");
         }
 
@@ -344,7 +344,7 @@ namespace pspVideo9 {
             dialog.Filter = "AviSynth Files|*.avs";
             dialog.Title = "Select a AviSynth File";
             if ((dialog.ShowDialog() == DialogResult.OK)) {
-                alignTextBox.Text = dialog.FileName;
+                avsFileBox.Text = dialog.FileName;
             }
         }
 
@@ -355,9 +355,9 @@ namespace pspVideo9 {
                 // Hiding the AVC fields resets the colour value to "0" and the aspect ratio to
                 // "1:1".
                 SetAvcFieldsVisible(false);
-                contrastCombo.Items.Clear();
+                videoBitrateCombo.Items.Clear();
                 if ((encodingModeCombo.Text == "SP > FQ-VBR")) {
-                    contrastCombo.Items.AddRange(new object[] {
+                    videoBitrateCombo.Items.AddRange(new object[] {
                                     "2",
                                     "3",
                                     "4",
@@ -374,7 +374,7 @@ namespace pspVideo9 {
                                     "15"});
                 }
                 else {
-                    contrastCombo.Items.AddRange(new object[] {
+                    videoBitrateCombo.Items.AddRange(new object[] {
                                     "128 kbps",
                                     "256 kbps",
                                     "384 kbps",
@@ -397,8 +397,8 @@ namespace pspVideo9 {
                 else {
                     SetQcVbrFieldsVisible(false);
                 }
-                pivotCombo.Items.Clear();
-                pivotCombo.Items.AddRange(new object[] {
+                videoSizeCombo.Items.Clear();
+                videoSizeCombo.Items.AddRange(new object[] {
                                 "176x120",
                                 "240x176",
                                 "320x176",
@@ -408,21 +408,21 @@ namespace pspVideo9 {
                                 "416x176",
                                 "400x192",
                                 "480x160"});
-                fpsCombo.Items.Clear();
-                fpsCombo.Items.AddRange(new object[] {
+                frameRateCombo.Items.Clear();
+                frameRateCombo.Items.AddRange(new object[] {
                                 "14.985 fps",
                                 "29.97 fps"});
-                audioChannelsCombo.Items.Clear();
-                audioChannelsCombo.Items.AddRange(new object[] {
+                passesCombo.Items.Clear();
+                passesCombo.Items.AddRange(new object[] {
                                 "One",
                                 "Two"});
                 // Switching mode always resets the pass choice to "One", because the list is
                 // rebuilt.
-                audioChannelsCombo.Text = "One";
-                selectionComboBox.Items.Clear();
-                selectionComboBox.Items.AddRange(new object[] {
+                passesCombo.Text = "One";
+                aspectRatioCombo.Items.Clear();
+                aspectRatioCombo.Items.AddRange(new object[] {
                                 "1:1"});
-                selectionComboBox.Text = "1:1";
+                aspectRatioCombo.Text = "1:1";
                 audioBitrateCombo.Items.Clear();
                 audioBitrateCombo.Items.AddRange(new object[] {
                                 "32 kbps",
@@ -432,17 +432,17 @@ namespace pspVideo9 {
                                 "96 kbps",
                                 "112 kbps",
                                 "128 kbps"});
-                licenseCombo.Items.Clear();
+                sampleRateCombo.Items.Clear();
                 // The SP lists offer 24000 Hz as the only sample rate; the AVC lists offer only
                 // 48000 Hz.
-                licenseCombo.Items.AddRange(new object[] {
+                sampleRateCombo.Items.AddRange(new object[] {
                                 "24000 Hz"});
             }
             else if (encodingModeCombo.Text.StartsWith("AVC >")) {
                 SetAvcFieldsVisible(true);
-                contrastCombo.Items.Clear();
+                videoBitrateCombo.Items.Clear();
                 if ((encodingModeCombo.Text == "AVC > FQ-VBR")) {
-                    contrastCombo.Items.AddRange(new object[] {
+                    videoBitrateCombo.Items.AddRange(new object[] {
                                     "1",
                                     "2",
                                     "3",
@@ -476,7 +476,7 @@ namespace pspVideo9 {
                                     "31"});
                 }
                 else {
-                    contrastCombo.Items.AddRange(new object[] {
+                    videoBitrateCombo.Items.AddRange(new object[] {
                                     "192 kbps",
                                     "256 kbps",
                                     "384 kbps",
@@ -494,8 +494,8 @@ namespace pspVideo9 {
                 }
                 SetAvbrFieldsVisible(false);
                 SetQcVbrFieldsVisible(false);
-                pivotCombo.Items.Clear();
-                pivotCombo.Items.AddRange(new object[] {
+                videoSizeCombo.Items.Clear();
+                videoSizeCombo.Items.AddRange(new object[] {
                                 "176x120",
                                 "240x176",
                                 "320x176",
@@ -505,24 +505,24 @@ namespace pspVideo9 {
                                 "416x176",
                                 "400x192",
                                 "480x160"});
-                fpsCombo.Items.Clear();
-                fpsCombo.Items.AddRange(new object[] {
+                frameRateCombo.Items.Clear();
+                frameRateCombo.Items.AddRange(new object[] {
                                 "29.97 fps"});
-                audioChannelsCombo.Items.Clear();
-                audioChannelsCombo.Items.AddRange(new object[] {
+                passesCombo.Items.Clear();
+                passesCombo.Items.AddRange(new object[] {
                                 "One",
                                 "Two"});
-                audioChannelsCombo.Text = "One";
+                passesCombo.Text = "One";
                 // A "0" left behind by switching to an SP mode is replaced by 250 when AVC is
                 // chosen again. Any non-zero value is kept.
-                if ((colorHexTextBox.Text == "0")) {
-                    colorHexTextBox.Text = "250";
+                if ((keyframeIntervalBox.Text == "0")) {
+                    keyframeIntervalBox.Text = "250";
                 }
-                selectionComboBox.Items.Clear();
-                selectionComboBox.Items.AddRange(new object[] {
+                aspectRatioCombo.Items.Clear();
+                aspectRatioCombo.Items.AddRange(new object[] {
                                 "1:1",
                                 "16:9"});
-                selectionComboBox.Text = "1:1";
+                aspectRatioCombo.Text = "1:1";
                 audioBitrateCombo.Items.Clear();
                 audioBitrateCombo.Items.AddRange(new object[] {
                                 "32 kbps",
@@ -536,8 +536,8 @@ namespace pspVideo9 {
                                 "320 kbps",
                                 "384 kbps",
                                 "576 kbps"});
-                licenseCombo.Items.Clear();
-                licenseCombo.Items.AddRange(new object[] {
+                sampleRateCombo.Items.Clear();
+                sampleRateCombo.Items.AddRange(new object[] {
                                 "48000 Hz"});
             }
         }
@@ -563,15 +563,15 @@ namespace pspVideo9 {
         /// Same rule for the QC-VBR fields: when hidden they are saved as "0".
         /// </summary>
         private void SetQcVbrFieldsVisible(bool visible) {
-            borderLabel.Visible = visible;
-            opacityLabel.Visible = visible;
-            borderTextBox.Visible = visible;
-            opacityTextBox.Visible = visible;
+            minQScaleLabel.Visible = visible;
+            maxQScaleLabel.Visible = visible;
+            minQScaleBox.Visible = visible;
+            maxQScaleBox.Visible = visible;
             if (!visible) {
-                borderTextBox.Text = "0";
+                minQScaleBox.Text = "0";
             }
             if (!visible) {
-                opacityTextBox.Text = "0";
+                maxQScaleBox.Text = "0";
             }
         }
 
@@ -580,15 +580,15 @@ namespace pspVideo9 {
         /// profile saves in SP modes.
         /// </summary>
         private void SetAvcFieldsVisible(bool visible) {
-            colorPreviewLabel.Visible = visible;
-            colorLabel.Visible = visible;
-            colorHexTextBox.Visible = visible;
-            selectionComboBox.Visible = visible;
+            aspectRatioLabel.Visible = visible;
+            keyframeIntervalLabel.Visible = visible;
+            keyframeIntervalBox.Visible = visible;
+            aspectRatioCombo.Visible = visible;
             if (!visible) {
-                colorHexTextBox.Text = "0";
+                keyframeIntervalBox.Text = "0";
             }
             if (!visible) {
-                selectionComboBox.Text = "1:1";
+                aspectRatioCombo.Text = "1:1";
             }
         }
     }

@@ -80,7 +80,7 @@ namespace pspVideo9.Tests
         public App Start(bool tray = false)
         {
             Form = tray ? new MainForm(1) : new MainForm();
-            Control status = Get<Control>("statusLabel2");
+            Control status = Get<Control>("transcodeTitleLabel");
             status.TextChanged += delegate { Statuses.Add(status.Text); };
             Form.Show();
             Pump(300);
@@ -103,7 +103,7 @@ namespace pspVideo9.Tests
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
             {
-                Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out; status: " + Text("statusLabel2") + "; messages: " + string.Join(" | ", Messages));
+                Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out; status: " + Text("transcodeTitleLabel") + "; messages: " + string.Join(" | ", Messages));
                 Application.DoEvents();
                 Thread.Sleep(20);
             }

@@ -39,7 +39,7 @@ namespace pspVideo9.Tests
 
         public static void WaitUntilDone(App app, string status = "Transcode Complete")
         {
-            app.WaitFor(() => app.Text("statusLabel2") == status && app.Get<int>("queueMode") == 0, 120);
+            app.WaitFor(() => app.Text("transcodeTitleLabel") == status && app.Get<int>("queueMode") == 0, 120);
         }
 
         [Fact]
@@ -50,13 +50,13 @@ namespace pspVideo9.Tests
             app.Get<CheckBox>("logCheck").Checked = true;
             app.Menu(0);
             app.Files.Enqueue(Clip("holiday.avi", 4));
-            app.Click("startButton");
+            app.Click("convertAddButton");
             bool rowsFilled = false, progressMoved = false;
             app.WaitFor(() =>
             {
-                rowsFilled |= app.Text("descriptionLabel") != "" && app.Text("inputTextBox").EndsWith("holiday.avi");
-                progressMoved |= app.Get<ProgressBar>("downloadProgress").Value > 0;
-                return app.Text("statusLabel2") == "Transcode Complete";
+                rowsFilled |= app.Text("frameNumberLabel") != "" && app.Text("inputTextBox").EndsWith("holiday.avi");
+                progressMoved |= app.Get<ProgressBar>("queueProgressBar").Value > 0;
+                return app.Text("transcodeTitleLabel") == "Transcode Complete";
             }, 120);
             Assert.True(rowsFilled);
             Assert.True(progressMoved);
@@ -66,7 +66,7 @@ namespace pspVideo9.Tests
             {
                 Assert.Equal(new Size(160, 120), thumbnail.Size);
             }
-            Assert.Equal("10002", app.Text("proxyHostTextBox"));
+            Assert.Equal("10002", app.Text("videoNumberBox"));
             Assert.Contains("frame=", app.Text("logBox"));
             Assert.Equal("M4V10001.MP4", app.Get<ListView>("pcListView").Items[0].Text);
             Assert.Empty(app.Messages);
@@ -79,16 +79,16 @@ namespace pspVideo9.Tests
             App app = new App().Configure().Start();
             app.Get<CheckBox>("logCheck").Checked = true;
             app.Menu(0);
-            app.Get<ComboBox>("formatCombo").Text = "AVC 368x208 Quality 23";
+            app.Get<ComboBox>("defaultProfileCombo").Text = "AVC 368x208 Quality 23";
             app.Files.Enqueue(Clip("avc.avi"));
-            app.Click("startButton");
+            app.Click("convertAddButton");
             WaitUntilDone(app);
             Assert.Equal("avc", Title(Path.Combine(App.Pc, "MAQ10001.MP4")));
             Assert.Contains("libx264", app.Text("logBox"));
 
-            app.Get<ComboBox>("formatCombo").Text = "SP 368x208 Two Pass";
+            app.Get<ComboBox>("defaultProfileCombo").Text = "SP 368x208 Two Pass";
             app.Files.Enqueue(Clip("twopass.avi"));
-            app.Click("startButton");
+            app.Click("convertAddButton");
             WaitUntilDone(app);
             Assert.Contains("Starting 2nd Pass...Please Wait", app.Statuses);
             Assert.Contains("-pass 1", app.Text("logBox"));
@@ -105,10 +105,10 @@ namespace pspVideo9.Tests
             string other = Path.Combine(Host.Folder, "other");
             Directory.CreateDirectory(other);
             app.Files.Enqueue(Clip("first.avi", 600));
-            app.Click("startButton");
-            app.Get<ComboBox>("audioCombo").Text = other;
+            app.Click("convertAddButton");
+            app.Get<ComboBox>("defaultOutputFolderCombo").Text = other;
             app.Files.Enqueue("\"" + Clip("second.avi") + "\" \"" + Clip("third.avi") + "\"");
-            app.Click("startButton");
+            app.Click("convertAddButton");
             ListView queue = app.Get<ListView>("queueView");
             Assert.Equal(2, queue.Items.Count);
             Assert.Equal("second", queue.Items[0].SubItems[1].Text);
@@ -116,9 +116,9 @@ namespace pspVideo9.Tests
             queue.Items[0].Selected = true;
             app.Pump(100);
             Assert.True(app.Get<GroupBox>("convertGroup").Enabled);
-            app.Get<TextBox>("pathTextBox").Text = "renamed";
-            app.Get<ComboBox>("defaultProfileCombo").Text = "AVC 368x208 Quality 23";
-            app.Click("browseButton");
+            app.Get<TextBox>("outputNameBox").Text = "renamed";
+            app.Get<ComboBox>("jobProfileCombo").Text = "AVC 368x208 Quality 23";
+            app.Click("applyJobButton");
             Assert.Equal(new[] { "renamed", "AVC 368x208 Quality 23", other },
                 new[] { queue.Items[0].SubItems[1].Text, queue.Items[0].SubItems[2].Text, queue.Items[0].SubItems[3].Text });
             queue.SelectedItems.Clear();
@@ -128,9 +128,9 @@ namespace pspVideo9.Tests
 
             // A new job queued behind the running one keeps the folder chosen for it.
             app.Files.Enqueue(Path.Combine(Inputs, "third.avi"));
-            app.Click("stopButton2");
-            app.Get<ComboBox>("sourceCombo").Text = App.Pc;
-            app.Click("browseButton");
+            app.Click("newJobButton");
+            app.Get<ComboBox>("outputFolderCombo").Text = App.Pc;
+            app.Click("applyJobButton");
             Assert.Equal(App.Pc, queue.Items[2].SubItems[3].Text);
 
             queue.Items[1].Selected = true;
@@ -142,7 +142,7 @@ namespace pspVideo9.Tests
             app.WaitFor(() => File.Exists(Path.Combine(App.Pc, "M4V10003.MP4")) && app.Get<int>("queueMode") == 0, 120);
             Assert.Equal("first", Title(Path.Combine(App.Pc, "M4V10001.MP4")));
             Assert.Equal("renamed", Title(Path.Combine(other, "MAQ10002.MP4")));
-            Assert.Equal("10004", app.Text("proxyHostTextBox"));
+            Assert.Equal("10004", app.Text("videoNumberBox"));
         }
 
         [Fact]
@@ -153,12 +153,12 @@ namespace pspVideo9.Tests
             app.Menu(0);
             string input = Clip("raw.avi");
             app.Files.Enqueue(input);
-            app.Click("stopButton2");
-            Assert.Equal(input, app.Text("formatLabel"));
-            Assert.Equal("raw", app.Text("pathTextBox"));
-            Assert.Equal("Start", app.Text("browseButton"));
-            app.Get<TextBox>("pathTextBox").Text = "My Show";
-            app.Click("browseButton");
+            app.Click("newJobButton");
+            Assert.Equal(input, app.Text("displayFilename"));
+            Assert.Equal("raw", app.Text("outputNameBox"));
+            Assert.Equal("Start", app.Text("applyJobButton"));
+            app.Get<TextBox>("outputNameBox").Text = "My Show";
+            app.Click("applyJobButton");
             WaitUntilDone(app);
             Assert.Equal("My Show", Title(Path.Combine(App.Pc, "M4V10001.MP4")));
             Assert.False(app.Get<GroupBox>("convertGroup").Enabled);
@@ -171,10 +171,10 @@ namespace pspVideo9.Tests
             App app = new App().Configure().Start();
             app.Menu(0);
             app.Files.Enqueue(Clip("before.avi", 120));
-            app.Click("startButton");
-            app.WaitFor(() => app.Text("descriptionLabel") != "");
-            Assert.Equal("before", app.Text("categoryCombo"));
-            app.Get<ComboBox>("categoryCombo").Text = "after";
+            app.Click("convertAddButton");
+            app.WaitFor(() => app.Text("frameNumberLabel") != "");
+            Assert.Equal("before", app.Text("jobOutputNameCombo"));
+            app.Get<ComboBox>("jobOutputNameCombo").Text = "after";
             WaitUntilDone(app);
             Assert.Equal("after", Title(Path.Combine(App.Pc, "M4V10001.MP4")));
         }
@@ -186,11 +186,11 @@ namespace pspVideo9.Tests
             App app = new App().Configure().Start();
             app.Menu(0);
             app.Files.Enqueue(Clip("long.avi", 600));
-            app.Click("startButton");
+            app.Click("convertAddButton");
             app.Files.Enqueue(Clip("next.avi"));
-            app.Click("startButton");
-            app.WaitFor(() => app.Text("descriptionLabel") != "");
-            app.Click("saveButton");
+            app.Click("convertAddButton");
+            app.WaitFor(() => app.Text("frameNumberLabel") != "");
+            app.Click("abortButton");
             WaitUntilDone(app);
             Assert.Contains("Transcode Canceled", app.Statuses);
             Assert.Equal("Are you sure you want to abort the current conversion?", app.Messages[0]);
@@ -206,7 +206,7 @@ namespace pspVideo9.Tests
             app.Menu(0);
             string bad = Broken();
             app.Files.Enqueue("\"" + bad + "\" \"" + Clip("good.avi") + "\"");
-            app.Click("startButton");
+            app.Click("convertAddButton");
             WaitUntilDone(app);
             Assert.Contains("Transcode Failed - This video codec is not supported", app.Statuses);
             Assert.Equal("good", Title(Path.Combine(App.Pc, "M4V10002.MP4")));
@@ -221,16 +221,16 @@ namespace pspVideo9.Tests
             app.Menu(0);
             app.Get<CheckBox>("autoCopyCheck").Checked = true;
             app.Get<CheckBox>("notifyWhenDoneCheck").Checked = true;
-            app.Get<ComboBox>("audioCombo").Text = Path.Combine(Host.Folder, "other");
+            app.Get<ComboBox>("defaultOutputFolderCombo").Text = Path.Combine(Host.Folder, "other");
             app.Files.Enqueue(Clip("tostick.avi"));
-            app.Click("startButton");
+            app.Click("convertAddButton");
             WaitUntilDone(app);
             Assert.Equal("tostick", Title(App.StickVideos + "/M4V10001.MP4"));
             Assert.True(File.Exists(App.StickVideos + "/M4V10001.THM"));
 
             Directory.Delete(App.Stick, true);
             app.Files.Enqueue(Clip("waits.avi"));
-            app.Click("startButton");
+            app.Click("convertAddButton");
             WaitUntilDone(app);
             Assert.Equal("M4V10002.MP4", app.Get<ListBox>("queueBox").Items[0]);
         }
@@ -243,7 +243,7 @@ namespace pspVideo9.Tests
             app.Menu(0);
             string tivo = Clip("show.tivo");
             app.Files.Enqueue(tivo);
-            app.Click("startButton");
+            app.Click("convertAddButton");
             WaitUntilDone(app, "Transcode Failed - AviSynth not found. Please re-install.");
             string script = File.ReadAllText(tivo + ".avs");
             Assert.Contains("DirectShowSource(\"" + tivo + "\")", script);
@@ -257,7 +257,7 @@ namespace pspVideo9.Tests
             App app = new App().Configure().Start();
             app.Menu(0);
             app.Files.Enqueue(Clip("busy.avi", 120));
-            app.Click("startButton");
+            app.Click("convertAddButton");
             app.Answers.Enqueue(DialogResult.No);
             app.Form.Close();
             app.Pump(200);

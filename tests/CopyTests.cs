@@ -66,11 +66,11 @@ namespace pspVideo9.Tests
             Assert.Equal(2, pc.Items.Count);
             Assert.Contains(new[] { "M4V10050.MP4", "1 MB", "Hello" }, new[] { Row(app, "pcListView", 0), Row(app, "pcListView", 1) });
             Assert.Contains(new[] { "M4V10051.MP4", "1 MB", "<TITLE TAG NOT FOUND>" }, new[] { Row(app, "pcListView", 0), Row(app, "pcListView", 1) });
-            Assert.Equal(new[] { "M4V10060.MP4", "1 MB", "Stick" }, Row(app, "leftListView", 0));
+            Assert.Equal(new[] { "M4V10060.MP4", "1 MB", "Stick" }, Row(app, "pspListView", 0));
             Assert.NotEqual("", pc.Items[0].SubItems[3].Text);
-            Assert.StartsWith("Free Space: ", app.Text("chartLegendLabel"));
-            Assert.StartsWith("Movie Files: 1 MB", app.Text("chartCountLabel"));
-            Assert.StartsWith("Other Files: ", app.Text("chartNoteLabel"));
+            Assert.StartsWith("Free Space: ", app.Text("freeSpaceLabel"));
+            Assert.StartsWith("Movie Files: 1 MB", app.Text("movieFilesLabel"));
+            Assert.StartsWith("Other Files: ", app.Text("otherFilesLabel"));
         }
 
         [Fact]
@@ -81,16 +81,16 @@ namespace pspVideo9.Tests
             Select(app, "pcListView", "M4V10050.MP4");
             PictureBox thumbnail = app.Get<PictureBox>("thumbnailBox");
             Assert.NotEqual(Color.White.ToArgb(), ((Bitmap)thumbnail.Image).GetPixel(20, 20).ToArgb());
-            Assert.Equal(new[] { "Hello", "M4V10050.MP4", "File Size: 1 MB" }, new[] { app.Text("durationBox"), app.Text("fileNameBox"), app.Text("sizeLabel") });
-            Assert.True(app.Get<Button>("playButton").Enabled && app.Get<Button>("deleteButton").Enabled && app.Get<Button>("stopButton").Enabled);
-            Assert.False(app.Get<Button>("copyButton").Enabled);
+            Assert.Equal(new[] { "Hello", "M4V10050.MP4", "File Size: 1 MB" }, new[] { app.Text("titleBox"), app.Text("fileNameBox"), app.Text("sizeLabel") });
+            Assert.True(app.Get<Button>("playButton").Enabled && app.Get<Button>("copyToPspButton").Enabled && app.Get<Button>("deleteButton").Enabled);
+            Assert.False(app.Get<Button>("copyToPcButton").Enabled);
 
-            Select(app, "leftListView", "M4V10060.MP4");
+            Select(app, "pspListView", "M4V10060.MP4");
             Assert.Equal(Color.White.ToArgb(), ((Bitmap)thumbnail.Image).GetPixel(20, 20).ToArgb());
-            Assert.Equal("Stick", app.Text("durationBox"));
+            Assert.Equal("Stick", app.Text("titleBox"));
             Assert.Equal(0, app.Get<ListView>("pcListView").SelectedItems.Count);
-            Assert.True(app.Get<Button>("copyButton").Enabled && app.Get<Button>("cancelButton").Enabled);
-            Assert.False(app.Get<Button>("playButton").Enabled || app.Get<Button>("moveButton").Enabled);
+            Assert.True(app.Get<Button>("copyToPcButton").Enabled && app.Get<Button>("moveToPcButton").Enabled);
+            Assert.False(app.Get<Button>("playButton").Enabled || app.Get<Button>("moveToPspButton").Enabled);
         }
 
         [Fact]
@@ -99,32 +99,32 @@ namespace pspVideo9.Tests
             if (Host.Forward()) return;
             App app = CopyPage();
             Select(app, "pcListView", "M4V10050.MP4");
-            app.Click("deleteButton");
+            app.Click("copyToPspButton");
             Assert.True(File.Exists(App.StickVideos + "/M4V10050.MP4") && File.Exists(App.StickVideos + "/M4V10050.THM"));
             Assert.True(File.Exists(App.Pc + "/M4V10050.THM"));
-            Assert.Equal(2, app.Get<ListView>("leftListView").Items.Count);
+            Assert.Equal(2, app.Get<ListView>("pspListView").Items.Count);
 
             Select(app, "pcListView", "M4V10051.MP4");
-            app.Click("moveButton");
+            app.Click("moveToPspButton");
             Assert.False(File.Exists(App.Pc + "/M4V10051.MP4"));
             Assert.True(File.Exists(App.StickVideos + "/M4V10051.MP4"));
 
-            Select(app, "leftListView", "M4V10060.MP4");
-            app.Click("copyButton");
+            Select(app, "pspListView", "M4V10060.MP4");
+            app.Click("copyToPcButton");
             Assert.True(File.Exists(App.Pc + "/M4V10060.MP4") && File.Exists(App.StickVideos + "/M4V10060.MP4"));
 
-            Select(app, "leftListView", "M4V10051.MP4");
-            app.Click("cancelButton");
+            Select(app, "pspListView", "M4V10051.MP4");
+            app.Click("moveToPcButton");
             Assert.True(File.Exists(App.Pc + "/M4V10051.MP4"));
             Assert.False(File.Exists(App.StickVideos + "/M4V10051.MP4"));
 
-            Select(app, "leftListView", "M4V10050.MP4");
-            app.Click("stopButton");
+            Select(app, "pspListView", "M4V10050.MP4");
+            app.Click("deleteButton");
             Assert.False(File.Exists(App.StickVideos + "/M4V10050.MP4") || File.Exists(App.StickVideos + "/M4V10050.THM"));
             Assert.True(File.Exists(App.Pc + "/M4V10050.MP4"));
 
             Select(app, "pcListView", "M4V10050.MP4");
-            app.Click("stopButton");
+            app.Click("deleteButton");
             Assert.False(File.Exists(App.Pc + "/M4V10050.MP4") || File.Exists(App.Pc + "/M4V10050.THM"));
             Assert.Empty(app.Messages);
         }
@@ -135,9 +135,9 @@ namespace pspVideo9.Tests
             if (Host.Forward()) return;
             App app = CopyPage();
             Select(app, "pcListView", "M4V10050.MP4");
-            WindowTests.Raise(app.Get<ListView>("leftListView"), "OnDragDrop", Drop("PC"));
+            WindowTests.Raise(app.Get<ListView>("pspListView"), "OnDragDrop", Drop("PC"));
             Assert.True(File.Exists(App.StickVideos + "/M4V10050.MP4"));
-            Select(app, "leftListView", "M4V10060.MP4");
+            Select(app, "pspListView", "M4V10060.MP4");
             WindowTests.Raise(app.Get<ListView>("pcListView"), "OnDragDrop", Drop("PSP"));
             Assert.True(File.Exists(App.Pc + "/M4V10060.MP4"));
         }
@@ -155,19 +155,19 @@ namespace pspVideo9.Tests
             Video(App.Stick + "/MP_ROOT/100ANV01/MAQ10070.MP4", "Avc");
             app.Get<ComboBox>("pspFolderTypeCombo").Text = "AVC Folder";
             app.Pump(100);
-            Assert.Equal(App.Stick + "/MP_ROOT/100ANV01", app.Text("leftPathLabel"));
-            Assert.Equal("MAQ10070.MP4", app.Get<ListView>("leftListView").Items[0].Text);
+            Assert.Equal(App.Stick + "/MP_ROOT/100ANV01", app.Text("pspPathLabel"));
+            Assert.Equal("MAQ10070.MP4", app.Get<ListView>("pspListView").Items[0].Text);
             app.Get<ComboBox>("pspFolderTypeCombo").Text = "SP Folder";
             app.Pump(100);
-            Assert.Equal("M4V10060.MP4", app.Get<ListView>("leftListView").Items[0].Text);
+            Assert.Equal("M4V10060.MP4", app.Get<ListView>("pspListView").Items[0].Text);
             app.Get<ComboBox>("pcFolderTypeCombo").Text = "AVC Folder";
             Assert.Equal(App.Pc, app.Text("pcPathLabel"));
 
             // A stick folder chosen on a drive that has no MP_ROOT yet.
             Directory.Delete(App.Stick + "/MP_ROOT", true);
             app.Form.SetSourceFolder(App.Stick + "/PSP");
-            app.Click("thumbnailButton");
-            Assert.Equal("Movie Files: 0 MB", app.Text("chartCountLabel"));
+            app.Click("refreshPspButton");
+            Assert.Equal("Movie Files: 0 MB", app.Text("movieFilesLabel"));
         }
 
         [Fact]
@@ -175,10 +175,10 @@ namespace pspVideo9.Tests
         {
             if (Host.Forward()) return;
             App app = CopyPage();
-            app.Get<TabControl>("libraryTabs").SelectedTab = app.Get<TabPage>("scheduleTab");
+            app.Get<TabControl>("copyTabs").SelectedTab = app.Get<TabPage>("fileInfoTab");
             Select(app, "pcListView", "M4V10051.MP4");
             app.Files.Enqueue(Thumbnail(Path.Combine(Host.Folder, "picture.jpg"), "640x480"));
-            app.Click("stopCopyButton");
+            app.Click("chooseThumbnailButton");
             using (Image saved = Image.FromFile(App.Pc + "/M4V10051.THM"))
             {
                 Assert.Equal(new Size(160, 120), saved.Size);
@@ -187,7 +187,7 @@ namespace pspVideo9.Tests
             // Made beside the listed video, whatever the Setup page's PC video folder holds.
             File.Delete(App.Pc + "/M4V10051.THM");
             app.Get<TextBox>("sourcePathBox").Text = Host.Folder;
-            app.Click("browsePcButton");
+            app.Click("thumbnailFromVideoButton");
             Form dialog = WindowTests.FindOpen("AutoQualityForm");
             TextBox source = Find<TextBox>(dialog, 0);
             Button make = Find<Button>(dialog, 1);
@@ -235,20 +235,20 @@ namespace pspVideo9.Tests
         {
             if (Host.Forward()) return;
             App app = CopyPage();
-            app.Get<TabControl>("libraryTabs").SelectedTab = app.Get<TabPage>("scheduleTab");
+            app.Get<TabControl>("copyTabs").SelectedTab = app.Get<TabPage>("fileInfoTab");
             Select(app, "pcListView", "M4V10050.MP4");
             app.Get<TextBox>("fileNameBox").Text = "clip.MP4";
-            app.Click("scheduleApplyButton");
+            app.Click("fileInfoApplyButton");
             Assert.Equal("Filename must be in M4V#####.MP4 (SP) or MAQ#####.MP4 (AVC) format", app.Messages[0]);
             app.Get<TextBox>("fileNameBox").Text = "M4V10051.MP4";
-            app.Click("scheduleApplyButton");
+            app.Click("fileInfoApplyButton");
             Assert.Equal("A file with the same name already exists. Please use a different name.", app.Messages[1]);
 
-            app.Get<TextBox>("durationBox").Text = "Renamed Title";
+            app.Get<TextBox>("titleBox").Text = "Renamed Title";
             app.Get<TextBox>("fileNameBox").Text = "M4V10099.MP4";
             app.Get<DateTimePicker>("datePicker").Value = new DateTime(2024, 5, 6);
             app.Get<DateTimePicker>("createdPicker").Value = new DateTime(2024, 1, 1, 7, 8, 9);
-            app.Click("scheduleApplyButton");
+            app.Click("fileInfoApplyButton");
             Assert.Equal(2, app.Messages.Count);
             Assert.True(File.Exists(App.Pc + "/M4V10099.THM"));
             Assert.Equal("Renamed Title", ConvertTests.Title(App.Pc + "/M4V10099.MP4"));

@@ -53,11 +53,11 @@ namespace pspVideo9.Tests
             App app = new App().Configure().Start();
             JobQueue job = Job("SP > CBR", "768 kbps");
             job.ParseOutput(1, "  Duration: 00:01:40.00, start: 0.000000, bitrate: 1000 kb/s", app.Form);
-            Assert.Equal("00:01:40.00", app.Text("bitrateInfoBox"));
+            Assert.Equal("00:01:40.00", app.Text("durationBox"));
             job.ParseOutput(1, "frame= 1200 fps=300 q=2.0 size=    2048kB time=00:00:40.00 bitrate= 419.4kbits/s speed=10x", app.Form);
             Assert.Equal(new[] { "1200", "2048kB", "40%", "00:01:00", "419.4kbits/s" },
-                new[] { app.Text("descriptionLabel"), app.Text("authorTextBox"), app.Text("frameCountBox"), app.Text("audioInfoBox"), app.Text("tagsTextBox") });
-            Assert.Equal(40, app.Get<System.Windows.Forms.ProgressBar>("downloadProgress").Value);
+                new[] { app.Text("frameNumberLabel"), app.Text("outputSizeBox"), app.Text("percentBox"), app.Text("etaBox"), app.Text("bitrateBox") });
+            Assert.Equal(40, app.Get<System.Windows.Forms.ProgressBar>("queueProgressBar").Value);
             Assert.Equal("PSP Video 9 - 40%", app.Get<System.Windows.Forms.NotifyIcon>("trayIcon").Text);
             string[][] failures =
             {
@@ -69,11 +69,11 @@ namespace pspVideo9.Tests
             foreach (string[] failure in failures)
             {
                 job.ParseOutput(1, failure[0], app.Form);
-                Assert.Equal(app.Form.GetString(failure[1]), app.Text("statusLabel2"));
+                Assert.Equal(app.Form.GetString(failure[1]), app.Text("transcodeTitleLabel"));
             }
             JobQueue script = Job("SP > CBR", "768 kbps", input: "/in/clip.avi.avs");
             script.ParseOutput(1, "/in/clip.avi.avs: Invalid data found when processing input", app.Form);
-            Assert.Equal("Transcode Failed - AviSynth not found. Please re-install.", app.Text("statusLabel2"));
+            Assert.Equal("Transcode Failed - AviSynth not found. Please re-install.", app.Text("transcodeTitleLabel"));
         }
 
         [Fact]

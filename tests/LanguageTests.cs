@@ -14,23 +14,23 @@ namespace pspVideo9.Tests
             App app = new App().Configure().Start();
             app.Menu(2);
             app.Get<ComboBox>("languageCombo").Text = French;
-            app.Click("retryButton");
+            app.Click("applySettingsButton");
             Assert.Equal("You must restart PSP Video 9 for the new language settings to take effect", app.Messages[0]);
             app.Form.Close();
 
             app = App.Restart();
             Assert.Empty(app.Messages);
             Assert.Equal("Convertir", app.Get<ListView>("treeList").Items[0].Text);
-            Assert.Equal("Version: 1.74", app.Text("logTimeLabel"));
-            Assert.Equal("Tâche en cours", app.Text("detailsGroup"));
-            Assert.Equal("Nom", app.Get<ColumnHeader>("queueSpeedHeader").Text);
+            Assert.Equal("Version: 1.74", app.Text("versionLabel"));
+            Assert.Equal("Tâche en cours", app.Text("currentJobGroup"));
+            Assert.Equal("Nom", app.Get<ColumnHeader>("pcNameHeader").Text);
             Assert.Equal("Conversion terminée", app.Form.GetString("transTitle7"));
             Assert.Equal("Échec de la conversion", app.Form.GetString("transTitle8"));
             Assert.Equal("Début de la tâche...Veuillez patienter", app.Form.GetString("transTitle9"));
 
             app.Menu(2);
             app.Get<ComboBox>("languageCombo").Text = "English - United States [en-US]";
-            app.Click("retryButton");
+            app.Click("applySettingsButton");
             app.Form.Close();
             Assert.Equal("Convert", App.Restart().Get<ListView>("treeList").Items[0].Text);
         }
@@ -42,9 +42,9 @@ namespace pspVideo9.Tests
             App app = new App().Configure(French).Start();
             app.Menu(0);
             app.Files.Enqueue(ConvertTests.Broken());
-            app.Click("startButton");
+            app.Click("convertAddButton");
             app.WaitFor(() => app.Get<int>("queueMode") == 0 && app.Statuses.Count > 1);
-            Assert.Equal("Échec de la conversion - Ce codec vidéo n'est pas pris en charge", app.Text("statusLabel2"));
+            Assert.Equal("Échec de la conversion - Ce codec vidéo n'est pas pris en charge", app.Text("transcodeTitleLabel"));
         }
     }
 }

@@ -39,7 +39,7 @@ namespace pspVideo9.Tests
             Directory.CreateDirectory(videora);
             File.WriteAllText(Path.Combine(videora, "videora.exe"), "");
             app.Folders.Enqueue(videora);
-            app.Click("networkApplyButton");
+            app.Click("browseVideoraButton");
             return app;
         }
 
@@ -61,9 +61,9 @@ namespace pspVideo9.Tests
             ((Button)Child(dialog, "Done")).PerformClick();
             app.Pump(200);
             Assert.True(app.Form.Visible);
-            Assert.Equal(App.StickVideos, app.Text("logPathLabel"));
+            Assert.Equal(App.StickVideos, app.Text("pspPathBox"));
             app.Menu(1);
-            Assert.Equal(App.StickVideos, app.Text("leftPathLabel"));
+            Assert.Equal(App.StickVideos, app.Text("pspPathLabel"));
         }
 
         [Fact]
@@ -77,12 +77,12 @@ namespace pspVideo9.Tests
             {
                 Directory.CreateDirectory(drive + "/PSP");
                 app.Menu(2);
-                app.Click("proxyTestButton");
+                app.Click("findPspButton");
                 Form dialog = WindowTests.FindOpen("AdvancedOptionsForm");
                 ((Button)Child(dialog, "Search for PSP")).PerformClick();
                 Assert.NotNull(Child(dialog, "PSP Found!"));
                 Assert.True(Directory.Exists(drive + "/MP_ROOT/100ANV01"));
-                Assert.Equal(drive + "/MP_ROOT/100MNV01", app.Text("logPathLabel"));
+                Assert.Equal(drive + "/MP_ROOT/100MNV01", app.Text("pspPathBox"));
                 dialog.Close();
             }
             finally
@@ -100,20 +100,20 @@ namespace pspVideo9.Tests
             Assert.False(app.Get<CheckBox>("autoQueueCheck").Enabled);
             string videora = Path.Combine(Host.Folder, "pc");
             app.Folders.Enqueue(videora);
-            app.Click("networkApplyButton");
+            app.Click("browseVideoraButton");
             Assert.False(app.Get<CheckBox>("autoQueueCheck").Enabled);
             Assert.True(app.Get<Label>("videoraWarningLabel").Visible);
             File.WriteAllText(Path.Combine(videora, "videora.exe"), "");
             app.Folders.Enqueue(videora);
-            app.Click("networkApplyButton");
+            app.Click("browseVideoraButton");
             Assert.True(app.Get<CheckBox>("autoQueueCheck").Enabled && app.Get<CheckBox>("autoCopyCheck").Enabled);
             Assert.False(app.Get<Label>("videoraWarningLabel").Visible);
             app.Folders.Enqueue(App.Pc);
-            app.Click("logClearButton");
+            app.Click("browsePcFolderButton");
             Assert.Equal(App.Pc, app.Text("sourcePathBox"));
             Assert.False(app.Get<Button>("browseQueueButton").Enabled);
             app.Get<CheckBox>("autoQueueCheck").Checked = true;
-            Assert.True(app.Get<TextBox>("minutesBox").Enabled && app.Get<TextBox>("sourceFolderBox").Enabled);
+            Assert.True(app.Get<TextBox>("queueIntervalBox").Enabled && app.Get<TextBox>("sourceFolderBox").Enabled);
             app.Folders.Enqueue(Host.Folder);
             app.Click("browseQueueButton");
             Assert.Equal(Host.Folder, app.Text("sourceFolderBox"));
@@ -129,14 +129,14 @@ namespace pspVideo9.Tests
             App app = new App().Configure().Start();
             app.Menu(2);
             app.Get<CheckBox>("startWithWindowsCheck").Checked = true;
-            app.Click("retryButton");
+            app.Click("applySettingsButton");
             Assert.Equal(Application.StartupPath + "\\pspvideo9.exe -t", new RegistryChecker().Find("PSPVideo9"));
             app.Form.Close();
             app = App.Restart();
             Assert.True(app.Get<CheckBox>("startWithWindowsCheck").Checked);
             app.Menu(2);
             app.Get<CheckBox>("startWithWindowsCheck").Checked = false;
-            app.Click("retryButton");
+            app.Click("applySettingsButton");
             Assert.Null(new RegistryChecker().Find("PSPVideo9"));
         }
 
@@ -146,13 +146,13 @@ namespace pspVideo9.Tests
             if (Host.Forward()) return;
             App app = WithVideora();
             app.Get<TextBox>("sourcePathBox").Text = "/proc/no/videos";
-            app.Click("retryButton");
+            app.Click("applySettingsButton");
             Assert.Equal("Output Directory could not be automatically created. Please select another directory.", app.Messages.Last());
             app.Get<TextBox>("sourcePathBox").Text = App.Pc;
             app.Get<CheckBox>("autoQueueCheck").Checked = true;
-            app.Get<TextBox>("minutesBox").Text = "5";
+            app.Get<TextBox>("queueIntervalBox").Text = "5";
             app.Get<TextBox>("sourceFolderBox").Text = "/proc/no/queue";
-            app.Click("retryButton");
+            app.Click("applySettingsButton");
             Assert.Equal("Automatic Queue Directory could not be automatically created. Please select another directory.", app.Messages.Last());
         }
 
@@ -170,7 +170,7 @@ namespace pspVideo9.Tests
             File.SetLastWriteTime(Path.Combine(watch, "old.avi"), DateTime.Now.AddHours(-2));
             File.WriteAllText(Path.Combine(watch, "notes.txt"), "");
             app.Get<CheckBox>("autoQueueCheck").Checked = true;
-            app.Get<TextBox>("minutesBox").Text = "30";
+            app.Get<TextBox>("queueIntervalBox").Text = "30";
             app.Get<TextBox>("sourceFolderBox").Text = watch;
             WindowTests.Raise(app.Get<Timer>("queueTimer"), "OnTick", EventArgs.Empty);
             Assert.Equal(1, app.Get<ListView>("queueView").Items.Count);

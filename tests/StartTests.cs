@@ -11,9 +11,9 @@ namespace pspVideo9.Tests
             if (Host.Forward()) return;
             App app = new App().Configure().Start();
             Assert.True(app.Form.Visible);
-            Assert.Equal("Version: 1.74", app.Text("logTimeLabel"));
+            Assert.Equal("Version: 1.74", app.Text("versionLabel"));
             Assert.Equal(4, app.Get<ListView>("treeList").Items.Count);
-            Assert.True(app.Get<ComboBox>("formatCombo").Items.Count >= 2);
+            Assert.True(app.Get<ComboBox>("defaultProfileCombo").Items.Count >= 2);
             Assert.Empty(app.Messages);
         }
     }

@@ -59,20 +59,20 @@ namespace pspVideo9.Tests
             App.MakeClip(App.StickVideos + "/M4V10060.MP4", 1, "-c:v mpeg4 -c:a aac");
             app.Start();
             TabControl tabs = app.Get<TabControl>("mainTabs");
-            Assert.Same(app.Get<TabPage>("logTab"), tabs.SelectedTab);
+            Assert.Same(app.Get<TabPage>("aboutTabPage"), tabs.SelectedTab);
             Assert.True(tabs.SelectedTab.Top < 10, "the pages show no headers above them");
             app.Menu(0);
-            Assert.Same(app.Get<TabPage>("downloadTab"), tabs.SelectedTab);
+            Assert.Same(app.Get<TabPage>("convertTabPage"), tabs.SelectedTab);
             app.Menu(2);
             Assert.Same(app.Get<TabPage>("settingsTab"), tabs.SelectedTab);
             app.Menu(1);
-            Assert.Same(app.Get<TabPage>("libraryTab"), tabs.SelectedTab);
+            Assert.Same(app.Get<TabPage>("copyTabPage"), tabs.SelectedTab);
             Assert.Equal("M4V10050.MP4", app.Get<ListView>("pcListView").Items[0].Text);
-            Assert.Equal("M4V10060.MP4", app.Get<ListView>("leftListView").Items[0].Text);
-            Assert.StartsWith("Total Space: ", app.Text("chartTotalLabel"));
-            Assert.Equal(3, app.Get<System.Drawing.PieChart.PieChartControl>("pieChart").Values.Length);
+            Assert.Equal("M4V10060.MP4", app.Get<ListView>("pspListView").Items[0].Text);
+            Assert.StartsWith("Total Space: ", app.Text("totalSpaceLabel"));
+            Assert.Equal(3, app.Get<System.Drawing.PieChart.PieChartControl>("diskPieChart").Values.Length);
             app.Menu(3);
-            Assert.Same(app.Get<TabPage>("logTab"), tabs.SelectedTab);
+            Assert.Same(app.Get<TabPage>("aboutTabPage"), tabs.SelectedTab);
         }
 
         // A minimize needs a window manager that Mono can iconify with, which Xvfb lacks here, so
@@ -118,13 +118,13 @@ namespace pspVideo9.Tests
             app.Menu(1);
             app.Form.Width = 1000;
             app.Pump(200);
-            Panel pc = app.Get<Panel>("historyPanel");
-            Panel stick = app.Get<Panel>("schedulePanel");
+            Panel pc = app.Get<Panel>("pcPanel");
+            Panel stick = app.Get<Panel>("pspPanel");
             int half = (app.Form.Size.Width - 8 - 184) / 2 - 8;
             Assert.Equal(half, pc.Width);
             Assert.Equal(half, stick.Width);
             Assert.Equal(half + 8, stick.Left);
-            Assert.Equal(app.Get<Panel>("libraryPanel").Height - 144, pc.Height);
+            Assert.Equal(app.Get<Panel>("copyPanel").Height - 144, pc.Height);
 
             app.Get<Panel>("sidePanel").Width = 240;
             app.Pump(100);
@@ -143,8 +143,8 @@ namespace pspVideo9.Tests
             app.Form.AppendLog("shown");
             Assert.Contains("shown", app.Text("logBox"));
             app.Menu(2);
-            app.Get<TabControl>("settingsTabs").SelectedTab = app.Get<TabPage>("presetTab");
-            app.Click("presetSaveButton");
+            app.Get<TabControl>("settingsTabs").SelectedTab = app.Get<TabPage>("consoleTab");
+            app.Click("clearLogButton");
             Assert.Equal("", app.Text("logBox"));
         }
 
@@ -154,13 +154,13 @@ namespace pspVideo9.Tests
             if (Host.Forward()) return;
             App app = new App().Configure().Start();
             app.Menu(3);
-            Assert.Equal("Version: 1.74", app.Text("logTimeLabel"));
+            Assert.Equal("Version: 1.74", app.Text("versionLabel"));
             // No web browser here: Process.Start refuses the address, which shows that each link
             // handed one to it.
-            Exception casting = Record.Exception(() => Raise(app.Get<Label>("linksLabel"), "OnClick", EventArgs.Empty));
+            Exception casting = Record.Exception(() => Raise(app.Get<Label>("castingPageLabel"), "OnClick", EventArgs.Empty));
             Assert.Contains("OnCastingPageClicked", casting.InnerException.StackTrace);
             Assert.Contains("Process.Start", casting.InnerException.StackTrace);
-            Exception donate = Record.Exception(() => Raise(app.Get<LinkLabel>("homepageLink"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null)));
+            Exception donate = Record.Exception(() => Raise(app.Get<LinkLabel>("donateLink"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null)));
             Assert.Contains("OnDonateLinkClicked", donate.InnerException.StackTrace);
         }
     }
