@@ -92,7 +92,7 @@ namespace pspVideo9
                 // Don't do anything.
             }
         }
-        void OnCopyClicked(object sender, System.EventArgs e)
+        void OnDeleteClicked(object sender, System.EventArgs e)
         {
             // The copy direction is decided by which list holds the selection. If both or neither
             // do, no copy is made, but the buttons are still disabled.
@@ -148,9 +148,9 @@ namespace pspVideo9
             {
                 pcPathLabel.Text = pcPathLabel.Text.Replace("100MNV01", "100ANV01");
             }
-            // The list is reloaded only when workMode is 1. In other modes only the path label
+            // The list is reloaded only when currentPage is 1. In other modes only the path label
             // changes.
-            if (workMode != 1)
+            if (currentPage != 1)
             {
                 return;
             }
@@ -166,21 +166,21 @@ namespace pspVideo9
             {
                 pspPathLabel.Text = pspPathLabel.Text.Replace("100MNV01", "100ANV01");
             }
-            if (workMode != 1)
+            if (currentPage != 1)
             {
                 return;
             }
             LoadFileList(1, pspPathLabel.Text);      
         }
-        public void SetTransferButtonsEnabled(bool e)
+        public void SetTransferButtonsEnabled(bool enabled)
         {
-            playButton.Enabled = e;
-            deleteButton.Enabled = e;
-            copyToPspButton.Enabled = e;
-            moveToPspButton.Enabled = e;
-            copyToPcButton.Enabled = e;
-            moveToPcButton.Enabled = e;
-            chooseThumbnailButton.Enabled = e;
+            playButton.Enabled = enabled;
+            deleteButton.Enabled = enabled;
+            copyToPspButton.Enabled = enabled;
+            moveToPspButton.Enabled = enabled;
+            copyToPcButton.Enabled = enabled;
+            moveToPcButton.Enabled = enabled;
+            chooseThumbnailButton.Enabled = enabled;
         }
         void OnPspMouseDown(object sender, MouseEventArgs e)
         {
@@ -292,9 +292,9 @@ namespace pspVideo9
                 Hide();
             }
         }
-        public void SetTrayText(string e)
+        public void SetTrayText(string text)
         {
-            trayIcon.Text = e;
+            trayIcon.Text = text;
         }
         void OnCastingPageClicked(object sender, System.EventArgs e)
         {
@@ -341,8 +341,8 @@ namespace pspVideo9
             // The copy interval, the queue list and its remove button are usable only while
             // automatic copying is on.
             copyIntervalBox.Enabled = autoCopyCheck.Checked;
-            queueBox.Enabled = autoCopyCheck.Checked;
-            removeQueueItemButton.Enabled = autoCopyCheck.Checked;
+            copyQueueBox.Enabled = autoCopyCheck.Checked;
+            removeCopyQueueItemButton.Enabled = autoCopyCheck.Checked;
             if (autoCopyCheck.Checked)
             { 
                 copyTimer.Start();
@@ -352,13 +352,13 @@ namespace pspVideo9
                 copyTimer.Stop();
             }            
         }
-        void OnRemoveQueueItemClicked2(object sender, System.EventArgs e)
+        void OnRemoveCopyQueueItemClicked(object sender, System.EventArgs e)
         {
-            queueBox.Items.Remove(queueBox.SelectedItem);
+            copyQueueBox.Items.Remove(copyQueueBox.SelectedItem);
         }
         void OnAutoQueueCheckChanged(object sender, System.EventArgs e)
         {
-            sourceFolderBox.Enabled = autoQueueCheck.Checked;
+            queueFolderBox.Enabled = autoQueueCheck.Checked;
             browseQueueButton.Enabled = autoQueueCheck.Checked;
             queueIntervalBox.Enabled = autoQueueCheck.Checked;
             if (autoQueueCheck.Checked)
@@ -370,13 +370,13 @@ namespace pspVideo9
                 queueTimer.Stop();
             }
         }
-        void OnBrowseSourceClicked2(object sender, System.EventArgs e)
+        void OnBrowseQueueFolderClicked(object sender, System.EventArgs e)
         {
             Shell32.ShellClass shell = new Shell32.ShellClass();
             Shell32.Folder2 folder = (Shell32.Folder2)shell.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
             if (folder != null)
             {
-                sourceFolderBox.Text = folder.Self.Path; 
+                queueFolderBox.Text = folder.Self.Path; 
             }
 
         }       
@@ -386,7 +386,7 @@ namespace pspVideo9
             // file waits in the copy queue.
             if (!Directory.Exists(pspPathLabel.Text))
             {
-                queueBox.Items.Add(newFile);
+                copyQueueBox.Items.Add(newFile);
                 return;
             }
 
@@ -395,11 +395,11 @@ namespace pspVideo9
             string psp = pspPathLabel.Text.Substring(0, 2);
             ulong freeSpace = 0;
 
-            ulong a; ulong tot;
-            GetDiskFreeSpaceEx(psp, out freeSpace, out tot, out a);
+            ulong totalFreeSpace; ulong totalSpace;
+            GetDiskFreeSpaceEx(psp, out freeSpace, out totalSpace, out totalFreeSpace);
 
-            // The free space is cast to a signed number so that subtracting the file size can go
-            // below zero. For example, 100 MB free minus a 150 MB file gives -50 MB, and the file
+            // The free space is cast to totalFreeSpace signed number so that subtracting the file size can go
+            // below zero. For example, 100 MB free minus totalFreeSpace 150 MB file gives -50 MB, and the file
             // is queued instead.
             long free = (long)freeSpace;
             FileInfo fiVid = new FileInfo(folder + "\\" + newFile);
@@ -443,7 +443,7 @@ namespace pspVideo9
             }
             else
             {
-                queueBox.Items.Add(newFile);
+                copyQueueBox.Items.Add(newFile);
             }
         }
         void OnAutoQueueTick(object sender, System.EventArgs e)
@@ -454,7 +454,7 @@ namespace pspVideo9
             {
                 logBox.Text = logBox.Text + "*** Automatic Queue Tick" + Environment.NewLine;
             }
-            string pc = sourceFolderBox.Text;
+            string pc = queueFolderBox.Text;
             try
             {
                 if (Directory.Exists(pc))
@@ -468,7 +468,7 @@ namespace pspVideo9
                         numFiles = numFiles + Directory.GetFiles(pcD).Length;
                     }
                     numFiles = numFiles + Directory.GetFiles(pc).Length;
-                    string[] pcCompleteList = new string[(uint)numFiles];
+                    string[] pcCompleteList = new string[numFiles];
                     Directory.GetFiles(pc).CopyTo(pcCompleteList, 0);
                     // numFiles is reused here as the write offset into the combined array,
                     // starting after the top-level files.
@@ -480,22 +480,21 @@ namespace pspVideo9
                     }
                     foreach (string pcFile in pcCompleteList)
                     {
-                        string thisVid1 = pcFile;
                         // The extension is matched on the end of the full path,
                         // case-insensitively, without checking for a dot.
-                        if (thisVid1.ToLower().EndsWith("avi") || thisVid1.ToLower().EndsWith("mpg") ||
-                            thisVid1.ToLower().EndsWith("wmv") || thisVid1.ToLower().EndsWith("vob") || thisVid1.ToLower().EndsWith("mov"))
+                        if (pcFile.ToLower().EndsWith("avi") || pcFile.ToLower().EndsWith("mpg") ||
+                            pcFile.ToLower().EndsWith("wmv") || pcFile.ToLower().EndsWith("vob") || pcFile.ToLower().EndsWith("mov"))
                         {
-                            FileInfo fiV = new FileInfo(thisVid1);
-                            DateTime thisVidSize = fiV.CreationTime;
+                            FileInfo fiV = new FileInfo(pcFile);
+                            DateTime thisVidCreated = fiV.CreationTime;
                             DateTime thisVidSaved = fiV.LastWriteTime;
                             DateTime thisVidModified;
                             // The later of the creation time and the last write time is used, so
                             // files that were copied in (new creation time) and files that were
                             // written in place both count as new.
-                            if (DateTime.Compare(thisVidSize, thisVidSaved) > 0)
+                            if (DateTime.Compare(thisVidCreated, thisVidSaved) > 0)
                             {
-                                thisVidModified = thisVidSize;
+                                thisVidModified = thisVidCreated;
                             }
                             else
                             {
@@ -513,12 +512,12 @@ namespace pspVideo9
                                 {
                                     if (logCheck.Checked)
                                     {
-                                        logBox.Text = logBox.Text + "*** Queueing: " + thisVid1 + Environment.NewLine;
+                                        logBox.Text = logBox.Text + "*** Queueing: " + pcFile + Environment.NewLine;
                                     }
-                                    ListViewItem item = new ListViewItem(thisVid1);
+                                    ListViewItem item = new ListViewItem(pcFile);
                                     // The default output name is the file name with a
                                     // four-character extension removed.
-                                    string tagName1 = GetFileName(thisVid1).Substring(0, GetFileName(thisVid1).Length - 4);
+                                    string tagName1 = GetFileName(pcFile).Substring(0, GetFileName(pcFile).Length - 4);
                                     ListViewItem.ListViewSubItem subItem2 = new ListViewItem.ListViewSubItem(item, tagName1);
                                     ListViewItem.ListViewSubItem subItem3 = new ListViewItem.ListViewSubItem(item, defaultProfileCombo.Text);
                                     ListViewItem.ListViewSubItem subItem4 = new ListViewItem.ListViewSubItem(item, defaultOutputFolderCombo.Text);
@@ -533,9 +532,9 @@ namespace pspVideo9
                                     if (logCheck.Checked)
                                     {
                                         logBox.Text = logBox.Text + "*** Queue Empty" + Environment.NewLine;
-                                        logBox.Text = logBox.Text + "*** Transcoding: " + thisVid1 + Environment.NewLine;
+                                        logBox.Text = logBox.Text + "*** Transcoding: " + pcFile + Environment.NewLine;
                                     }
-                                    StartTranscode(thisVid1, defaultProfileCombo.Text, defaultOutputFolderCombo.Text);
+                                    StartTranscode(pcFile, defaultProfileCombo.Text, defaultOutputFolderCombo.Text);
                                 }
                             }
                         }
@@ -559,7 +558,7 @@ namespace pspVideo9
         void OnAutoCopyTick(object sender, System.EventArgs e)
         {
             // With an empty queue the timer keeps running and nothing is logged.
-            if (queueBox.Items.Count == 0)
+            if (copyQueueBox.Items.Count == 0)
             {
                 return;
             }
@@ -578,17 +577,17 @@ namespace pspVideo9
                 long free = 0;
 
                 // Files that do not fit stay in the queue and are tried again on later ticks.
-                for (int i = 0; i < queueBox.Items.Count; i++)
+                for (int i = 0; i < copyQueueBox.Items.Count; i++)
                 {
                     freeSpace = 0;
-                    ulong a;
-                    ulong tot; 
+                    ulong totalFreeSpace;
+                    ulong totalSpace; 
                     // Free space is read again for each item, because every earlier copy in this
                     // loop has used some of it.
-                    GetDiskFreeSpaceEx(psp, out freeSpace, out tot, out a);
+                    GetDiskFreeSpaceEx(psp, out freeSpace, out totalSpace, out totalFreeSpace);
 
                     free = (long)freeSpace;
-                    string newFile = queueBox.Items[i].ToString();
+                    string newFile = copyQueueBox.Items[i].ToString();
                     FileInfo fiVid = new FileInfo(pcPathLabel.Text + "\\" + newFile);
                     // A file that is not in the PC folder stays in the queue as well.
                     if (fiVid.Exists && free - fiVid.Length > 0)
@@ -622,7 +621,7 @@ namespace pspVideo9
                         // Removing an item shifts the later ones down while i still advances. A
                         // file that follows a copied one is therefore skipped on this tick and
                         // picked up on a later tick.
-                        queueBox.Items.Remove(newFile);
+                        copyQueueBox.Items.Remove(newFile);
                     }
                 }
             }
@@ -657,9 +656,9 @@ namespace pspVideo9
                 autoCopyCheck.Enabled = false;
             }
         }
-        void OnProfileChanged(object sender, System.EventArgs e)
+        void OnSizesProfileChanged(object sender, System.EventArgs e)
         {
-            string profName = (string)profileCombo.SelectedItem;
+            string profName = (string)sizesProfileCombo.SelectedItem;
             // SelectedItem is null when nothing is selected, for example while the list is being
             // refilled.
             if (profName == null)
@@ -671,11 +670,11 @@ namespace pspVideo9
             audioBitrateBox.Text = thisProfile.GetAudioBitrate() + " kbps";
             if (thisProfile.GetResolution() == "368x208")
             {
-                resolutionLabel.Text = GetString("picText13");
+                aspectHintLabel.Text = GetString("picText13");
             }
             else if (thisProfile.GetResolution() == "320x240")
             {
-                resolutionLabel.Text = GetString("picText14");
+                aspectHintLabel.Text = GetString("picText14");
             }
 
             fileSizesGroup.Enabled = true;
@@ -757,17 +756,17 @@ namespace pspVideo9
                 UpdateSizeEstimates();
             }
         }
-        void OnProfileSelectionApplied(object sender, System.EventArgs e)
+        void OnSetDefaultProfileClicked(object sender, System.EventArgs e)
         {
             // The setting is saved first and then read back, so all three combos show the stored
             // value.
-            settings.SetQueueSetting(profileCombo.Text);
+            settings.SetQueueSetting(sizesProfileCombo.Text);
 
             defaultProfileCombo.Text = settings.GetDefaultProfile();
             jobProfileCombo.Text = settings.GetDefaultProfile();
-            profileCombo.Text = settings.GetDefaultProfile();
+            sizesProfileCombo.Text = settings.GetDefaultProfile();
         }
-        void OnProfileDetailsRequested(object sender, System.EventArgs e)
+        void OnCalculateClicked(object sender, System.EventArgs e)
         {
             UpdateSizeEstimates();
         }

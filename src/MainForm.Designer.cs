@@ -131,9 +131,9 @@ namespace pspVideo9
         private System.Windows.Forms.TextBox videoraPathBox;
         private System.Windows.Forms.Label defaultOutputFolderLabel;
         private System.Windows.Forms.Label videoraWarningLabel;
-        private System.Windows.Forms.Button removeQueueItemButton;
+        private System.Windows.Forms.Button removeCopyQueueItemButton;
         private System.Windows.Forms.Label threadsLabel;
-        private System.Windows.Forms.ListBox queueBox;
+        private System.Windows.Forms.ListBox copyQueueBox;
         private System.Windows.Forms.Label copyEveryLabel;
         private System.Windows.Forms.TextBox copyIntervalBox;
         private System.Windows.Forms.Label copyQueueLabel;
@@ -141,7 +141,7 @@ namespace pspVideo9
         private System.Windows.Forms.TextBox queueIntervalBox;
         private System.Windows.Forms.Label queueMinutesLabel;
         private System.Windows.Forms.Button browseQueueButton;
-        private System.Windows.Forms.TextBox sourceFolderBox;
+        private System.Windows.Forms.TextBox queueFolderBox;
         private System.Windows.Forms.Label queueEveryLabel;
         private System.Windows.Forms.CheckBox autoCopyCheck;
         private System.Windows.Forms.CheckBox autoQueueCheck;
@@ -151,7 +151,7 @@ namespace pspVideo9
         private System.Windows.Forms.ComboBox threadsBox;
         private System.Windows.Forms.Label pcFolderLabel;
         private System.Windows.Forms.Button browsePcFolderButton;
-        private System.Windows.Forms.TextBox sourcePathBox;
+        private System.Windows.Forms.TextBox pcFolderBox;
         private System.Windows.Forms.Label pspPathBox;
         private System.Windows.Forms.TabPage profilesTab;
         private System.Windows.Forms.Button newProfileButton;
@@ -218,7 +218,7 @@ namespace pspVideo9
         private System.Windows.Forms.Label sizesVideoBitrateLabel;
         private System.Windows.Forms.Label sizesAudioBitrateLabel;
         private System.Windows.Forms.Label calculateHintLabel;
-        private System.Windows.Forms.Label resolutionLabel;
+        private System.Windows.Forms.Label aspectHintLabel;
         private System.Windows.Forms.GroupBox fileSizesGroup;
         private System.Windows.Forms.Label size120Label;
         private System.Windows.Forms.Label size60Label;
@@ -235,7 +235,7 @@ namespace pspVideo9
         private System.Windows.Forms.Label secondsLabel;
         private System.Windows.Forms.Label estimateLabel;
         private System.Windows.Forms.Button calculateButton;
-        private System.Windows.Forms.ComboBox profileCombo;
+        private System.Windows.Forms.ComboBox sizesProfileCombo;
         private System.Windows.Forms.Label sizesProfileLabel;
         private System.Windows.Forms.TabPage consoleTab;
         private System.Windows.Forms.Button clearLogButton;
@@ -280,7 +280,7 @@ namespace pspVideo9
         private bool minimizeToTray = false;
         private bool pspDragActive = false;
         private bool pcDragActive = false;
-        private int workMode = 0;
+        private int currentPage = 0;
         private int queueMode = 0;
         #endregion
 
@@ -289,10 +289,10 @@ namespace pspVideo9
             InitializeComponent();
         }
 
-        public MainForm(int sg)
+        public MainForm(int startMode)
         {
             InitializeComponent();
-            if (sg == 1) { minimizeToTray = true; }
+            if (startMode == 1) { minimizeToTray = true; }
         }
 
         /// <summary>

@@ -112,7 +112,7 @@ namespace pspVideo9
             this.defaultProfileLabel = new System.Windows.Forms.Label();
             this.defaultProfileCombo = new System.Windows.Forms.ComboBox();
             this.pcFolderLabel = new System.Windows.Forms.Label();
-            this.sourcePathBox = new System.Windows.Forms.TextBox();
+            this.pcFolderBox = new System.Windows.Forms.TextBox();
             this.browsePcFolderButton = new System.Windows.Forms.Button();
             this.defaultOutputFolderLabel = new System.Windows.Forms.Label();
             this.defaultOutputFolderCombo = new System.Windows.Forms.ComboBox();
@@ -140,10 +140,10 @@ namespace pspVideo9
             this.copyIntervalBox = new System.Windows.Forms.TextBox();
             this.copyMinutesLabel = new System.Windows.Forms.Label();
             this.copyQueueLabel = new System.Windows.Forms.Label();
-            this.queueBox = new System.Windows.Forms.ListBox();
-            this.removeQueueItemButton = new System.Windows.Forms.Button();
+            this.copyQueueBox = new System.Windows.Forms.ListBox();
+            this.removeCopyQueueItemButton = new System.Windows.Forms.Button();
             this.autoQueueCheck = new System.Windows.Forms.CheckBox();
-            this.sourceFolderBox = new System.Windows.Forms.TextBox();
+            this.queueFolderBox = new System.Windows.Forms.TextBox();
             this.browseQueueButton = new System.Windows.Forms.Button();
             this.queueEveryLabel = new System.Windows.Forms.Label();
             this.queueIntervalBox = new System.Windows.Forms.TextBox();
@@ -204,14 +204,14 @@ namespace pspVideo9
             this.sizesTab = new System.Windows.Forms.TabPage();
             this.profileSizesGroup = new System.Windows.Forms.GroupBox();
             this.sizesProfileLabel = new System.Windows.Forms.Label();
-            this.profileCombo = new System.Windows.Forms.ComboBox();
+            this.sizesProfileCombo = new System.Windows.Forms.ComboBox();
             this.setDefaultProfileButton = new System.Windows.Forms.Button();
             this.qualityGroup = new System.Windows.Forms.GroupBox();
             this.videoQualityTitleLabel = new System.Windows.Forms.Label();
             this.videoQualityLabel = new System.Windows.Forms.Label();
             this.audioQualityTitleLabel = new System.Windows.Forms.Label();
             this.audioQualityLabel = new System.Windows.Forms.Label();
-            this.resolutionLabel = new System.Windows.Forms.Label();
+            this.aspectHintLabel = new System.Windows.Forms.Label();
             this.sizesVideoBitrateLabel = new System.Windows.Forms.Label();
             this.videoBitrateBox = new System.Windows.Forms.ComboBox();
             this.sizesAudioBitrateLabel = new System.Windows.Forms.Label();
@@ -990,7 +990,7 @@ namespace pspVideo9
             this.deleteButton.Size = new System.Drawing.Size(110, 26);
             this.deleteButton.TabIndex = 67;
             this.deleteButton.Text = "Delete";
-            this.deleteButton.Click += new System.EventHandler(this.OnCopyClicked);
+            this.deleteButton.Click += new System.EventHandler(this.OnDeleteClicked);
             // 
             // copyToPcButton
             // 
@@ -1229,7 +1229,7 @@ namespace pspVideo9
             this.thumbnailFromVideoButton.Size = new System.Drawing.Size(130, 38);
             this.thumbnailFromVideoButton.TabIndex = 93;
             this.thumbnailFromVideoButton.Text = "Thumbnail from Video...";
-            this.thumbnailFromVideoButton.Click += new System.EventHandler(this.OnAutoQualityClick);
+            this.thumbnailFromVideoButton.Click += new System.EventHandler(this.OnThumbnailFromVideoClick);
             // 
             // settingsTab
             // 
@@ -1273,7 +1273,7 @@ namespace pspVideo9
             this.optionsGroup.Controls.Add(this.defaultProfileLabel);
             this.optionsGroup.Controls.Add(this.defaultProfileCombo);
             this.optionsGroup.Controls.Add(this.pcFolderLabel);
-            this.optionsGroup.Controls.Add(this.sourcePathBox);
+            this.optionsGroup.Controls.Add(this.pcFolderBox);
             this.optionsGroup.Controls.Add(this.browsePcFolderButton);
             this.optionsGroup.Controls.Add(this.defaultOutputFolderLabel);
             this.optionsGroup.Controls.Add(this.defaultOutputFolderCombo);
@@ -1316,12 +1316,12 @@ namespace pspVideo9
             this.pcFolderLabel.TabIndex = 101;
             this.pcFolderLabel.Text = "PC Video Folder:";
             // 
-            // sourcePathBox
+            // pcFolderBox
             // 
-            this.sourcePathBox.Location = new System.Drawing.Point(140, 43);
-            this.sourcePathBox.Name = "sourcePathBox";
-            this.sourcePathBox.Size = new System.Drawing.Size(350, 20);
-            this.sourcePathBox.TabIndex = 102;
+            this.pcFolderBox.Location = new System.Drawing.Point(140, 43);
+            this.pcFolderBox.Name = "pcFolderBox";
+            this.pcFolderBox.Size = new System.Drawing.Size(350, 20);
+            this.pcFolderBox.TabIndex = 102;
             // 
             // browsePcFolderButton
             // 
@@ -1482,10 +1482,10 @@ namespace pspVideo9
             this.videoraGroup.Controls.Add(this.copyIntervalBox);
             this.videoraGroup.Controls.Add(this.copyMinutesLabel);
             this.videoraGroup.Controls.Add(this.copyQueueLabel);
-            this.videoraGroup.Controls.Add(this.queueBox);
-            this.videoraGroup.Controls.Add(this.removeQueueItemButton);
+            this.videoraGroup.Controls.Add(this.copyQueueBox);
+            this.videoraGroup.Controls.Add(this.removeCopyQueueItemButton);
             this.videoraGroup.Controls.Add(this.autoQueueCheck);
-            this.videoraGroup.Controls.Add(this.sourceFolderBox);
+            this.videoraGroup.Controls.Add(this.queueFolderBox);
             this.videoraGroup.Controls.Add(this.browseQueueButton);
             this.videoraGroup.Controls.Add(this.queueEveryLabel);
             this.videoraGroup.Controls.Add(this.queueIntervalBox);
@@ -1571,23 +1571,23 @@ namespace pspVideo9
             this.copyQueueLabel.TabIndex = 129;
             this.copyQueueLabel.Text = "Copy Queue:";
             // 
-            // queueBox
+            // copyQueueBox
             // 
-            this.queueBox.Enabled = false;
-            this.queueBox.Location = new System.Drawing.Point(8, 148);
-            this.queueBox.Name = "queueBox";
-            this.queueBox.Size = new System.Drawing.Size(200, 64);
-            this.queueBox.TabIndex = 130;
+            this.copyQueueBox.Enabled = false;
+            this.copyQueueBox.Location = new System.Drawing.Point(8, 148);
+            this.copyQueueBox.Name = "copyQueueBox";
+            this.copyQueueBox.Size = new System.Drawing.Size(200, 64);
+            this.copyQueueBox.TabIndex = 130;
             // 
-            // removeQueueItemButton
+            // removeCopyQueueItemButton
             // 
-            this.removeQueueItemButton.Enabled = false;
-            this.removeQueueItemButton.Location = new System.Drawing.Point(214, 148);
-            this.removeQueueItemButton.Name = "removeQueueItemButton";
-            this.removeQueueItemButton.Size = new System.Drawing.Size(84, 24);
-            this.removeQueueItemButton.TabIndex = 131;
-            this.removeQueueItemButton.Text = "Remove";
-            this.removeQueueItemButton.Click += new System.EventHandler(this.OnRemoveQueueItemClicked2);
+            this.removeCopyQueueItemButton.Enabled = false;
+            this.removeCopyQueueItemButton.Location = new System.Drawing.Point(214, 148);
+            this.removeCopyQueueItemButton.Name = "removeCopyQueueItemButton";
+            this.removeCopyQueueItemButton.Size = new System.Drawing.Size(84, 24);
+            this.removeCopyQueueItemButton.TabIndex = 131;
+            this.removeCopyQueueItemButton.Text = "Remove";
+            this.removeCopyQueueItemButton.Click += new System.EventHandler(this.OnRemoveCopyQueueItemClicked);
             // 
             // autoQueueCheck
             // 
@@ -1598,13 +1598,13 @@ namespace pspVideo9
             this.autoQueueCheck.Text = "Automatically queue new videos from:";
             this.autoQueueCheck.CheckedChanged += new System.EventHandler(this.OnAutoQueueCheckChanged);
             // 
-            // sourceFolderBox
+            // queueFolderBox
             // 
-            this.sourceFolderBox.Enabled = false;
-            this.sourceFolderBox.Location = new System.Drawing.Point(310, 103);
-            this.sourceFolderBox.Name = "sourceFolderBox";
-            this.sourceFolderBox.Size = new System.Drawing.Size(200, 20);
-            this.sourceFolderBox.TabIndex = 133;
+            this.queueFolderBox.Enabled = false;
+            this.queueFolderBox.Location = new System.Drawing.Point(310, 103);
+            this.queueFolderBox.Name = "queueFolderBox";
+            this.queueFolderBox.Size = new System.Drawing.Size(200, 20);
+            this.queueFolderBox.TabIndex = 133;
             // 
             // browseQueueButton
             // 
@@ -1614,7 +1614,7 @@ namespace pspVideo9
             this.browseQueueButton.Size = new System.Drawing.Size(74, 24);
             this.browseQueueButton.TabIndex = 134;
             this.browseQueueButton.Text = "Browse";
-            this.browseQueueButton.Click += new System.EventHandler(this.OnBrowseSourceClicked2);
+            this.browseQueueButton.Click += new System.EventHandler(this.OnBrowseQueueFolderClicked);
             // 
             // queueEveryLabel
             // 
@@ -2005,7 +2005,7 @@ namespace pspVideo9
             this.volumeTrack.Name = "volumeTrack";
             this.volumeTrack.Size = new System.Drawing.Size(108, 30);
             this.volumeTrack.TabIndex = 177;
-            this.volumeTrack.Scroll += new System.EventHandler(this.OnQualityTrackChanged);
+            this.volumeTrack.Scroll += new System.EventHandler(this.OnVolumeTrackChanged);
             // 
             // sampleRateLabel
             // 
@@ -2151,7 +2151,7 @@ namespace pspVideo9
             this.browseAvsButton.Size = new System.Drawing.Size(86, 24);
             this.browseAvsButton.TabIndex = 190;
             this.browseAvsButton.Text = "Browse";
-            this.browseAvsButton.Click += new System.EventHandler(this.OnBrowseSourceClicked3);
+            this.browseAvsButton.Click += new System.EventHandler(this.OnBrowseAvsClicked);
             // 
             // sizesTab
             // 
@@ -2165,7 +2165,7 @@ namespace pspVideo9
             // profileSizesGroup
             // 
             this.profileSizesGroup.Controls.Add(this.sizesProfileLabel);
-            this.profileSizesGroup.Controls.Add(this.profileCombo);
+            this.profileSizesGroup.Controls.Add(this.sizesProfileCombo);
             this.profileSizesGroup.Controls.Add(this.setDefaultProfileButton);
             this.profileSizesGroup.Location = new System.Drawing.Point(6, 4);
             this.profileSizesGroup.Name = "profileSizesGroup";
@@ -2181,14 +2181,14 @@ namespace pspVideo9
             this.sizesProfileLabel.TabIndex = 193;
             this.sizesProfileLabel.Text = "Default Profile:";
             // 
-            // profileCombo
+            // sizesProfileCombo
             // 
-            this.profileCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.profileCombo.Location = new System.Drawing.Point(110, 19);
-            this.profileCombo.Name = "profileCombo";
-            this.profileCombo.Size = new System.Drawing.Size(250, 21);
-            this.profileCombo.TabIndex = 194;
-            this.profileCombo.SelectedIndexChanged += new System.EventHandler(this.OnProfileChanged);
+            this.sizesProfileCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.sizesProfileCombo.Location = new System.Drawing.Point(110, 19);
+            this.sizesProfileCombo.Name = "sizesProfileCombo";
+            this.sizesProfileCombo.Size = new System.Drawing.Size(250, 21);
+            this.sizesProfileCombo.TabIndex = 194;
+            this.sizesProfileCombo.SelectedIndexChanged += new System.EventHandler(this.OnSizesProfileChanged);
             // 
             // setDefaultProfileButton
             // 
@@ -2197,7 +2197,7 @@ namespace pspVideo9
             this.setDefaultProfileButton.Size = new System.Drawing.Size(118, 24);
             this.setDefaultProfileButton.TabIndex = 195;
             this.setDefaultProfileButton.Text = "Set as Default";
-            this.setDefaultProfileButton.Click += new System.EventHandler(this.OnProfileSelectionApplied);
+            this.setDefaultProfileButton.Click += new System.EventHandler(this.OnSetDefaultProfileClicked);
             // 
             // qualityGroup
             // 
@@ -2205,7 +2205,7 @@ namespace pspVideo9
             this.qualityGroup.Controls.Add(this.videoQualityLabel);
             this.qualityGroup.Controls.Add(this.audioQualityTitleLabel);
             this.qualityGroup.Controls.Add(this.audioQualityLabel);
-            this.qualityGroup.Controls.Add(this.resolutionLabel);
+            this.qualityGroup.Controls.Add(this.aspectHintLabel);
             this.qualityGroup.Controls.Add(this.sizesVideoBitrateLabel);
             this.qualityGroup.Controls.Add(this.videoBitrateBox);
             this.qualityGroup.Controls.Add(this.sizesAudioBitrateLabel);
@@ -2249,13 +2249,13 @@ namespace pspVideo9
             this.audioQualityLabel.TabIndex = 200;
             this.audioQualityLabel.Text = "";
             // 
-            // resolutionLabel
+            // aspectHintLabel
             // 
-            this.resolutionLabel.Location = new System.Drawing.Point(8, 70);
-            this.resolutionLabel.Name = "resolutionLabel";
-            this.resolutionLabel.Size = new System.Drawing.Size(580, 18);
-            this.resolutionLabel.TabIndex = 201;
-            this.resolutionLabel.Text = "";
+            this.aspectHintLabel.Location = new System.Drawing.Point(8, 70);
+            this.aspectHintLabel.Name = "aspectHintLabel";
+            this.aspectHintLabel.Size = new System.Drawing.Size(580, 18);
+            this.aspectHintLabel.TabIndex = 201;
+            this.aspectHintLabel.Text = "";
             // 
             // sizesVideoBitrateLabel
             // 
@@ -2438,7 +2438,7 @@ namespace pspVideo9
             this.calculateButton.Size = new System.Drawing.Size(100, 24);
             this.calculateButton.TabIndex = 221;
             this.calculateButton.Text = "Calculate";
-            this.calculateButton.Click += new System.EventHandler(this.OnProfileDetailsRequested);
+            this.calculateButton.Click += new System.EventHandler(this.OnCalculateClicked);
             // 
             // totalSizeLabel
             // 
@@ -2472,7 +2472,7 @@ namespace pspVideo9
             this.clearLogButton.Size = new System.Drawing.Size(90, 24);
             this.clearLogButton.TabIndex = 225;
             this.clearLogButton.Text = "Clear";
-            this.clearLogButton.Click += new System.EventHandler(this.ClearField);
+            this.clearLogButton.Click += new System.EventHandler(this.ClearLog);
             // 
             // logBox
             // 

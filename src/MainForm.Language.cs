@@ -97,7 +97,7 @@ namespace pspVideo9
             this.browsePcFolderButton.Text = language.Find("setButton1").GetText();
             this.findPspButton.Text = language.Find("setButton2").GetText();
             this.browseVideoraButton.Text = language.Find("setButton1").GetText();
-            this.removeQueueItemButton.Text = language.Find("setButton3").GetText();
+            this.removeCopyQueueItemButton.Text = language.Find("setButton3").GetText();
             this.browseQueueButton.Text = language.Find("setButton1").GetText();
             this.applySettingsButton.Text = language.Find("setButton4").GetText();
             this.autoCopyCheck.Text = language.Find("setCheck1").GetText();

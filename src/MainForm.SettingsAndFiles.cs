@@ -244,7 +244,7 @@ namespace pspVideo9 {
 
 				// store settings
 				settings.SetValues(
-					sourcePathBox.Text,
+					pcFolderBox.Text,
 					defaultProfileCombo.Text,
 					videoNumberBox.Text,
 					pspPathBox.Text,
@@ -252,7 +252,7 @@ namespace pspVideo9 {
 					copyIntervalBox.Text,
 					autoQueueCheck.Checked,
 					queueIntervalBox.Text,
-					sourceFolderBox.Text,
+					queueFolderBox.Text,
 					videoraPathBox.Text,
 					this.Location.Y + ","
 					+ this.Location.X + ","
@@ -269,7 +269,7 @@ namespace pspVideo9 {
 				Settings.Save( Application.StartupPath, settings );
 
 				// set PC folder
-				pcPathLabel.Text = sourcePathBox.Text;
+				pcPathLabel.Text = pcFolderBox.Text;
 				// set PSP folder
 				pspPathLabel.Text = pspPathBox.Text;
 
@@ -277,7 +277,7 @@ namespace pspVideo9 {
 				jobProfileCombo.Text = settings.GetDefaultProfile();
 
 				// reset transcode profile view
-				profileCombo.Text = settings.GetDefaultProfile();
+				sizesProfileCombo.Text = settings.GetDefaultProfile();
 
 				// check whether to set queue interval setting
 				if( settings.GetQueueInterval() != "" ) {
@@ -330,7 +330,7 @@ namespace pspVideo9 {
 			}
 
 			// update source path
-			sourcePathBox.Text = objFolder.Self.Path;
+			pcFolderBox.Text = objFolder.Self.Path;
 
 		}
 
@@ -341,7 +341,7 @@ namespace pspVideo9 {
 		}
 
 		// clears the log box
-		private void ClearField( object sender,
+		private void ClearLog( object sender,
 			System.EventArgs e ) {
 			logBox.Text = "";
 		}
@@ -363,10 +363,10 @@ namespace pspVideo9 {
 
 			// A missing PC folder is created instead of being rejected, and the save stops only if
 			// creation fails.
-			if( !Directory.Exists( sourcePathBox.Text ) ) {
+			if( !Directory.Exists( pcFolderBox.Text ) ) {
 				// try to create directory if not present
 				try {
-					Directory.CreateDirectory( sourcePathBox.Text );
+					Directory.CreateDirectory( pcFolderBox.Text );
 				} catch( Exception ) {
 					MessageBox.Show( GetString( "setMsgBoxText3" ) , "PSP Video 9",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -437,11 +437,11 @@ namespace pspVideo9 {
 			}
 
 			// check source folder path
-			if( !Directory.Exists( sourceFolderBox.Text ) && autoQueueCheck.Checked ) {
+			if( !Directory.Exists( queueFolderBox.Text ) && autoQueueCheck.Checked ) {
 
 				// try to create directory if not present
 				try {
-					Directory.CreateDirectory( sourceFolderBox.Text );
+					Directory.CreateDirectory( queueFolderBox.Text );
 				} catch( Exception ) {
 					MessageBox.Show( GetString( "setMsgBoxText7" ), "PSP Video 9",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -590,14 +590,12 @@ namespace pspVideo9 {
 
 		// used by LoadFileList
 		private string GetFileName( string path ) {
-			string name = path;
-
 			string[] strArr;
 			int count;
 
 			// Returns the text after the last backslash or slash. A path with neither is returned
 			// whole.
-			strArr = name.Split( new Char[] {'\\', '/'} );
+			strArr = path.Split( new Char[] {'\\', '/'} );
 			count = strArr.Length;
 			return ( strArr[count - 1] );
 		}
@@ -655,13 +653,13 @@ namespace pspVideo9 {
 			if( Directory.Exists( pspPathLabel.Text ) ) {
 
 				// get current drive letter from PSP path string
-				string z = pspPathLabel.Text.Substring( 0, 2 );
+				string pspDrive = pspPathLabel.Text.Substring( 0, 2 );
 
 				ulong FreeBytesAvailable = 0;
 				ulong TotalNumberOfBytes = 0;
 				ulong TotalNumberOfFreeBytes = 0;
 
-				GetDiskFreeSpaceEx( z,
+				GetDiskFreeSpaceEx( pspDrive,
 					out FreeBytesAvailable, out TotalNumberOfBytes,
 					out TotalNumberOfFreeBytes );
 
@@ -672,7 +670,7 @@ namespace pspVideo9 {
 
 				// Video usage counts every file under MP_ROOT on the device drive, including files
 				// in subfolders.
-				long pspVideoTotalFileSize = Directory.Exists( z + "\\MP_ROOT" ) ? ComputeFolderSize( z + "\\MP_ROOT" ) : 0;
+				long pspVideoTotalFileSize = Directory.Exists( pspDrive + "\\MP_ROOT" ) ? ComputeFolderSize( pspDrive + "\\MP_ROOT" ) : 0;
 
 				movieFilesLabel.Text = GetString("msTitle1") + ": "
 					+ FormatFileSize(pspVideoTotalFileSize);
@@ -721,13 +719,13 @@ namespace pspVideo9 {
 
 			long totalfilesize = 0;
 
-			DirectoryInfo pspDirectroy = new DirectoryInfo( totalDirectoryPath );
+			DirectoryInfo directory = new DirectoryInfo( totalDirectoryPath );
 
-			foreach( FileInfo tempFile in pspDirectroy.GetFiles() ) {
+			foreach( FileInfo tempFile in directory.GetFiles() ) {
 				totalfilesize = totalfilesize + tempFile.Length;
 			}
 
-			foreach( DirectoryInfo subDirInPSP in pspDirectroy.GetDirectories() ) {
+			foreach( DirectoryInfo subDirInPSP in directory.GetDirectories() ) {
 				totalfilesize = totalfilesize + ComputeFolderSize( subDirInPSP.FullName );
 			}
 
@@ -910,19 +908,19 @@ namespace pspVideo9 {
 
 			// fill thumb pic
 			// grab name of file and change to .THM
-			string tempStr = pcListView.SelectedItems[0].Text
+			string thumbName = pcListView.SelectedItems[0].Text
 				.Substring( 0, pcListView.SelectedItems[0].Text.Length - 3 ) + "THM";
 
 			// set up string for thumb checking
-			string two = Application.StartupPath + "\\nothumb.gif";
+			string thumbPath = Application.StartupPath + "\\nothumb.gif";
 
 			// check for thumb file.  if exists, load in
-			if( File.Exists( pcPathLabel.Text + "\\" + tempStr ) ) {
-				two = pcPathLabel.Text + "\\" + tempStr;
+			if( File.Exists( pcPathLabel.Text + "\\" + thumbName ) ) {
+				thumbPath = pcPathLabel.Text + "\\" + thumbName;
 			}
 
 			// load thumbnail image
-			ShowImageFromFile( two );
+			ShowImageFromFile( thumbPath );
 
 			// fill in file info
 			titleBox.Text = pcListView.SelectedItems[0].SubItems[2].Text;

@@ -84,7 +84,7 @@ namespace pspVideo9
 			size120Label.Text = "2 " + GetString("picText3") + ":";
 		}
 		
-		private void OnAutoQualityClick(object sender, System.EventArgs e)
+		private void OnThumbnailFromVideoClick(object sender, System.EventArgs e)
 		{
 			if (pcListView.SelectedItems.Count != 1 )
 			{

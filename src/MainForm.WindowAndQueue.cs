@@ -59,7 +59,7 @@ namespace pspVideo9
 					FillProfileList(this.savedProfileCombo, profiles.GetProfiles());
 					FillProfileList(this.defaultProfileCombo, profiles.GetProfiles());
 					FillProfileList(this.jobProfileCombo, profiles.GetProfiles());
-					FillProfileList(this.profileCombo, profiles.GetProfiles());
+					FillProfileList(this.sizesProfileCombo, profiles.GetProfiles());
 				}
 
 				scriptList = TwoDList.Load(System.Windows.Forms.Application.StartupPath, "scripts.xml");
@@ -78,27 +78,27 @@ namespace pspVideo9
 				}
 
 				//Fill settings
-				sourcePathBox.Text = settings.getVideoIn();
+				pcFolderBox.Text = settings.getVideoIn();
 				pcPathLabel.Text = settings.getVideoIn();
 				pspPathBox.Text = settings.getMemStick();
 				pspPathLabel.Text = settings.getMemStick();
-				if (sourcePathBox.Text == "")
+				if (pcFolderBox.Text == "")
 				{
-					sourcePathBox.Text = System.Windows.Forms.Application.StartupPath + "\\MP_ROOT\\100MNV01";
-					pcPathLabel.Text = sourcePathBox.Text;
+					pcFolderBox.Text = System.Windows.Forms.Application.StartupPath + "\\MP_ROOT\\100MNV01";
+					pcPathLabel.Text = pcFolderBox.Text;
 				}
 
 
 				defaultProfileCombo.Text = settings.GetDefaultProfile();
 				jobProfileCombo.Text = settings.GetDefaultProfile();
-				profileCombo.Text = settings.GetDefaultProfile();
+				sizesProfileCombo.Text = settings.GetDefaultProfile();
 				videoNumberBox.Text = settings.GetPort();
 				pspTypeCombo.Text = settings.getPSPType();
 				pcFolderTypeCombo.Text = settings.getPSPType() + " Folder";
 				pspFolderTypeCombo.Text = settings.getPSPType() + " Folder";
 				threadsBox.Text = settings.getNumThreads();
 				autoQueueCheck.Checked = settings.getQueueChk();
-				sourceFolderBox.Text = settings.getSourceFolder();
+				queueFolderBox.Text = settings.getSourceFolder();
 
 				queueIntervalBox.Text = settings.GetQueueInterval();
 				if (settings.GetQueueInterval() != "")
@@ -227,7 +227,7 @@ namespace pspVideo9
 					+ this.sidePanel.Width;
 
 	
-				settings.SetValues(sourcePathBox.Text,
+				settings.SetValues(pcFolderBox.Text,
 					defaultProfileCombo.Text,
 					videoNumberBox.Text,
 					pspPathBox.Text,
@@ -235,7 +235,7 @@ namespace pspVideo9
 					copyIntervalBox.Text,
 					autoQueueCheck.Checked,
 					queueIntervalBox.Text,
-					sourceFolderBox.Text,
+					queueFolderBox.Text,
 					videoraPathBox.Text,
 					frmDim,
 					colWid,
@@ -336,17 +336,17 @@ namespace pspVideo9
 
 		private void ShowPage (int pgInt)
 		{
-			if (workMode == pgInt)
+			if (currentPage == pgInt)
 			{
 				return;
 			}
 
 			else
 			{
-				workMode = pgInt;
+				currentPage = pgInt;
 			}
 						
-			switch(workMode)
+			switch(currentPage)
 			{
 				case 0: mainTabs.SelectedTab = this.convertTabPage;
 					break;
@@ -752,7 +752,7 @@ namespace pspVideo9
 		{
 			queueMode = 1;
 			int logFnIndex = int.Parse(this.videoNumberBox.Text);
-            jobQueue = new JobQueue(inputFilename, strOutFilename, profileName, logFnIndex, sourcePathBox.Text, Application.StartupPath+@"\temp", outputFolder );
+            jobQueue = new JobQueue(inputFilename, strOutFilename, profileName, logFnIndex, pcFolderBox.Text, Application.StartupPath+@"\temp", outputFolder );
 			logFnIndex+=1;
 			this.videoNumberBox.Text = logFnIndex.ToString();
 			StartNextJob();

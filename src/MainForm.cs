@@ -322,12 +322,12 @@ namespace pspVideo9 {
             jobProfileCombo.Items.Clear();
             FillProfileList(jobProfileCombo, profiles.GetProfiles());
             jobProfileCombo.Text = settings.GetDefaultProfile();
-            profileCombo.Items.Clear();
-            FillProfileList(profileCombo, profiles.GetProfiles());
-            profileCombo.Text = settings.GetDefaultProfile();
+            sizesProfileCombo.Items.Clear();
+            FillProfileList(sizesProfileCombo, profiles.GetProfiles());
+            sizesProfileCombo.Text = settings.GetDefaultProfile();
         }
 
-        private void OnQualityTrackChanged(object sender, EventArgs e) {
+        private void OnVolumeTrackChanged(object sender, EventArgs e) {
             // Each track step is 12.5%, so 8 gives 100%. The number is formatted with the current
             // culture, unlike the en-US frame rate above.
             volumeBox.Text = ((volumeTrack.Value * 12.5)
@@ -338,7 +338,7 @@ namespace pspVideo9 {
             advancedGroup.Enabled = advancedCheck.Checked;
         }
 
-        private void OnBrowseSourceClicked3(object sender, EventArgs e) {
+        private void OnBrowseAvsClicked(object sender, EventArgs e) {
             OpenFileDialog dialog;
             dialog = new System.Windows.Forms.OpenFileDialog();
             dialog.Filter = "AviSynth Files|*.avs";

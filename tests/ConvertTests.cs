@@ -232,7 +232,7 @@ namespace pspVideo9.Tests
             app.Files.Enqueue(Clip("waits.avi"));
             app.Click("convertAddButton");
             WaitUntilDone(app);
-            Assert.Equal("M4V10002.MP4", app.Get<ListBox>("queueBox").Items[0]);
+            Assert.Equal("M4V10002.MP4", app.Get<ListBox>("copyQueueBox").Items[0]);
         }
 
         [Fact]

@@ -186,7 +186,7 @@ namespace pspVideo9.Tests
 
             // Made beside the listed video, whatever the Setup page's PC video folder holds.
             File.Delete(App.Pc + "/M4V10051.THM");
-            app.Get<TextBox>("sourcePathBox").Text = Host.Folder;
+            app.Get<TextBox>("pcFolderBox").Text = Host.Folder;
             app.Click("thumbnailFromVideoButton");
             Form dialog = WindowTests.FindOpen("AutoQualityForm");
             TextBox source = Find<TextBox>(dialog, 0);

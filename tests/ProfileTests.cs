@@ -86,7 +86,7 @@ namespace pspVideo9.Tests
             app.Get<TextBox>("profileNameBox").Text = "Ours";
             app.Get<ComboBox>("videoBitrateCombo").Text = "640 kbps";
             app.Click("saveProfileButton");
-            foreach (string list in new[] { "savedProfileCombo", "defaultProfileCombo", "jobProfileCombo", "profileCombo" })
+            foreach (string list in new[] { "savedProfileCombo", "defaultProfileCombo", "jobProfileCombo", "sizesProfileCombo" })
             {
                 Assert.Contains("Ours", app.Get<ComboBox>(list).Items.Cast<string>());
                 Assert.DoesNotContain("Mine", app.Get<ComboBox>(list).Items.Cast<string>());
@@ -167,11 +167,11 @@ namespace pspVideo9.Tests
             app.Menu(2);
             app.Get<TabControl>("settingsTabs").SelectedTab = app.Get<TabPage>("sizesTab");
             app.Pump(100);
-            ComboBox profile = app.Get<ComboBox>("profileCombo");
+            ComboBox profile = app.Get<ComboBox>("sizesProfileCombo");
             profile.Text = "SP 368x208 Two Pass";
             Assert.Equal("Medium - More Fluid", app.Text("videoQualityLabel"));
             Assert.Equal("Best - Stereo", app.Text("audioQualityLabel"));
-            Assert.Equal("Good for 16:9 content (HDTV, PDTV, DS, DVD, Widescreen)", app.Text("resolutionLabel"));
+            Assert.Equal("Good for 16:9 content (HDTV, PDTV, DS, DVD, Widescreen)", app.Text("aspectHintLabel"));
             Assert.Equal("23 Minutes: 102.42 MB", app.Text("size23Label"));
             Fill(app, "hoursBox", "1", "minutesBox", "30", "secondsBox", "0");
             app.Click("calculateButton");

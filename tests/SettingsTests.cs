@@ -17,7 +17,7 @@ namespace pspVideo9.Tests
             WindowTests.FindOpen("AdvancedOptionsForm").Close();
             app.Form.Show();
             Assert.Equal(ProfileList.DefaultProfileName, app.Text("defaultProfileCombo"));
-            app.Get<TextBox>("sourcePathBox").Text = App.Pc;
+            app.Get<TextBox>("pcFolderBox").Text = App.Pc;
             app.Get<TextBox>("videoNumberBox").Text = "10077";
             app.Get<ComboBox>("pspTypeCombo").Text = "AVC";
             app.Get<ComboBox>("defaultProfileCombo").Text = "AVC 368x208 Quality 23";
@@ -30,7 +30,7 @@ namespace pspVideo9.Tests
 
             App next = App.Restart();
             Assert.Null(WindowTests.FindOpen("AdvancedOptionsForm"));
-            Assert.Equal(App.Pc, next.Text("sourcePathBox"));
+            Assert.Equal(App.Pc, next.Text("pcFolderBox"));
             Assert.Equal("10077", next.Text("videoNumberBox"));
             Assert.Equal("AVC", next.Text("pspTypeCombo"));
             Assert.Equal("AVC Folder", next.Text("pcFolderTypeCombo"));
@@ -69,10 +69,10 @@ namespace pspVideo9.Tests
 
             int refused = app.Messages.Count;
             string newFolder = Path.Combine(Host.Folder, "pc", "new");
-            app.Get<TextBox>("sourcePathBox").Text = newFolder;
+            app.Get<TextBox>("pcFolderBox").Text = newFolder;
             app.Get<CheckBox>("autoQueueCheck").Checked = true;
             app.Get<TextBox>("queueIntervalBox").Text = "15";
-            app.Get<TextBox>("sourceFolderBox").Text = Path.Combine(Host.Folder, "pc", "watch");
+            app.Get<TextBox>("queueFolderBox").Text = Path.Combine(Host.Folder, "pc", "watch");
             app.Get<TextBox>("videoNumberBox").Text = "10500";
             app.Click("applySettingsButton");
             Assert.Equal(refused, app.Messages.Count);

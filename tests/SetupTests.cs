@@ -110,15 +110,15 @@ namespace pspVideo9.Tests
             Assert.False(app.Get<Label>("videoraWarningLabel").Visible);
             app.Folders.Enqueue(App.Pc);
             app.Click("browsePcFolderButton");
-            Assert.Equal(App.Pc, app.Text("sourcePathBox"));
+            Assert.Equal(App.Pc, app.Text("pcFolderBox"));
             Assert.False(app.Get<Button>("browseQueueButton").Enabled);
             app.Get<CheckBox>("autoQueueCheck").Checked = true;
-            Assert.True(app.Get<TextBox>("queueIntervalBox").Enabled && app.Get<TextBox>("sourceFolderBox").Enabled);
+            Assert.True(app.Get<TextBox>("queueIntervalBox").Enabled && app.Get<TextBox>("queueFolderBox").Enabled);
             app.Folders.Enqueue(Host.Folder);
             app.Click("browseQueueButton");
-            Assert.Equal(Host.Folder, app.Text("sourceFolderBox"));
+            Assert.Equal(Host.Folder, app.Text("queueFolderBox"));
             app.Get<CheckBox>("autoCopyCheck").Checked = true;
-            Assert.True(app.Get<TextBox>("copyIntervalBox").Enabled && app.Get<ListBox>("queueBox").Enabled);
+            Assert.True(app.Get<TextBox>("copyIntervalBox").Enabled && app.Get<ListBox>("copyQueueBox").Enabled);
             Assert.True(app.Get<Timer>("copyTimer").Enabled);
         }
 
@@ -145,13 +145,13 @@ namespace pspVideo9.Tests
         {
             if (Host.Forward()) return;
             App app = WithVideora();
-            app.Get<TextBox>("sourcePathBox").Text = "/proc/no/videos";
+            app.Get<TextBox>("pcFolderBox").Text = "/proc/no/videos";
             app.Click("applySettingsButton");
             Assert.Equal("Output Directory could not be automatically created. Please select another directory.", app.Messages.Last());
-            app.Get<TextBox>("sourcePathBox").Text = App.Pc;
+            app.Get<TextBox>("pcFolderBox").Text = App.Pc;
             app.Get<CheckBox>("autoQueueCheck").Checked = true;
             app.Get<TextBox>("queueIntervalBox").Text = "5";
-            app.Get<TextBox>("sourceFolderBox").Text = "/proc/no/queue";
+            app.Get<TextBox>("queueFolderBox").Text = "/proc/no/queue";
             app.Click("applySettingsButton");
             Assert.Equal("Automatic Queue Directory could not be automatically created. Please select another directory.", app.Messages.Last());
         }
@@ -171,7 +171,7 @@ namespace pspVideo9.Tests
             File.WriteAllText(Path.Combine(watch, "notes.txt"), "");
             app.Get<CheckBox>("autoQueueCheck").Checked = true;
             app.Get<TextBox>("queueIntervalBox").Text = "30";
-            app.Get<TextBox>("sourceFolderBox").Text = watch;
+            app.Get<TextBox>("queueFolderBox").Text = watch;
             WindowTests.Raise(app.Get<Timer>("queueTimer"), "OnTick", EventArgs.Empty);
             Assert.Equal(1, app.Get<ListView>("queueView").Items.Count);
             ConvertTests.WaitUntilDone(app);
@@ -188,13 +188,13 @@ namespace pspVideo9.Tests
             App app = WithVideora();
             CopyTests.Video(App.Pc + "/M4V10050.MP4", "Fits");
             CopyTests.Thumbnail(App.Pc + "/M4V10050.THM");
-            ListBox queue = app.Get<ListBox>("queueBox");
+            ListBox queue = app.Get<ListBox>("copyQueueBox");
             app.Get<CheckBox>("autoCopyCheck").Checked = true;
             queue.Items.Add("M4V10053.MP4"); // not in the PC folder
             queue.Items.Add("M4V10050.MP4");
             queue.Items.Add("M4V10051.MP4");
             queue.SelectedIndex = 2;
-            app.Click("removeQueueItemButton");
+            app.Click("removeCopyQueueItemButton");
             Assert.Equal(new object[] { "M4V10053.MP4", "M4V10050.MP4" }, queue.Items.Cast<object>());
             WindowTests.Raise(app.Get<Timer>("copyTimer"), "OnTick", EventArgs.Empty);
             Assert.True(File.Exists(App.StickVideos + "/M4V10050.MP4") && File.Exists(App.StickVideos + "/M4V10050.THM"));
