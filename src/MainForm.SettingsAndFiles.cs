@@ -453,49 +453,49 @@ namespace pspVideo9 {
 		} // end ValidateFolderSettings
 
 		// fills either side of copy dialog
-		public void RefreshFileList( int nLeftRight, string strPCPSP ) {
+		public void RefreshFileList( int side, string listName ) {
 
 			// Only "PC" or "PSP" fills a list, and any other value leaves both lists unchanged.
-			if( strPCPSP == "PC" ) {
+			if( listName == "PC" ) {
 				// fill with PC folder
-				LoadFileList(nLeftRight, pcPathLabel.Text);
+				LoadFileList(side, pcPathLabel.Text);
 			}
 
-			if( strPCPSP == "PSP" ) {
+			if( listName == "PSP" ) {
 				// fill with PSP folder
-				LoadFileList(nLeftRight, pspPathLabel.Text);
+				LoadFileList(side, pspPathLabel.Text);
 			}
 
 		}
 
 		// fills either side of copy dialog
-		private void LoadFileList(int nLeftRight, string strPCPSP ) {
+		private void LoadFileList(int side, string folder ) {
 			// fill folder
 
 			// holder array
 			string[] items = new string[4];
 
 			// select which side to work with
-			if( nLeftRight == 0 ) {
+			if( side == 0 ) {
 				// Side 0 is the PC list and side 1 is the device list. Any other value returns
 				// before anything is cleared.
 				pcListView.Items.Clear();
-			} else if( nLeftRight == 1 ) {
+			} else if( side == 1 ) {
 				pspListView.Items.Clear();
 			} else
 				return;
 
 			//-- show list of source files
 			// check source folder exists
-			if( !Directory.Exists( strPCPSP ) ) {
+			if( !Directory.Exists( folder ) ) {
 
 				// A missing PC folder only shows a message. A missing device folder shows a
 				// warning and returns.
-				if( nLeftRight == 0 ) {
-					MessageBox.Show( GetString( "copyMsgText1" ) + strPCPSP
+				if( side == 0 ) {
+					MessageBox.Show( GetString( "copyMsgText1" ) + folder
 						+ GetString( "copyMsgText2" ) );
 				}
-				if( nLeftRight == 1 ) {
+				if( side == 1 ) {
 					MessageBox.Show( GetString( "copyMsgBoxText1" ), GetString( "copyMsgBoxTitle1" ),
 						MessageBoxButtons.OK, MessageBoxIcon.Warning );
 					return;
@@ -504,7 +504,7 @@ namespace pspVideo9 {
 				try {
 					//--- fill window with supplied path
 					// get filenames
-					string[] fileEntries = Directory.GetFiles( strPCPSP );
+					string[] fileEntries = Directory.GetFiles( folder );
 
 					// more variables
 					string name = "";
@@ -568,10 +568,10 @@ namespace pspVideo9 {
 
 							// Add files to relevant listview
 							ListViewItem fillItem = new ListViewItem( items, 0 );
-							if( nLeftRight == 0 ) {
+							if( side == 0 ) {
 								pcListView.Items.Add( fillItem );
 							}
-							if( nLeftRight == 1 ) {
+							if( side == 1 ) {
 								pspListView.Items.Add( fillItem );
 							}
 						}
@@ -733,12 +733,12 @@ namespace pspVideo9 {
 		} // end of ComputeFolderSize
 
 		// copies, moves or deletes the selected files with their thumbnails
-		private void ExecuteFileOperation( int nLeftRight, ListView video_lview,
-			string pathA, string pathB ) {
+		private void ExecuteFileOperation( int operation, ListView listView,
+			string sourceFolder, string destinationFolder ) {
 
-			// The nLeftRight value selects the operation: 0 copies, 1 moves and 2 deletes. Any
+			// The operation value: 0 copies, 1 moves and 2 deletes. Any
 			// other value does nothing.
-			if( nLeftRight < 0 || nLeftRight > 2 ) {
+			if( operation < 0 || operation > 2 ) {
 				return;
 			}
 
@@ -754,31 +754,31 @@ namespace pspVideo9 {
 
 			// iterate through each selected item, add video file and
 			// correcponding thumb file to string lists
-			for( i = 0; i < video_lview.SelectedItems.Count; i++ ) {
+			for( i = 0; i < listView.SelectedItems.Count; i++ ) {
 
-				source_sl.Add( pathA
-					+ "\\" + video_lview.SelectedItems[i].Text );
+				source_sl.Add( sourceFolder
+					+ "\\" + listView.SelectedItems[i].Text );
 
 				// don't add to destination list for deletes
-				if( nLeftRight <= 1 ) {
-					dest_sl.Add( pathB + "\\"
-						+ video_lview.SelectedItems[i].Text );
+				if( operation <= 1 ) {
+					dest_sl.Add( destinationFolder + "\\"
+						+ listView.SelectedItems[i].Text );
 				}
 
 				// replace file suffix .MP4 with .THM
-				thumbPath = video_lview.SelectedItems[i].Text.Substring( 0,
-					video_lview.SelectedItems[i].Text.Length - 4 )
+				thumbPath = listView.SelectedItems[i].Text.Substring( 0,
+					listView.SelectedItems[i].Text.Length - 4 )
 					+ ".THM";
 
 				// check if thumbnail exists
-				if( File.Exists( pathA + "\\" + thumbPath ) ) {
+				if( File.Exists( sourceFolder + "\\" + thumbPath ) ) {
 
-					source_sl.Add( pathA + "\\"
+					source_sl.Add( sourceFolder + "\\"
 						+ thumbPath );
 
 					// don't add to destination list for deletes
-					if( nLeftRight <= 1 ) {
-						dest_sl.Add( pathB + "\\" + thumbPath );
+					if( operation <= 1 ) {
+						dest_sl.Add( destinationFolder + "\\" + thumbPath );
 					}
 				}
 			} // end of for loop
@@ -791,15 +791,15 @@ namespace pspVideo9 {
 			source_sl.CopyTo( source, 0 );
 			dest_sl.CopyTo( dest, 0 );
 
-			if( nLeftRight == 0 ) {
+			if( operation == 0 ) {
 				ObjectCopy.Operation = FileOperation.FileOperationKind.Copy;
 			}
 
-			if( nLeftRight == 1 ) {
+			if( operation == 1 ) {
 				ObjectCopy.Operation = FileOperation.FileOperationKind.Move;
 			}
 
-			if( nLeftRight == 2 ) {
+			if( operation == 2 ) {
 				ObjectCopy.Operation = FileOperation.FileOperationKind.Delete;
 			}
 
@@ -807,7 +807,7 @@ namespace pspVideo9 {
 			ObjectCopy.Source = source;
 
 			// set destination for copy and move operations
-			if( nLeftRight <= 1 ) {
+			if( operation <= 1 ) {
 				ObjectCopy.Destination = dest;
 			}
 
@@ -816,15 +816,15 @@ namespace pspVideo9 {
 
 			string msg = "";
 
-			if( nLeftRight == 0 ) {
+			if( operation == 0 ) {
 				msg = GetString( "copyMsgText3" );
 			}
 
-			if( nLeftRight == 1 ) {
+			if( operation == 1 ) {
 				msg = GetString( "copyMsgText4" );
 			}
 
-			if( nLeftRight == 2 ) {
+			if( operation == 2 ) {
 				msg = GetString( "copyMsgText5" );
 			}
 
@@ -835,15 +835,15 @@ namespace pspVideo9 {
 		}
 
 		// shell move for renames
-		private void MoveFileWithThumb( string path1, string oldName, string newName ) {
+		private void MoveFileWithThumb( string folder, string oldName, string newName ) {
 			FileOperation ObjectCopy = new FileOperation();
 
 			string[] source;
 			string[] dest;
 
-			// The path1 value must already end with a separator, because names are appended to it
+			// The folder value must already end with a separator, because names are appended to it
 			// directly. The thumbnail is renamed along with the video only if it exists.
-			if( File.Exists( path1 + oldName.Substring( 0, oldName.Length - 4 ) + ".THM" ) ) {
+			if( File.Exists( folder + oldName.Substring( 0, oldName.Length - 4 ) + ".THM" ) ) {
 				source = new string[2];
 				dest = new string[2];
 			} else {
@@ -851,14 +851,14 @@ namespace pspVideo9 {
 				dest = new string[1];
 			}
 
-			source[0] = path1 + oldName;
-			dest[0] = path1 + newName;
+			source[0] = folder + oldName;
+			dest[0] = folder + newName;
 
 			// A two-element array means the thumbnail exists, so its new name follows the new
 			// video name with its last four characters replaced.
 			if(source.Length ==2){
-				source[1] = path1 + oldName.Substring(0, oldName.Length - 4) + ".THM";
-				dest[1] = path1 + newName.Substring(0, newName.Length - 4) + ".THM";
+				source[1] = folder + oldName.Substring(0, oldName.Length - 4) + ".THM";
+				dest[1] = folder + newName.Substring(0, newName.Length - 4) + ".THM";
 			}
 
 			ObjectCopy.Operation = FileOperation.FileOperationKind.Move;

@@ -147,11 +147,11 @@ namespace pspVideo9
 			}
 		}
 
-		public void ShowImageFromFile(string path1)
+		public void ShowImageFromFile(string path)
 		{
 			// The stream is closed right after decoding, so the displayed image must not need to
 			// read from it later.
-			using (FileStream jpgstream = new FileStream(path1, FileMode.Open, FileAccess.Read))
+			using (FileStream jpgstream = new FileStream(path, FileMode.Open, FileAccess.Read))
 			using (Image thumb = Image.FromStream(jpgstream))
 			{
 				this.thumbnailBox.Image = new Bitmap(thumb);
@@ -168,24 +168,24 @@ namespace pspVideo9
 			try 
 			{
 				bool reverse = true;
-				string path1 = "";
-				string file1 = "";
+				string folder = "";
+				string fileName = "";
 				string data = "";
 
 				// With nothing selected on the PC side the left list is used; if both lists have a
-				// selection, neither branch runs and path1 and file1 stay empty.
+				// selection, neither branch runs and folder and fileName stay empty.
 				if(pcListView.SelectedItems.Count == 0)
 				{
-					path1 = pspPathLabel.Text + "\\";
-					file1 = pspListView.SelectedItems[0].Text;
+					folder = pspPathLabel.Text + "\\";
+					fileName = pspListView.SelectedItems[0].Text;
 					data = pspListView.SelectedItems[0].SubItems[2].Text;
 					reverse = false;
 				}
 
 				if(pspListView.SelectedItems.Count == 0)
 				{
-					path1 = pcPathLabel.Text + "\\";
-					file1 = pcListView.SelectedItems[0].Text;
+					folder = pcPathLabel.Text + "\\";
+					fileName = pcListView.SelectedItems[0].Text;
 					data = pcListView.SelectedItems[0].SubItems[2].Text;
 					reverse = true;
 				}
@@ -198,7 +198,7 @@ namespace pspVideo9
 						// Title and encoder tags are written only when the title box differs from
 						// the stored value; failures while setting tags are ignored, but failures
 						// opening the file are reported.
-						MsvTags tagInfo = new MsvTags(path1 + file1);
+						MsvTags tagInfo = new MsvTags(folder + fileName);
 						try
 						{
 							try
@@ -226,7 +226,7 @@ namespace pspVideo9
 					}
 				}
 
-				if (fileNameBox.Text != file1)
+				if (fileNameBox.Text != fileName)
 				{			
 					// A new name must start with M4V or MAQ and end with .MP4, and must not
 					// already exist, or the method returns before the creation date is touched.
@@ -234,9 +234,9 @@ namespace pspVideo9
 					{
 						if ( fileNameBox.Text.EndsWith(".MP4") )
 						{
-							if (!File.Exists( path1 + fileNameBox.Text ))
+							if (!File.Exists( folder + fileNameBox.Text ))
 							{
-								MoveFileWithThumb(path1, file1, fileNameBox.Text);
+								MoveFileWithThumb(folder, fileName, fileNameBox.Text);
 							}
 							else
 							{
@@ -275,7 +275,7 @@ namespace pspVideo9
 				// Date parts come from datePicker and the time of day from createdPicker.
 				DateTime dt = new DateTime(datePicker.Value.Year, datePicker.Value.Month, datePicker.Value.Day, createdPicker.Value.Hour, createdPicker.Value.Minute, createdPicker.Value.Second); 
 				// Uses the new name, so it runs after the rename above.
-				System.IO.FileInfo file = new System.IO.FileInfo( path1 + fileNameBox.Text );  
+				System.IO.FileInfo file = new System.IO.FileInfo( folder + fileNameBox.Text );  
 				file.CreationTime = dt;
 
 				// Reloads the list the file came from and reselects the renamed entry.

@@ -334,16 +334,16 @@ namespace pspVideo9
 			}
 		}
 
-		private void ShowPage (int pgInt)
+		private void ShowPage (int page)
 		{
-			if (currentPage == pgInt)
+			if (currentPage == page)
 			{
 				return;
 			}
 
 			else
 			{
-				currentPage = pgInt;
+				currentPage = page;
 			}
 						
 			switch(currentPage)
@@ -743,18 +743,18 @@ namespace pspVideo9
 
 		private void StartTranscode(String inputFilename, String profileName, String outputFolder)
 		{
-			String nme = GetFileName(inputFilename);
-			nme = System.IO.Path.GetFileNameWithoutExtension(nme);
-			StartTranscodeJob(inputFilename, nme, profileName, outputFolder);
+			String outputName = GetFileName(inputFilename);
+			outputName = System.IO.Path.GetFileNameWithoutExtension(outputName);
+			StartTranscodeJob(inputFilename, outputName, profileName, outputFolder);
 		}
 
 		private void StartTranscodeJob(String inputFilename, String strOutFilename, String profileName, String outputFolder)
 		{
 			queueMode = 1;
-			int logFnIndex = int.Parse(this.videoNumberBox.Text);
-            jobQueue = new JobQueue(inputFilename, strOutFilename, profileName, logFnIndex, pcFolderBox.Text, Application.StartupPath+@"\temp", outputFolder );
-			logFnIndex+=1;
-			this.videoNumberBox.Text = logFnIndex.ToString();
+			int videoNumber = int.Parse(this.videoNumberBox.Text);
+            jobQueue = new JobQueue(inputFilename, strOutFilename, profileName, videoNumber, pcFolderBox.Text, Application.StartupPath+@"\temp", outputFolder );
+			videoNumber+=1;
+			this.videoNumberBox.Text = videoNumber.ToString();
 			StartNextJob();
 		}
 
