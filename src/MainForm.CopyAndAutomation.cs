@@ -50,7 +50,7 @@ namespace pspVideo9
             // file is not left open while it is shown.
             ShowImageFromFile(thumbPath);
 
-            // The third column of the stick list holds the duration text.
+            // The third column of the stick list holds the title.
             titleBox.Text = pspListView.SelectedItems[0].SubItems[2].Text;
             fileNameBox.Text = pspListView.SelectedItems[0].Text;
 

@@ -125,8 +125,8 @@ namespace pspVideo9
 				videoraPathBox.Text = settings.getVideoraPath();
 				UpdateVideoraStatus();
 				
-				RegistryChecker profile = new RegistryChecker();
-				if (profile.Find("PSPVideo9") == null)
+				RegistryChecker registry = new RegistryChecker();
+				if (registry.Find("PSPVideo9") == null)
 				{
 					startWithWindowsCheck.Checked = false;
 				}
@@ -483,13 +483,13 @@ namespace pspVideo9
 						{
 							avsOut = profOut;
 						}
-						OutputFileNamer ufs = new OutputFileNamer(openQueueFile.FileName, avsOut);
-						openQueueFile.FileName = ufs.getOutputFileName();
+						OutputFileNamer scriptWriter = new OutputFileNamer(openQueueFile.FileName, avsOut);
+						openQueueFile.FileName = scriptWriter.getOutputFileName();
 					}
                     else if (profOut != "" && profOut != null)
 					{
-						OutputFileNamer ufs = new OutputFileNamer(openQueueFile.FileName, profOut);
-						openQueueFile.FileName = ufs.getOutputFileName();
+						OutputFileNamer scriptWriter = new OutputFileNamer(openQueueFile.FileName, profOut);
+						openQueueFile.FileName = scriptWriter.getOutputFileName();
 					}
 
  
@@ -545,13 +545,13 @@ namespace pspVideo9
 								avsOut = profOut;
 							}
 
-							OutputFileNamer ufs = new OutputFileNamer(filename[0], avsOut);
-							filename[0] = ufs.getOutputFileName();
+							OutputFileNamer scriptWriter = new OutputFileNamer(filename[0], avsOut);
+							filename[0] = scriptWriter.getOutputFileName();
 						}
 						else if (profOut != "" && profOut != null)
 						{
-							OutputFileNamer ufs = new OutputFileNamer(filename[0], profOut);
-							filename[0] = ufs.getOutputFileName();
+							OutputFileNamer scriptWriter = new OutputFileNamer(filename[0], profOut);
+							filename[0] = scriptWriter.getOutputFileName();
 						}
 
 
@@ -578,13 +578,13 @@ namespace pspVideo9
 							{
 								avsOut = profOut;
 							}
-							OutputFileNamer ufs = new OutputFileNamer(filename[i], avsOut);
-							filename[i] = ufs.getOutputFileName();
+							OutputFileNamer scriptWriter = new OutputFileNamer(filename[i], avsOut);
+							filename[i] = scriptWriter.getOutputFileName();
 						}
 						else if (profOut != "" && profOut != null)
 						{
-							OutputFileNamer ufs = new OutputFileNamer(filename[i], profOut);
-							filename[i] = ufs.getOutputFileName();
+							OutputFileNamer scriptWriter = new OutputFileNamer(filename[i], profOut);
+							filename[i] = scriptWriter.getOutputFileName();
 						}
 
 
@@ -692,13 +692,13 @@ namespace pspVideo9
 					{
 						avsOut = profOut;
 					}
-					OutputFileNamer ufs = new OutputFileNamer(displayFilename.Text, avsOut);
-					displayFilename.Text = ufs.getOutputFileName();
+					OutputFileNamer scriptWriter = new OutputFileNamer(displayFilename.Text, avsOut);
+					displayFilename.Text = scriptWriter.getOutputFileName();
 				}
 				else if (profOut != "" && profOut != null)
 				{
-					OutputFileNamer ufs = new OutputFileNamer(displayFilename.Text, profOut);
-					displayFilename.Text = ufs.getOutputFileName();
+					OutputFileNamer scriptWriter = new OutputFileNamer(displayFilename.Text, profOut);
+					displayFilename.Text = scriptWriter.getOutputFileName();
 				}
 
 
