@@ -104,12 +104,12 @@ namespace pspVideo9
             string mode = profile.GetEncodingMode();
             bool avc = mode.StartsWith("AVC");
             string args = "-y -i \"" + input + "\"";
-            if (profile.GetAdvanced() && profile.GetDepth() + profile.GetMaxQuality() + profile.GetMinQuant() + profile.GetHeight() > 0)
+            if (profile.GetAdvanced() && profile.GetCropTop() + profile.GetCropBottom() + profile.GetCropLeft() + profile.GetCropRight() > 0)
             {
-                args += " -vf crop=in_w-" + (profile.GetMinQuant() + profile.GetHeight()) + ":in_h-"
-                    + (profile.GetDepth() + profile.GetMaxQuality()) + ":" + profile.GetMinQuant() + ":" + profile.GetDepth();
+                args += " -vf crop=in_w-" + (profile.GetCropLeft() + profile.GetCropRight()) + ":in_h-"
+                    + (profile.GetCropTop() + profile.GetCropBottom()) + ":" + profile.GetCropLeft() + ":" + profile.GetCropTop();
             }
-            args += avc ? " -c:v libx264 -g " + profile.GetColorValue() : " -c:v mpeg4";
+            args += avc ? " -c:v libx264 -g " + profile.GetKeyframeInterval() : " -c:v mpeg4";
             int bitrate = profile.GetVideoBitrate();
             if (mode.EndsWith("FQ-VBR"))
             {
@@ -122,7 +122,7 @@ namespace pspVideo9
             }
             else if (mode.EndsWith("QC-VBR"))
             {
-                args += " -b:v " + bitrate + "k -qmin " + profile.GetBorder() + " -qmax " + profile.GetOpacity();
+                args += " -b:v " + bitrate + "k -qmin " + profile.GetMinQScale() + " -qmax " + profile.GetMaxQScale();
             }
             else
             {

@@ -760,7 +760,7 @@ namespace pspVideo9
         {
             // The setting is saved first and then read back, so all three combos show the stored
             // value.
-            settings.SetQueueSetting(sizesProfileCombo.Text);
+            settings.SetDefaultProfile(sizesProfileCombo.Text);
 
             defaultProfileCombo.Text = settings.GetDefaultProfile();
             jobProfileCombo.Text = settings.GetDefaultProfile();

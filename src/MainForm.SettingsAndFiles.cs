@@ -388,7 +388,7 @@ namespace pspVideo9 {
 					MessageBoxButtons.OK, MessageBoxIcon.Warning );
 
 				// reset value to default
-				videoNumberBox.Text = settings.GetPort();
+				videoNumberBox.Text = settings.GetNextVideoNumber();
 
 				return false;
 			}

@@ -92,7 +92,7 @@ namespace pspVideo9
 				defaultProfileCombo.Text = settings.GetDefaultProfile();
 				jobProfileCombo.Text = settings.GetDefaultProfile();
 				sizesProfileCombo.Text = settings.GetDefaultProfile();
-				videoNumberBox.Text = settings.GetPort();
+				videoNumberBox.Text = settings.GetNextVideoNumber();
 				pspTypeCombo.Text = settings.getPSPType();
 				pcFolderTypeCombo.Text = settings.getPSPType() + " Folder";
 				pspFolderTypeCombo.Text = settings.getPSPType() + " Folder";

@@ -183,8 +183,8 @@ namespace pspVideo9 {
             }
             avbrMinBox.Text = profile.GetAvbrMin().ToString();
             avbrMaxBox.Text = profile.GetAvbrMax().ToString();
-            minQScaleBox.Text = profile.GetBorder().ToString();
-            maxQScaleBox.Text = profile.GetOpacity().ToString();
+            minQScaleBox.Text = profile.GetMinQScale().ToString();
+            maxQScaleBox.Text = profile.GetMaxQScale().ToString();
             videoSizeCombo.Text = profile.GetResolution();
             System.Globalization.CultureInfo culture;
             System.Globalization.NumberFormatInfo numberFormat;
@@ -232,12 +232,12 @@ namespace pspVideo9 {
             advancedGroup.Enabled = advancedCheck.Checked;
             // NumericUpDown.Value throws ArgumentOutOfRangeException if the stored value lies
             // outside the control's Minimum..Maximum.
-            cropTopUpDown.Value = profile.GetDepth();
-            cropBottomUpDown.Value = profile.GetMaxQuality();
-            cropLeftUpDown.Value = profile.GetMinQuant();
-            cropRightUpDown.Value = profile.GetHeight();
+            cropTopUpDown.Value = profile.GetCropTop();
+            cropBottomUpDown.Value = profile.GetCropBottom();
+            cropLeftUpDown.Value = profile.GetCropLeft();
+            cropRightUpDown.Value = profile.GetCropRight();
             avsFileBox.Text = profile.GetAvsFile();
-            keyframeIntervalBox.Text = profile.GetColorValue().ToString();
+            keyframeIntervalBox.Text = profile.GetKeyframeInterval().ToString();
             deleteProfileButton.Enabled = true;
             // Edit mode 2 means an existing profile is loaded. OnSaveProfileClicked treats 1 as a
             // new profile, 2 as an update, and anything else as nothing to save.

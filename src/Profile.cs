@@ -52,8 +52,8 @@ namespace pspVideo9
 
         public int GetAvbrMin() { return Number(3); }
         public int GetAvbrMax() { return Number(4); }
-        public int GetBorder() { return Number(5); }
-        public int GetOpacity() { return Number(6); }
+        public int GetMinQScale() { return Number(5); }
+        public int GetMaxQScale() { return Number(6); }
         public string GetResolution() { return Values[7]; }
 
         public double GetFrameRate()
@@ -71,12 +71,12 @@ namespace pspVideo9
 
         public int GetSampleRate() { return Number(14); }
         public bool GetAdvanced() { return Values[15] == "True"; }
-        public int GetDepth() { return Number(16); }
-        public int GetMaxQuality() { return Number(17); }
-        public int GetMinQuant() { return Number(18); }
-        public int GetHeight() { return Number(19); }
+        public int GetCropTop() { return Number(16); }
+        public int GetCropBottom() { return Number(17); }
+        public int GetCropLeft() { return Number(18); }
+        public int GetCropRight() { return Number(19); }
         public string GetExtraArgs() { return Values[20]; }
         public string GetAvsFile() { return Values[21]; }
-        public int GetColorValue() { return Number(22); }
+        public int GetKeyframeInterval() { return Number(22); }
     }
 }

@@ -54,14 +54,14 @@ namespace pspVideo9
             doc.Save(Path.Combine(path, "settings.xml"));
         }
 
-        public void SetValues(string videoIn, string defaultProfile, string port, string memStick,
+        public void SetValues(string videoIn, string defaultProfile, string nextVideoNumber, string memStick,
             bool autoCopy, string copyInterval, bool queueCheck, string queueInterval, string sourceFolder,
             string videoraPath, string formDimensions, string columnWidths, string language,
             string pspType, string numThreads)
         {
             values["videoIn"] = videoIn;
             values["defaultProfile"] = defaultProfile;
-            values["port"] = port;
+            values["port"] = nextVideoNumber;
             values["memStick"] = memStick;
             values["autoCopy"] = autoCopy.ToString();
             values["copyInterval"] = copyInterval;
@@ -89,8 +89,8 @@ namespace pspVideo9
         public string getMemStick() { return Get("memStick"); }
         public void SetPspPath(string value) { values["memStick"] = value; }
         public string GetDefaultProfile() { return Get("defaultProfile"); }
-        public void SetQueueSetting(string value) { values["defaultProfile"] = value; }
-        public string GetPort() { return Get("port"); }
+        public void SetDefaultProfile(string value) { values["defaultProfile"] = value; }
+        public string GetNextVideoNumber() { return Get("port"); }
         public string getPSPType() { return Get("pspType"); }
         public string getNumThreads() { return Get("numThreads"); }
         public bool getQueueChk() { return Get("queueCheck") == "True"; }

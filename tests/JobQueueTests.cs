@@ -84,7 +84,7 @@ namespace pspVideo9.Tests
                 "100%", "48000 Hz", true, "2", "0", "0", "0", "", "", "250");
             Assert.Equal(new object[] { 0, 23, 29.97, 2, 2, 256, 48000, true, 250 },
                 new object[] { profile.GetVideoBitrate(), profile.GetQuality(), profile.GetFrameRate(), profile.GetPasses(), profile.GetAudioChannels(),
-                    profile.GetVolume(), profile.GetSampleRate(), profile.GetAdvanced(), profile.GetColorValue() });
+                    profile.GetVolume(), profile.GetSampleRate(), profile.GetAdvanced(), profile.GetKeyframeInterval() });
         }
     }
 }

@@ -79,7 +79,7 @@ namespace pspVideo9.Tests
             Assert.True(Directory.Exists(newFolder));
             Assert.True(Directory.Exists(Path.Combine(Host.Folder, "pc", "watch")));
             Assert.Equal(15 * 60 * 1000, app.Get<Timer>("queueTimer").Interval);
-            Assert.Equal("10500", Settings.getInstance(Host.Folder).GetPort());
+            Assert.Equal("10500", Settings.getInstance(Host.Folder).GetNextVideoNumber());
             Assert.Equal(newFolder, app.Text("pcPathLabel"));
             Assert.Empty(App.Restart().Messages.Concat(app.Messages.Skip(refused)));
         }
